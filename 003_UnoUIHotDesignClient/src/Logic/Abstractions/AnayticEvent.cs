@@ -1,0 +1,1 @@
+namespace Uno.UI.HotDesign.Client.Logic.Abstractions;

@@ -1,0 +1,129 @@
+#nullable enable
+
+using System;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Media;
+using Uno.UI.HotDesign.Client.Logic.Abstractions;
+using Uno.UI.HotDesign.Client.Logic.PropertyProviders.KnownAttachedProperties;
+using Uno.UI.HotDesign.Models;
+
+namespace Uno.UI.HotDesign.Client.Registrations;
+
+internal static class UnoThemesAttachedProperties
+{
+	/// <summary>
+	/// The leading comma and space let this suffix be appended to a full type name, producing an
+	/// assembly-qualified name.
+	/// </summary>
+	private const string UnoThemesAssemblyName = ", Uno.Themes.WinUI";
+
+	public static KnownAttachedPropertiesRegistry RegisterAllUnoThemesProperties(this KnownAttachedPropertiesRegistry registry, IAppFeatures features)
+	{
+		return registry.RegisterUnoThemesControlExtensions(features);
+	}
+
+	/// <summary>
+	/// Register properties for the Uno.Themes.ControlExtensions class.
+	/// The ControlExtensions contains attached properties such as Elevation, Icon and AlternateContent used by Material.Styles.
+	/// </summary>
+	private static KnownAttachedPropertiesRegistry RegisterUnoThemesControlExtensions(this KnownAttachedPropertiesRegistry registry, IAppFeatures features)
+	{
+		// Type.GetType returns null when the themes assembly cannot be loaded. In that case no
+		// themes properties are registered at all, whatever the app features say.
+		if (Type.GetType($"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}") is null)
+		{
+			return registry;
+		}
+
+		// These defaults apply to every UIElement at Low priority. Only AlternateContent allows
+		// data binding.
+		registry.ForKnownElementType<UIElement>()?
+			.RegisterAttachedProperty(
+				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "AlternateContent", "Appearance",
+				DisplayPriority.Low, isRoutedEvent: false, canDataBind: true, isDefault: false
+			)
+			.RegisterAttachedProperty(
+				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
+				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+			)
+			.RegisterAttachedProperty(
+				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Icon", "Appearance",
+				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+			)
+			.RegisterAttachedProperty(
+				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
+				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+			)
+			.RegisterAttachedProperty(
+				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
+				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+			);
+
+		// The style-specific entries below are added only when the app reports Material support.
+		// They reuse the same properties with priorities tuned to each style.
+		if (features.Material)
+		{
+			// On ElevatedButtonStyle, icon size gets High priority, above Elevation and Icon at
+			// Medium.
+			registry.ForKnownStyles<Button>("ElevatedButtonStyle")?
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
+					DisplayPriority.Medium, isRoutedEvent: false, canDataBind: false, isDefault: false
+				)
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Icon", "Appearance",
+					DisplayPriority.Medium, isRoutedEvent: false, canDataBind: false, isDefault: false
+				)
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
+					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+				)
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
+					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+				);
+
+			// On IconToggleButtonStyle, AlternateContent is promoted to Medium, while icon size
+			// and Elevation are set to None priority for this style.
+			registry.ForKnownStyles<ToggleButton>("IconToggleButtonStyle")?
+				.RegisterAttachedProperty(
+						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "AlternateContent", "Appearance",
+						DisplayPriority.Medium, isRoutedEvent: false, canDataBind: true, isDefault: false
+					)
+					.RegisterAttachedProperty(
+						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
+						DisplayPriority.None, isRoutedEvent: false, canDataBind: false, isDefault: false
+					)
+					.RegisterAttachedProperty(
+						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
+						DisplayPriority.None, isRoutedEvent: false, canDataBind: false, isDefault: false
+					)
+					.RegisterAttachedProperty(
+						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
+						DisplayPriority.None, isRoutedEvent: false, canDataBind: false, isDefault: false
+					);
+
+			// One call covers three style names on Control. Icon is set to Medium and icon size to
+			// High, matching the elevated button.
+			registry.ForKnownStyles<Control>(
+					"ComboBoxStyle", "FilledTextBoxStyle", "FilledButtonStyle"
+				)?
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Icon", "Appearance",
+					DisplayPriority.Medium, isRoutedEvent: false, canDataBind: false, isDefault: false
+				)
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
+					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+				)
+				.RegisterAttachedProperty(
+					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
+					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+				);
+		}
+
+		return registry;
+	}
+}

@@ -1,0 +1,6 @@
+namespace SalesApp.Models;
+
+/// <summary>
+/// Record equality: entries with equal Type and Timestamp compare equal.
+/// </summary>
+public record ActivityModel(TimelineType Type, DateTime Timestamp);

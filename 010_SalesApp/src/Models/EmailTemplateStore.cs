@@ -1,0 +1,3 @@
+using SalesApp.Presentation;
+
+namespace SalesApp.Models;

@@ -1,0 +1,3 @@
+namespace SalesApp.Models;
+
+public partial record InterestedUnitModel(string StockNumber, string Title, string Dealership, string ImageUrl);

@@ -1,0 +1,3 @@
+using SalesApp.Enums;
+
+namespace SalesApp.Models;

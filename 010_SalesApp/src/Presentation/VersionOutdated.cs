@@ -1,0 +1,11 @@
+using Microsoft.UI.Xaml;
+using Uno.Extensions.Http;
+using SalesApp.Messages;
+using SalesApp.Services;
+
+namespace SalesApp.Presentation;
+
+/// <summary>
+/// Notice that the installed LocalVersion is older than ServerVersion.
+/// </summary>
+public record VersionOutdated(AppVersion LocalVersion, AppVersion ServerVersion);
