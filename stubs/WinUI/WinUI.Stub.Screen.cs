@@ -1,0 +1,294 @@
+// Stands in for the screen and the input device (the stand-in's own plumbing, not framework API).
+// The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
+// is printed as indented text, one line per element that shows something. Commands are read from
+// standard input, one a line: click <name or shown text>, type <name> <text>,
+// select <name> <index>, dump, quit. At the end of input the program quits.
+using System.Collections.Concurrent;
+using System.Text;
+using Microsoft.UI.Dispatching;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Input;
+
+namespace WinUI.Stub;
+
+internal static class Screen
+{
+    private const int PollMilliseconds = 20, SettleMilliseconds = 100, MaxWaitMilliseconds = 2000;
+    private static readonly List<UIElement> s_overlays = new();
+    private static readonly ConcurrentQueue<string?> s_input = new();
+    private static volatile bool s_dirty;
+    private static bool s_quit;
+
+    internal static void Invalidate() => s_dirty = true;
+
+    /// <summary>Shows an element over the window (dialog, flyout, popup outside the tree).</summary>
+    internal static void Open(UIElement overlay)
+    {
+        s_overlays.Remove(overlay);
+        s_overlays.Add(overlay);
+        overlay.SetLiveRoot(true);
+        Invalidate();
+    }
+
+    internal static void Close(UIElement overlay)
+    {
+        if (s_overlays.Remove(overlay))
+            overlay.SetLiveRoot(false);
+        Invalidate();
+    }
+
+    internal static void Quit() => s_quit = true;
+
+    internal static void RunOnUIThread(Action action)
+    {
+        var main = DispatcherQueue.Main;
+        if (main == null || main.HasThreadAccess)
+            action();
+        else
+            main.TryEnqueue(() => action());
+    }
+
+    /// <summary>A line from a device the program drove (a launched address, a phone call).</summary>
+    internal static void Report(string line) => Console.Out.WriteLine("! " + line);
+
+    /// <summary>The UI loop: runs queued work; once idle, prints the screen if it changed, then takes the next command.</summary>
+    internal static void Run(Action start)
+    {
+        var queue = DispatcherQueue.CreateMain();
+        SynchronizationContext.SetSynchronizationContext(new DispatcherQueueSynchronizationContext(queue));
+        queue.TryEnqueue(() => start());
+        new Thread(ReadInput) { IsBackground = true, Name = "input device" }.Start();
+        var idle = 0;
+        while (!s_quit)
+        {
+            if (queue.TryTake(out var work, PollMilliseconds))
+            {
+                Execute(work!);
+                idle = 0;
+                continue;
+            }
+            idle += PollMilliseconds;
+            if (idle < SettleMilliseconds || (DispatcherQueueSynchronizationContext.Pending > 0 && idle < MaxWaitMilliseconds))
+                continue;
+            if (s_dirty)
+                Print();
+            if (s_input.TryDequeue(out var line))
+            {
+                if (line == null)
+                    break;
+                Execute(() => Command(line.Trim()));
+                idle = 0;
+            }
+        }
+        queue.Shutdown();
+        Console.Out.Flush();
+    }
+
+    private static void ReadInput()
+    {
+        while (Console.In.ReadLine() is { } line)
+            s_input.Enqueue(line);
+        s_input.Enqueue(null);
+    }
+
+    private static void Execute(Action work)
+    {
+        try
+        {
+            work();
+        }
+        catch (Exception e)
+        {
+            if (Application.Current?.RaiseUnhandledException(e) != true)
+                Console.Error.WriteLine($"error: {e}");
+        }
+    }
+
+    // ---- the screen ----
+
+    private static IEnumerable<UIElement> Roots()
+    {
+        var dialog = s_overlays.FindLastIndex(o => o is ContentDialog);
+        if (dialog >= 0)
+            return s_overlays.Skip(dialog);
+        return (Window.Current?.Content is { } content ? new[] { content } : []).Concat(s_overlays);
+    }
+
+    private static void Print()
+    {
+        s_dirty = false;
+        var output = Console.Out;
+        output.WriteLine("----");
+        foreach (var root in Roots())
+            Print(output, root, 0);
+        output.Flush();
+    }
+
+    private static void Print(TextWriter output, UIElement element, int depth)
+    {
+        if (!element.IsShown)
+            return;
+        if (Line(element) is { } line)
+        {
+            output.WriteLine(new string(' ', depth * 2) + line);
+            depth++;
+        }
+        foreach (var child in element.ScreenChildren)
+            Print(output, child, depth);
+    }
+
+    private static string? Line(UIElement element)
+    {
+        var (text, state) = (element.ScreenText, element.ScreenState);
+        var region = element is Page or ContentDialog or FlyoutPresenter or MenuFlyoutPresenter
+            || (element is UserControl && element.GetType().Assembly != typeof(Screen).Assembly) || IsClickable(element);
+        if (text == null && state == null && !region)
+            return null;
+        var line = new StringBuilder(element.GetType().Name);
+        if (element is FrameworkElement { Name.Length: > 0 } named)
+            line.Append('#').Append(named.Name);
+        if (text != null)
+            line.Append(" \"").Append(text.Replace("\n", "\\n")).Append('"');
+        if (state != null)
+            line.Append(' ').Append(state);
+        if (element is Control control && !control.IsEffectivelyEnabled)
+            line.Append(" (disabled)");
+        return line.ToString();
+    }
+
+    /// <summary>All the text an element and its shown descendants show.</summary>
+    internal static string TextOf(UIElement element)
+        => string.Join(" ", new[] { element.ScreenText }.Concat(element.ScreenChildren.Where(c => c.IsShown).Select(TextOf)).Where(t => !string.IsNullOrEmpty(t)));
+
+    private static bool IsClickable(UIElement element)
+        => element is ButtonBase or MenuFlyoutItem or Expander || element.HasTappedHandlers
+            || (element is SelectorItem && ItemsControl.ItemsControlFromItemContainer(element) is ListViewBase);
+
+    // ---- the input device ----
+
+    private static void Command(string line)
+    {
+        var (verb, rest) = Split(line);
+        switch (verb)
+        {
+            case "":
+                break;
+            case "dump":
+                Print();
+                break;
+            case "quit":
+                s_quit = true;
+                break;
+            case "click":
+                if (Find(rest, _ => true) is { } element)
+                    Click(element, rest);
+                break;
+            case "type":
+                var (name, text) = Split(rest);
+                if (!Shown().Any(e => Matches(e, name) && e.AcceptText(text)))
+                    Say($"nothing named '{name}' takes text");
+                break;
+            case "select":
+                var (target, index) = Split(rest);
+                if (!int.TryParse(index, out var i))
+                    Say("select <name> <index>");
+                else if (Find(target, e => e is Selector) is Selector selector)
+                    selector.SetCurrentValue(Selector.SelectedIndexProperty, i);
+                break;
+            default:
+                Say("commands: click <name or text>, type <name> <text>, select <name> <index>, dump, quit");
+                break;
+        }
+    }
+
+    private static (string, string) Split(string s)
+    {
+        var space = s.IndexOf(' ');
+        return space < 0 ? (s, "") : (s[..space], s[(space + 1)..].Trim());
+    }
+
+    private static void Say(string message)
+    {
+        Console.Out.WriteLine("? " + message);
+        Console.Out.Flush();
+    }
+
+    /// <summary>The shown elements, topmost layer first, each layer in screen order.</summary>
+    private static IEnumerable<UIElement> Shown()
+    {
+        static IEnumerable<UIElement> Walk(UIElement element)
+            => element.IsShown ? new[] { element }.Concat(element.ScreenChildren.SelectMany(Walk)) : [];
+        return Roots().Reverse().SelectMany(Walk);
+    }
+
+    private static bool Matches(UIElement element, string nameOrText, StringComparison comparison = StringComparison.Ordinal)
+        => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison);
+
+    private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter)
+    {
+        var shown = Shown().Where(filter).ToArray();
+        var found = shown.FirstOrDefault(e => Matches(e, nameOrText)) ?? shown.FirstOrDefault(e => Matches(e, nameOrText, StringComparison.OrdinalIgnoreCase));
+        if (found == null)
+            Say($"nothing shown is named or reads '{nameOrText}'");
+        return found;
+    }
+
+    /// <summary>Clicks the nearest clickable element at or above the one found: its Click and Command, a toggle, a selection, or Tapped.</summary>
+    private static void Click(UIElement element, string what)
+    {
+        UIElement? target = null;
+        for (DependencyObject? node = element; node != null && target == null; node = node.InheritanceParent)
+            if (node is UIElement candidate && IsClickable(candidate))
+                target = candidate;
+        if (target == null)
+        {
+            Say($"'{what}' can't be clicked");
+            return;
+        }
+        if (target is Control { IsEffectivelyEnabled: false })
+        {
+            Say($"'{what}' is disabled");
+            return;
+        }
+        LightDismiss(target);
+        switch (target)
+        {
+            case ButtonBase button:
+                button.PerformClick();
+                break;
+            case MenuFlyoutItem item:
+                item.PerformClick();
+                break;
+            case SelectorItem item:
+                item.PerformClick();
+                break;
+            case Expander expander:
+                expander.Toggle();
+                break;
+            default:
+                var args = new TappedRoutedEventArgs { OriginalSource = element };
+                for (DependencyObject? node = element; node != null && !args.Handled; node = node.InheritanceParent)
+                    (node as UIElement)?.RaiseTapped(args);
+                break;
+        }
+    }
+
+    /// <summary>A click outside an open flyout or light-dismiss popup closes it.</summary>
+    private static void LightDismiss(UIElement clicked)
+    {
+        foreach (var overlay in s_overlays.ToArray())
+        {
+            var inside = false;
+            for (DependencyObject? node = clicked; node != null && !inside; node = node.InheritanceParent)
+                inside = node == overlay;
+            if (inside)
+                continue;
+            if (overlay.InheritanceParent is FlyoutBase flyout)
+                flyout.Hide();
+            else if (overlay is Popup { IsLightDismissEnabled: true } popup)
+                popup.IsOpen = false;
+        }
+    }
+}
