@@ -25,7 +25,7 @@ namespace XamlGenerator
             "Microsoft.UI.Xaml.Controls", "Microsoft.UI.Xaml", "Microsoft.UI.Xaml.Controls.Primitives",
             "Microsoft.UI.Xaml.Media", "Microsoft.UI.Xaml.Shapes", "Microsoft.UI.Xaml.Documents",
             "Microsoft.UI.Xaml.Media.Animation", "Microsoft.UI.Xaml.Media.Imaging", "Microsoft.UI.Xaml.Data",
-            "Microsoft.UI.Xaml.Input",
+            "Microsoft.UI.Xaml.Input", "Windows.UI",
         };
 
         static readonly HashSet<string> TemplateElements = new HashSet<string> { "DataTemplate", "ControlTemplate", "ItemsPanelTemplate" };
