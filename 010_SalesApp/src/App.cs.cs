@@ -120,6 +120,10 @@ public partial class App : Application
                 })
                 .ConfigureServices((context, services) =>
                 {
+                    // The timeline types take their CRM ids from the settings before any service
+                    // or view reads them.
+                    TimelineType.Initialize(context.Configuration.GetSection(nameof(TimelineTypesConfig)).Get<TimelineTypesConfig>() ?? new());
+
                     // Register IMetadataService as a singleton before the other Dynamics services
                     services.AddDynamicsService<IMetadataService, SalesApp.Services.MetadataService>(true);
 

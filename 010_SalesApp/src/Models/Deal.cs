@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using SalesApp.Helpers;
 using SalesApp.Services;
 
 namespace SalesApp.Models;
 
-public partial record Deal(Guid Id, Guid? BpfInstanceId, DealStage Stage, DateTimeOffset? StageStartDate, IReadOnlyList<TimelineModel> Timeline, IReadOnlyList<UnitModel> InterestedUnits, [property: DynamicsField("", true)] TubModel Tub, [property: DynamicsField("", true, TrackChanges = true)] CustomerModel Customer, [property: DynamicsField("lmrv_abletocontact", true)] bool? IsReachable, [property: DynamicsField("lmrv_testdrive", true)] bool? TestDrive, string UnitToCalendar = null)
+public partial record Deal(Guid Id, Guid? BpfInstanceId, DealStage Stage, DateTimeOffset? StageStartDate, IReadOnlyList<TimelineModel> Timeline, IReadOnlyList<UnitModel> InterestedUnits, [property: DynamicsField("", true)] TubModel Tub, [property: DynamicsField("", true, TrackChanges = true)] CustomerModel Customer, [property: DynamicsField("telririo_abletocontact", true)] bool? IsReachable, [property: DynamicsField("telririo_testdrive", true)] bool? TestDrive, string UnitToCalendar = null)
 {
     /// <summary>
     /// This detector is shared by every Deal. GetChanges and HasChanges throw until
@@ -44,8 +43,8 @@ public partial record Deal(Guid Id, Guid? BpfInstanceId, DealStage Stage, DateTi
     /// </summary>
     public bool CanMoveTo(DealStage nextStage) => nextStage switch
     {
-        DealStage.Working => IsReachable is true,
-        DealStage.InTub => Tub?.CalendaredUnit is not null,
+        _ when nextStage == DealStage.Working => IsReachable is true,
+        _ when nextStage == DealStage.InTub => Tub?.CalendaredUnit is not null,
         _ => nextStage != DealStage.Capped 
     };
 }

@@ -689,4 +689,14 @@ public class ActivityService(
         await stream.CopyToAsync(memoryStream, cancellationToken);
         return memoryStream.ToArray();
     }
+
+    /// <summary>
+    /// An activitypointer row of the timeline and latest-activity queries.
+    /// </summary>
+    private record ActivityResponse(
+        [property: System.Text.Json.Serialization.JsonPropertyName("activityid")] Guid? Id,
+        [property: System.Text.Json.Serialization.JsonPropertyName("subject")] string? Title,
+        [property: System.Text.Json.Serialization.JsonPropertyName("activitytypecode")] string Type,
+        [property: System.Text.Json.Serialization.JsonPropertyName("modifiedon")] DateTime ModifiedOn,
+        [property: System.Text.Json.Serialization.JsonPropertyName("description")] string? Description);
 }

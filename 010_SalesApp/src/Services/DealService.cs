@@ -32,9 +32,12 @@ public class DealService : BaseDynamicsService, IDealService
         ILogger<DealService> logger,
         IActivityService activityService,
         IInventoryService inventoryService,
-        IMetadataService metadataService)
+        IMetadataService metadataService,
+        IChangeDetector<Deal> changeDetector)
         : base(httpClient, logger)
     {
+        // UpdateDeal's Deal.GetChanges needs it; every Deal shares the one set last.
+        Deal.SetChangeDetector(changeDetector);
         _activityService = activityService;
         _inventoryService = inventoryService;
         _metadataService = metadataService;
@@ -286,7 +289,7 @@ public class DealService : BaseDynamicsService, IDealService
         CancellationToken cancellationToken
     )
     {
-        var interestedUnits = ImmutableList<UnitModel>.Empty;
+        IImmutableList<UnitModel> interestedUnits = ImmutableList<UnitModel>.Empty;
         try
         {
             // Only stock numbers are read here, and full unit details come from the inventory

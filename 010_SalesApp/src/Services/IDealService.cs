@@ -3,7 +3,6 @@ using System.Collections.Immutable;
 using System.Threading;
 using System.Threading.Tasks;
 using SalesApp.Models;
-using Uno.Extensions.Reactive;
 using Windows.Storage;
 
 namespace SalesApp.Services
@@ -21,9 +20,9 @@ namespace SalesApp.Services
         /// </summary>
         ValueTask ChangeStage(Deal deal, DealStage newStage, CancellationToken cancellationToken);
         /// <summary>
-        /// Returns both the stored document's id and a URL for it.
+        /// Returns the deal's id and the file name the document was stored under.
         /// </summary>
-        ValueTask<(string documentId, string documentUrl)> UploadDueBillDocument(Guid dealId, StorageFile file, CancellationToken cancellationToken);
+        ValueTask<(string DealId, string FileName)> UploadDueBillDocument(Guid dealId, StorageFile file, CancellationToken cancellationToken);
         ValueTask DeleteDueBillDocument(Guid dealId, CancellationToken cancellationToken);
         ValueTask MarkAsLost(Deal deal, CancellationToken cancellationToken);
         /// <summary>

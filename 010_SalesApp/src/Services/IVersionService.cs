@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Windows.ApplicationModel;
 
 namespace SalesApp.Services;
 

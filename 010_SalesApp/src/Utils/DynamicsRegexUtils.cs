@@ -14,7 +14,7 @@ namespace SalesApp.Utils
             Match match = entityName switch
             {
                 "emails" => EmailRegex().Match(location),
-                "telririo_smstextmessages" => TextRegex().Match(location),
+                "lmrv_smstextmessages" => TextRegex().Match(location),
                 "annotations" => AnnotationRegex().Match(location),
                 "phonecalls" => PhoneCallRegex().Match(location),
                 _ => throw new ArgumentException($"Unsupported entity name: {entityName}", nameof(entityName)),
@@ -34,7 +34,7 @@ namespace SalesApp.Utils
         [GeneratedRegex(@"emails\(([^)]+)\)")]
         private static partial Regex EmailRegex();
 
-        [GeneratedRegex(@"telririo_smstextmessages\(([^)]+)\)")]
+        [GeneratedRegex(@"lmrv_smstextmessages\(([^)]+)\)")]
         private static partial Regex TextRegex();
 
         [GeneratedRegex(@"annotations\(([^)]+)\)")]

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using SalesApp.Models;
 using SalesApp.Services.Exceptions;
-using SalesApp.Services.Validation;
 
 namespace SalesApp.Services.Base
 {
@@ -40,9 +39,9 @@ namespace SalesApp.Services.Base
         {
             try
             {
-                // The FetchXML is interpolated into the query string as given, with no encoding
-                // applied here.
-                var requestUri = $"{resource}?fetchXml={fetchXml}";
+                // The FetchXML is escaped for the query string: sent as given, a "%55" in a like
+                // value would reach the server as "U".
+                var requestUri = $"{resource}?fetchXml={Uri.EscapeDataString(fetchXml)}";
                 
                 var response = await HttpClient.GetAsync(requestUri, cancellationToken);
                 
@@ -87,7 +86,7 @@ namespace SalesApp.Services.Base
         {
             try
             {
-                var requestUri = $"{resource}?fetchXml={fetchXml}";
+                var requestUri = $"{resource}?fetchXml={Uri.EscapeDataString(fetchXml)}";
                 
                 var response = await HttpClient.GetAsync(requestUri, cancellationToken);
                 

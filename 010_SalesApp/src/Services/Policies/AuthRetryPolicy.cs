@@ -64,13 +64,13 @@ namespace SalesApp.Services.Policies
                     }
                 );
 
-            // The fallback is the inner policy, so it sees each attempt before the retry does. A
-            // 401 on the first call is swapped for the sign-out reply, which is itself 401, so the
-            // retry still fires; a second 401 signs out again before being returned.
-            return retryPolicy.WrapAsync(
-                Policy
-                    .HandleResult<HttpResponseMessage>(r => r.StatusCode == HttpStatusCode.Unauthorized)
-                    .FallbackAsync(Signout));
+            // The fallback is the outer policy, so it sees only the outcome of the retry: a 401
+            // that the retry with a refreshed token did not cure signs out once, and its reply is
+            // returned.
+            return Policy
+                .HandleResult<HttpResponseMessage>(r => r.StatusCode == HttpStatusCode.Unauthorized)
+                .FallbackAsync(Signout)
+                .WrapAsync(retryPolicy);
         }
 
         private async Task<HttpResponseMessage> Signout(CancellationToken cancellationToken)

@@ -1,0 +1,57 @@
+using System.Net;
+using System.Net.Http.Headers;
+using SalesApp.Models;
+using SalesApp.Services;
+using SalesApp.Services.Exceptions;
+
+namespace SalesApp.Tests;
+
+public class AccountTests(CrmFixture crm) : IClassFixture<CrmFixture>
+{
+    [Fact]
+    public async Task Sign_in_names_the_user_the_crm_knows()
+    {
+        var entra = crm.Get<EntraAuthenticationService>();
+        var context = crm.Get<IUserContext>();
+
+        var profile = await entra.LoginAsync(CancellationToken.None);
+        var me = await crm.Get<IUserService>().GetMe(CancellationToken.None);
+
+        Assert.Equal("Sam Seller", profile.Name);
+        Assert.Equal((Data.SamSeller, "Sam Seller", true), (context.UserId, context.UserName, context.IsAuthenticated));
+        Assert.Equal(Data.SamSeller, me.UserId);
+        var report = await crm.Get<IPowerBIService>().GetReportInfoAsync(PowerBIReportType.CrmSalesLeaderboard, CancellationToken.None);
+        Assert.Equal("CRM Sales Leaderboard", report.Title);
+        Assert.StartsWith("http://127.0.0.1:5080/powerbi/reportEmbed?reportId=", report.EmbedUrl);
+        Assert.NotEmpty(await entra.GetPowerBIToken());
+    }
+
+    [Fact]
+    public async Task A_refused_token_is_renewed_once_then_the_user_is_signed_out()
+    {
+        var entra = crm.Get<EntraAuthenticationService>();
+        await entra.LoginAsync(CancellationToken.None);
+        // The singleton keeps the token of its first use; signing in again refuses that token.
+        var metadata = crm.Get<IMetadataService>();
+        await entra.LogoutAsync(CancellationToken.None);
+        await entra.LoginAsync(CancellationToken.None);
+        var signOuts = crm.AuthenticationManager.SignOuts;
+
+        Assert.NotEmpty(await metadata.GetAllLeadSources(CancellationToken.None));
+        Assert.Equal(signOuts, crm.AuthenticationManager.SignOuts);
+
+        // Signed out elsewhere: the token the app holds is refused again after the retry.
+        using (var logout = new HttpRequestMessage(HttpMethod.Post, crm.Server.Url + "oauth2/logout"))
+        {
+            var header = new HttpClient();
+            await entra.SetAuthorizationHeader(header, "dynamics", CancellationToken.None);
+            logout.Headers.Authorization = header.DefaultRequestHeaders.Authorization;
+            Assert.Equal(HttpStatusCode.NoContent, (await new HttpClient().SendAsync(logout)).StatusCode);
+        }
+        var refused = await Assert.ThrowsAsync<DynamicsApiException>(() => crm.Get<IUserService>().GetMe(CancellationToken.None).AsTask());
+
+        Assert.Equal(401, refused.StatusCode);
+        Assert.Equal(signOuts + 1, crm.AuthenticationManager.SignOuts);
+        Assert.False(crm.Get<IUserContext>().IsAuthenticated);
+    }
+}
