@@ -136,8 +136,8 @@ namespace Typesense
             var field = match.Groups["field"].Value;
             var op = match.Groups["op"].Value;
             var raw = match.Groups["value"].Value.Trim();
-            var values = (raw.StartsWith('[') && raw.EndsWith(']') ? raw[1..^1].Split(',') : [raw])
-                .Select(v => v.Trim().Trim('`'))
+            var values = FilterValue().Matches(raw.StartsWith('[') && raw.EndsWith(']') ? raw[1..^1] : raw)
+                .Select(v => v.Value.Trim().Trim('`'))
                 .ToList();
             return op switch
             {
@@ -171,6 +171,10 @@ namespace Typesense
 
         [GeneratedRegex(@"^(?<field>[\w.]+):(?<op>!=|>=|<=|>|<|=)?(?<value>.+)$")]
         private static partial Regex FilterClause();
+
+        /// <summary>One value of a list: in backticks (commas and all) or up to the next comma.</summary>
+        [GeneratedRegex(@"`[^`]*`|[^,]+")]
+        private static partial Regex FilterValue();
 
         [GeneratedRegex(@"(?:_eval\((?<eval>[^)]*)\)|(?<field>[\w.]+)):(?<dir>asc|desc)")]
         private static partial Regex SortPart();

@@ -55,3 +55,30 @@ public class AccountTests(CrmFixture crm) : IClassFixture<CrmFixture>
         Assert.False(crm.Get<IUserContext>().IsAuthenticated);
     }
 }
+
+public class LoggingTests
+{
+    [Fact]
+    public void Log_events_carry_the_session_flow_and_signed_in_user()
+    {
+        var user = new UserContext();
+        var events = new List<Serilog.Events.LogEvent>();
+        using var logger = new Serilog.LoggerConfiguration()
+            .Enrich.With(new GlobalLoggingEnricher(user))
+            .WriteTo.Sink(new CollectingSink(events))
+            .CreateLogger();
+
+        logger.Information("before sign-in");
+        user.SetUser(Data.SamSeller, "Sam Seller");
+        logger.Information("after sign-in");
+
+        Assert.Equal(["\"\"", "\"Sam Seller\""], events.Select(e => e.Properties["UserName"].ToString()));
+        Assert.Equal(events[0].Properties["CorrelationId"].ToString(), $"\"{GlobalLoggingEnricher.GetOrGenerateCorrelationId()}\"");
+        Assert.All(events, e => Assert.True(e.Properties.ContainsKey("SessionId") && e.Properties.ContainsKey("PlatformName") && e.Properties.ContainsKey("Version")));
+    }
+
+    private sealed class CollectingSink(List<Serilog.Events.LogEvent> events) : Serilog.Core.ILogEventSink
+    {
+        public void Emit(Serilog.Events.LogEvent logEvent) => events.Add(logEvent);
+    }
+}

@@ -60,7 +60,8 @@ public class EntraAuthenticationService
         await _lock.WaitAsync(cancellationToken).ConfigureAwait(false);
         try
         {
-            foreach (var (token, _) in _tokens.Values)
+            // Ending the account's session at the sign-in service ends all of its tokens.
+            if (_tokens.Values.Select(t => t.Token).FirstOrDefault() is { } token)
             {
                 using var request = new HttpRequestMessage(HttpMethod.Post, new Uri(new Uri(_config.Authority), "logout"));
                 request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
