@@ -49,8 +49,17 @@ public sealed partial class CrmStore
 
         var count = int.TryParse(fetch.Attribute("count")?.Value, out var c) ? c : DefaultFetchCount;
         var page = int.TryParse(fetch.Attribute("page")?.Value, out var p) ? Math.Max(p, 1) : 1;
-        var pageRows = projected.Skip((page - 1) * count).Take(count).ToList();
-        var more = projected.Count > page * count;
+        var skip = (page - 1) * count;
+        // A paging cookie of the page before this one continues after the last row it names.
+        if (fetch.Attribute("paging-cookie")?.Value is { } pagingCookie)
+        {
+            var (cookiePage, lastId) = ReadPagingCookie(pagingCookie, entity);
+            var last = projected.FindIndex(r => Equal(r[entity.Key], lastId));
+            if (cookiePage == page - 1 && last >= 0)
+                skip = last + 1;
+        }
+        var pageRows = projected.Skip(skip).Take(count).ToList();
+        var more = projected.Count > skip + count;
         var result = new JsonObject
         {
             ["@odata.context"] = $"{baseUrl}$metadata#{setName}",
@@ -67,6 +76,21 @@ public sealed partial class CrmStore
         }
         return result;
     });
+
+    /// <summary>The page and the last row's id a paging cookie holds.</summary>
+    private static (int Page, string? LastId) ReadPagingCookie(string cookie, EntityMeta entity)
+    {
+        try
+        {
+            var root = XElement.Parse(cookie);
+            var page = int.Parse(root.Attribute("page")!.Value, CultureInfo.InvariantCulture);
+            return (page, root.Element(entity.Key)?.Attribute("last")?.Value.Trim('{', '}'));
+        }
+        catch (Exception ex) when (ex is System.Xml.XmlException or FormatException or NullReferenceException)
+        {
+            throw new CrmError(400, $"The paging cookie is not valid: {cookie}");
+        }
+    }
 
     /// <summary>Joins a link-entity (and the links nested in it) to each row.</summary>
     private IEnumerable<Dictionary<string, JsonObject?>> Join(
