@@ -45,7 +45,8 @@ internal static class XamlAppxResources
 
     /// <summary>
     /// Files and types named by XAML may sit in assemblies nothing has loaded yet: loads, once, every
-    /// assembly the loaded ones reference. Returns false when that was done before.
+    /// assembly the loaded ones reference and those beside the app. Returns false when that was done
+    /// before.
     /// </summary>
     public static bool LoadReferences()
     {
@@ -68,6 +69,21 @@ internal static class XamlAppxResources
                     pending.Enqueue(Assembly.Load(reference));
                 }
                 catch (IOException)
+                {
+                }
+            }
+        }
+        // Stand-in libraries the app names only in XAML are not referenced by its code: they sit
+        // beside it.
+        foreach (var file in Directory.EnumerateFiles(AppContext.BaseDirectory, "*.dll"))
+        {
+            if (seen.Add(Path.GetFileNameWithoutExtension(file)))
+            {
+                try
+                {
+                    Assembly.LoadFrom(file);
+                }
+                catch (Exception e) when (e is IOException or BadImageFormatException)
                 {
                 }
             }
