@@ -470,6 +470,10 @@ public partial class Grid : Panel
         => Children.OrderBy(c => (int)c.GetValue(RowProperty)!).ThenBy(c => (int)c.GetValue(ColumnProperty)!);
 }
 
+public partial class RelativePanel : Panel
+{
+}
+
 public partial class StackPanel : Panel
 {
     public static DependencyProperty OrientationProperty { get; } = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(StackPanel), new PropertyMetadata(Orientation.Vertical));

@@ -51,17 +51,6 @@ public partial class RelativeSource : DependencyObject
     public RelativeSourceMode Mode { get; set; }
 }
 
-public sealed partial class PropertyPath : DependencyObject
-{
-    public PropertyPath(string path) => Path = path ?? "";
-
-    public string Path { get; }
-
-    public static implicit operator PropertyPath(string path) => new(path);
-
-    public override string ToString() => Path;
-}
-
 public static partial class BindingOperations
 {
     public static void SetBinding(DependencyObject target, DependencyProperty dp, BindingBase binding) => target.SetBinding(dp, binding);

@@ -676,6 +676,17 @@ public partial class FrameworkElement : UIElement
     private protected override void OnUnloaded() => Unloaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
 }
 
+public sealed partial class PropertyPath : DependencyObject
+{
+    public PropertyPath(string path) => Path = path ?? "";
+
+    public string Path { get; }
+
+    public static implicit operator PropertyPath(string path) => new(path);
+
+    public override string ToString() => Path;
+}
+
 // ---- styles ----
 
 public partial class SetterBase : DependencyObject

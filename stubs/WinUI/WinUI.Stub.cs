@@ -129,8 +129,8 @@ public static partial class XamlSupport
             return TimeSpan.Parse(s, CultureInfo.InvariantCulture);
         if (type == typeof(Duration))
             return s == "Automatic" ? Duration.Automatic : s == "Forever" ? Duration.Forever : new Duration(TimeSpan.Parse(s, CultureInfo.InvariantCulture));
-        if (type == typeof(Microsoft.UI.Xaml.Data.PropertyPath))
-            return new Microsoft.UI.Xaml.Data.PropertyPath(s);
+        if (type == typeof(PropertyPath))
+            return new PropertyPath(s);
         if (type == typeof(Microsoft.UI.Xaml.Input.InputScope))
             return new Microsoft.UI.Xaml.Input.InputScope { Names = { new Microsoft.UI.Xaml.Input.InputScopeName(Enum.Parse<Microsoft.UI.Xaml.Input.InputScopeNameValue>(s, true)) } };
         if (type == typeof(Transform) || type == typeof(Microsoft.UI.Xaml.Media.Animation.TransitionCollection))
