@@ -3,7 +3,7 @@
 // the screen device shows.
 using Microsoft.UI.Dispatching;
 using Windows.Foundation;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml;
 

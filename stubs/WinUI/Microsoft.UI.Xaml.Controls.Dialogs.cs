@@ -8,7 +8,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.Web.WebView2.Core;
 using Windows.Foundation;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Controls;
 

@@ -8,7 +8,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media.Animation;
 using Windows.Foundation;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Controls;
 

@@ -2,7 +2,7 @@
 // clickable buttons with commands, toggles, selection, ranges, popups and flyouts.
 using System.Windows.Input;
 using Microsoft.UI.Xaml.Markup;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Controls.Primitives;
 

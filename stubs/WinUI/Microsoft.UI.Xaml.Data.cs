@@ -7,7 +7,7 @@ using System.Collections.Concurrent;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Reflection;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Data;
 
@@ -155,7 +155,7 @@ public sealed partial class BindingExpression : BindingExpressionBase
                     return;
                 }
                 if (track)
-                    _subscriptions.Add(_steps[i].Subscribe(current, Refresh));
+                    _subscriptions.Add(_steps[i].Subscribe(current, () => Screen.RunOnUIThread(Refresh)));
                 if (i == _steps.Length - 1)
                     _leafOwner = current;
                 if (!_steps[i].TryGet(current, out current))

@@ -5,5 +5,5 @@ namespace Windows.ApplicationModel.Calls;
 public static partial class PhoneCallManager
 {
     public static void ShowPhoneCallUI(string phoneNumber, string displayName)
-        => WinUI.Stub.Screen.Report($"call {phoneNumber} ({displayName})");
+        => UIStandIn.Screen.Report($"call {phoneNumber} ({displayName})");
 }

@@ -6,7 +6,7 @@ public static partial class Launcher
 {
     public static Task<bool> LaunchUriAsync(Uri uri)
     {
-        WinUI.Stub.Screen.Report($"open {uri}");
+        UIStandIn.Screen.Report($"open {uri}");
         return Task.FromResult(true);
     }
 }

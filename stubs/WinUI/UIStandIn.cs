@@ -7,7 +7,7 @@ using System.Reflection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 
-namespace WinUI.Stub;
+namespace UIStandIn;
 
 /// <summary>Pluggable hooks: the XAML loader and the generated resource code register here.</summary>
 public static partial class XamlHooks
