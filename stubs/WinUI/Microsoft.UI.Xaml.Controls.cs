@@ -10,7 +10,7 @@ using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Controls;
 
@@ -468,6 +468,10 @@ public partial class Grid : Panel
     /// <summary>Read in rows, then columns, as on a screen.</summary>
     internal override IEnumerable<UIElement> ScreenChildren
         => Children.OrderBy(c => (int)c.GetValue(RowProperty)!).ThenBy(c => (int)c.GetValue(ColumnProperty)!);
+}
+
+public partial class RelativePanel : Panel
+{
 }
 
 public partial class StackPanel : Panel

@@ -7,7 +7,7 @@ using System.Collections.Concurrent;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Reflection;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Data;
 
@@ -49,17 +49,6 @@ public partial class RelativeSource : DependencyObject
     public RelativeSource(RelativeSourceMode mode) => Mode = mode;
 
     public RelativeSourceMode Mode { get; set; }
-}
-
-public sealed partial class PropertyPath : DependencyObject
-{
-    public PropertyPath(string path) => Path = path ?? "";
-
-    public string Path { get; }
-
-    public static implicit operator PropertyPath(string path) => new(path);
-
-    public override string ToString() => Path;
 }
 
 public static partial class BindingOperations
@@ -166,7 +155,7 @@ public sealed partial class BindingExpression : BindingExpressionBase
                     return;
                 }
                 if (track)
-                    _subscriptions.Add(_steps[i].Subscribe(current, Refresh));
+                    _subscriptions.Add(_steps[i].Subscribe(current, () => Screen.RunOnUIThread(Refresh)));
                 if (i == _steps.Length - 1)
                     _leafOwner = current;
                 if (!_steps[i].TryGet(current, out current))

@@ -10,7 +10,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml;
 
@@ -674,6 +674,17 @@ public partial class FrameworkElement : UIElement
     }
 
     private protected override void OnUnloaded() => Unloaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+}
+
+public sealed partial class PropertyPath : DependencyObject
+{
+    public PropertyPath(string path) => Path = path ?? "";
+
+    public string Path { get; }
+
+    public static implicit operator PropertyPath(string path) => new(path);
+
+    public override string ToString() => Path;
 }
 
 // ---- styles ----

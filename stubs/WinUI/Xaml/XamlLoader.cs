@@ -3,7 +3,7 @@
 // embedded .xaml; ResourceDictionary.Source loads a dictionary file by its ms-appx URI), and offers
 // XamlReader.Load for XAML text.
 using System.Runtime.CompilerServices;
-using WinUI.Stub;
+using UIStandIn;
 
 namespace Microsoft.UI.Xaml.Markup;
 

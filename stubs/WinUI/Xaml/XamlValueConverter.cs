@@ -14,7 +14,7 @@ internal static class XamlValueConverter
     {
         if (value is Windows.UI.Color color && target.IsAssignableFrom(typeof(Media.SolidColorBrush)))
             return new Media.SolidColorBrush(color);
-        var converted = WinUI.Stub.XamlSupport.ConvertValue(value, target);
+        var converted = UIStandIn.XamlSupport.ConvertValue(value, target);
         if (converted != DependencyProperty.UnsetValue)
             return converted;
         target = Nullable.GetUnderlyingType(target) ?? target;
