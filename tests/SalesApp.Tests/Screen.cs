@@ -1,0 +1,24 @@
+using System.Reflection;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Input;
+
+namespace SalesApp.Tests;
+
+/// <summary>
+/// What the views show and how a person acts on them, through the UI framework stand-in's screen
+/// and input device (their members are the stand-in's own, not public framework API).
+/// </summary>
+internal static class Screen
+{
+    private static readonly MethodInfo TextOfMethod = typeof(UIElement).Assembly.GetType("UIStandIn.Screen")!
+        .GetMethod("TextOf", BindingFlags.NonPublic | BindingFlags.Static)!;
+
+    /// <summary>The text the screen shows for the element and what it holds, in order.</summary>
+    public static string Text(UIElement element) => (string)TextOfMethod.Invoke(null, [element])!;
+
+    public static void Tap(UIElement element)
+        => typeof(UIElement).GetMethod("RaiseTapped", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(element, [new TappedRoutedEventArgs()]);
+
+    public static void Click(UIElement button)
+        => button.GetType().GetMethod("PerformClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(button, []);
+}
