@@ -9,13 +9,13 @@ partial class GlobalStaticResources
 	{
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		private object Get_16(object __ResourceOwner_1)
+		private object GetMaterialBaseCardStyle(object __ResourceOwner_1)
 		{
 			// This is the shared base for the avatar, small-media and filled card styles, and
 			// through the filled style for the outlined style too. It carries the size limits,
 			// corner radius, margin, padding and default content templates.
 			var ApplyMaterialBaseCardStyle_1_16 = new Microsoft.UI.Xaml.Style();
-			ApplyMaterialBaseCardStyle_1_16.TargetType = typeof(global::Uno.Toolkit.UI.Material.Card);
+			ApplyMaterialBaseCardStyle_1_16.TargetType = typeof(global::Uno.Toolkit.UI.Card);
 
 			ApplyMaterialBaseCardStyle_1_16.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
@@ -76,7 +76,7 @@ partial class GlobalStaticResources
 			// style replaces only the ones it sets itself.
 			ApplyMaterialBaseCardStyle_1_16.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.HeaderContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.HeaderContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultHeaderContentTemplate",
@@ -86,7 +86,7 @@ partial class GlobalStaticResources
 				)));
 			ApplyMaterialBaseCardStyle_1_16.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.SubHeaderContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.SubHeaderContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultSubHeaderContentTemplate",
@@ -96,7 +96,7 @@ partial class GlobalStaticResources
 				)));
 			ApplyMaterialBaseCardStyle_1_16.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.SupportingContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.SupportingContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultSupportingContentTemplate",
@@ -106,7 +106,7 @@ partial class GlobalStaticResources
 				)));
 			ApplyMaterialBaseCardStyle_1_16.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.MediaContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.MediaContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultMediaContentTemplate",
@@ -132,16 +132,16 @@ partial class GlobalStaticResources
 
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		private object Get_17(object __ResourceOwner_1)
+		private object GetMaterialAvatarBaseCardStyle(object __ResourceOwner_1)
 		{
 			// The avatar variant changes only the supporting and avatar templates. Everything else
 			// comes from the base style.
 			var ApplyMaterialAvatarCardStyle_1_17 = new Microsoft.UI.Xaml.Style();
-			ApplyMaterialAvatarCardStyle_1_17.TargetType = typeof(global::Uno.Toolkit.UI.Material.Card);
+			ApplyMaterialAvatarCardStyle_1_17.TargetType = typeof(global::Uno.Toolkit.UI.Card);
 
 			ApplyMaterialAvatarCardStyle_1_17.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.SupportingContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.SupportingContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultAvatarSupportingContentTemplate",
@@ -153,7 +153,7 @@ partial class GlobalStaticResources
 			// template from these styles.
 			ApplyMaterialAvatarCardStyle_1_17.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.AvatarContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.AvatarContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultAvatarContentTemplate",
@@ -180,12 +180,12 @@ partial class GlobalStaticResources
 
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		private object Get_18(object __ResourceOwner_1)
+		private object GetMaterialSmallMediaBaseCardStyle(object __ResourceOwner_1)
 		{
 			// The small-media variant removes padding and stretches vertically, so its media and
 			// supporting templates fill the card.
 			var ApplyMaterialSmallMediaCardStyle_1_18 = new Microsoft.UI.Xaml.Style();
-			ApplyMaterialSmallMediaCardStyle_1_18.TargetType = typeof(global::Uno.Toolkit.UI.Material.Card);
+			ApplyMaterialSmallMediaCardStyle_1_18.TargetType = typeof(global::Uno.Toolkit.UI.Card);
 
 			// A zero thickness overrides CardPadding from the base, letting the content reach the
 			// card edges.
@@ -208,7 +208,7 @@ partial class GlobalStaticResources
 			// templates stay as in the base style.
 			ApplyMaterialSmallMediaCardStyle_1_18.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.MediaContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.MediaContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultSmallMediaContentTemplate",
@@ -218,7 +218,7 @@ partial class GlobalStaticResources
 				)));
 			ApplyMaterialSmallMediaCardStyle_1_18.Setters.Add(__PreserveProperties<Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(new Microsoft.UI.Xaml.Setter()
 			{
-				Property = global::Uno.Toolkit.UI.Material.Card.SupportingContentTemplateProperty},
+				Property = global::Uno.Toolkit.UI.Card.SupportingContentTemplateProperty},
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"M3DefaultSmallMediaSupportingContentTemplate",
@@ -240,12 +240,12 @@ partial class GlobalStaticResources
 
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		private object Get_19(object __ResourceOwner_1)
+		private object GetMaterialFilledCardStyle(object __ResourceOwner_1)
 		{
 			// Among these styles only the filled style sets a control template. The outlined style
 			// reuses it through BasedOn.
 			var ApplyMaterialFilledCardStyle_1_19 = new Microsoft.UI.Xaml.Style();
-			ApplyMaterialFilledCardStyle_1_19.TargetType = typeof(global::Uno.Toolkit.UI.Material.Card);
+			ApplyMaterialFilledCardStyle_1_19.TargetType = typeof(global::Uno.Toolkit.UI.Card);
 
 			// The background is bound to the theme resource key with forceUpdate, so it follows
 			// theme changes. The resolve in the callback only supplies the value when the style is
@@ -256,8 +256,8 @@ partial class GlobalStaticResources
 				ApplyThemeResourceUpdateValues(
 				"FilledCardBackground",
 				__ParseContext_,
-				forceUpdate:true,
-				useImplicitStyles:false),
+				true,
+				false),
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"FilledCardBackground",
@@ -271,8 +271,8 @@ partial class GlobalStaticResources
 				ApplyThemeResourceUpdateValues(
 				"FilledCardBorderBrush",
 				__ParseContext_,
-				forceUpdate:true,
-				useImplicitStyles:false),
+				true,
+				false),
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"FilledCardBorderBrush",
@@ -312,12 +312,12 @@ partial class GlobalStaticResources
 
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		private object Get_20(object __ResourceOwner_1)
+		private object GetMaterialOutlinedCardStyle(object __ResourceOwner_1)
 		{
 			// The outlined variant overrides only the background, border brush and border
 			// thickness on top of the filled style.
 			var ApplyMaterialOutlinedCardStyle_1_20 = new Microsoft.UI.Xaml.Style();
-			ApplyMaterialOutlinedCardStyle_1_20.TargetType = typeof(global::Uno.Toolkit.UI.Material.Card);
+			ApplyMaterialOutlinedCardStyle_1_20.TargetType = typeof(global::Uno.Toolkit.UI.Card);
 
 			// This replaces the filled background inherited through BasedOn, using the same
 			// theme-update binding as the filled style.
@@ -327,8 +327,8 @@ partial class GlobalStaticResources
 				ApplyThemeResourceUpdateValues(
 				"OutlinedCardBackground",
 				__ParseContext_,
-				forceUpdate:true,
-				useImplicitStyles:false),
+				true,
+				false),
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"OutlinedCardBackground",
@@ -344,8 +344,8 @@ partial class GlobalStaticResources
 				ApplyThemeResourceUpdateValues(
 				"OutlinedCardBorderBrush",
 				__ParseContext_,
-				forceUpdate:true,
-				useImplicitStyles:false),
+				true,
+				false),
 				__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					"OutlinedCardBorderBrush",

@@ -14,38 +14,38 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_34(object __ResourceOwner_1)
+			private object GetMaterialChipStyle(object __ResourceOwner_1)
 			{
 				var style = new global::Microsoft.UI.Xaml.Style();
 				style.TargetType = typeof(Chip);
 				// Each themed setter is registered for theme resource updates under its key, and
 				// its value is resolved in the apply handler, so the brush follows light and dark
 				// theme switches. A setter with a fixed Value would keep the first theme's brush.
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, }, "ChipForeground", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, }, "ChipForeground", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipForeground", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, }, "ChipBackground", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, }, "ChipBackground", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBackground", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderBrush", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderThickness", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, }, "ChipCornerRadius", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, }, "ChipCornerRadius", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipCornerRadius", typeof(object), __ParseContext_);
@@ -64,7 +64,7 @@ namespace Uno.Toolkit.UI.Material
 					Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 				}));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, }, "ChipPadding", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, }, "ChipPadding", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipPadding", typeof(object), __ParseContext_);
@@ -91,17 +91,17 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_35(object __ResourceOwner_1)
+			private object GetMaterialAssistChipStyle(object __ResourceOwner_1)
 			{
 				var style = new global::Microsoft.UI.Xaml.Style();
 				style.TargetType = typeof(Chip);
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderBrush", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderThickness", typeof(object), __ParseContext_);
@@ -117,7 +117,7 @@ namespace Uno.Toolkit.UI.Material
 				// CanRemove, and every other property and the control template come from
 				// MaterialChipStyle. If that key does not resolve, the variant loses the base
 				// template and colours.
-				return GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
+				return GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
 				{
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"MaterialChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
@@ -126,11 +126,11 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_36(object __ResourceOwner_1)
+			private object GetMaterialElevatedAssistChipStyle(object __ResourceOwner_1)
 			{
 				var style = new global::Microsoft.UI.Xaml.Style();
 				style.TargetType = typeof(Chip);
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipElevationBorderThickness", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipElevationBorderThickness", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipElevationBorderThickness", typeof(object), __ParseContext_);
@@ -138,13 +138,13 @@ namespace Uno.Toolkit.UI.Material
 				));
 				// Elevation is a Chip-specific dependency property resolved from a theme key, so
 				// the amount of shading can differ per theme like the brushes.
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = Chip.ElevationProperty, }, "ChipElevation", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = Chip.ElevationProperty, }, "ChipElevation", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipElevation", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, }, "ElevatedChipBackground", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, }, "ElevatedChipBackground", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ElevatedChipBackground", typeof(object), __ParseContext_);
@@ -160,7 +160,7 @@ namespace Uno.Toolkit.UI.Material
 				// template that renders the elevation. Removing BasedOn would leave a style
 				// holding only shading, border thickness, background and CanRemove, with no
 				// template.
-				return GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
+				return GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
 				{
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"MaterialChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
@@ -169,17 +169,17 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_37(object __ResourceOwner_1)
+			private object GetMaterialInputChipStyle(object __ResourceOwner_1)
 			{
 				var style = new global::Microsoft.UI.Xaml.Style();
 				style.TargetType = typeof(Chip);
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderBrush", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderThickness", typeof(object), __ParseContext_);
@@ -193,7 +193,7 @@ namespace Uno.Toolkit.UI.Material
 					Property = Chip.CanRemoveProperty,
 					Value = true,
 				}));
-				return GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
+				return GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
 				{
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"MaterialChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
@@ -202,17 +202,17 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_38(object __ResourceOwner_1)
+			private object GetMaterialFilterChipStyle(object __ResourceOwner_1)
 			{
 				var style = new global::Microsoft.UI.Xaml.Style();
 				style.TargetType = typeof(Chip);
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, }, "ChipBorderBrush", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderBrush", typeof(object), __ParseContext_);
 				}))
 				));
-				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				style.Setters.Add( GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, }, "ChipBorderThickness", __ParseContext_),  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					__p1.Value = (object)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"ChipBorderThickness", typeof(object), __ParseContext_);
@@ -223,7 +223,7 @@ namespace Uno.Toolkit.UI.Material
 					Property = Chip.CanRemoveProperty,
 					Value = true,
 				}));
-				return GlobalStaticResources.__PreserveProperties( global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
+				return GlobalStaticResources.__PreserveProperties( global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(style,  new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler1(__p1 =>
 				{
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						@"MaterialChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);

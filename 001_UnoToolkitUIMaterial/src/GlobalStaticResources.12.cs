@@ -10,7 +10,7 @@ namespace Uno.Toolkit.UI.Material
 		{
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_49(object __ResourceOwner_1)
+			private object GetMaterialFilterChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_49 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -57,7 +57,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_50(object __ResourceOwner_1)
+			private object GetMaterialElevatedAssistChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_50 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -91,7 +91,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_51(object __ResourceOwner_1)
+			private object GetMaterialAssistChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_51 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -125,7 +125,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_52(object __ResourceOwner_1)
+			private object GetMaterialDividerStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_52 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -170,7 +170,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_53(object __ResourceOwner_1)
+			private object GetMaterialDefaultDividerStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_53 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -188,7 +188,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_54(object __ResourceOwner_1)
+			private object GetBaseMaterialNavigationBarStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_54 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -259,7 +259,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_55(object __ResourceOwner_1)
+			private object GetMaterialMainCommandStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_55 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -283,7 +283,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_56(object __ResourceOwner_1)
+			private object GetMaterialNavigationBarStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_56 = new global::Microsoft.UI.Xaml.Style
 				{
@@ -331,7 +331,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_57(object __ResourceOwner_1)
+			private object GetMaterialNavigationBarPresenter(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style ResDic_57 = new global::Microsoft.UI.Xaml.Style
 				{

@@ -2,10 +2,8 @@
 using Windows.UI;
 using Windows.UI.Text;
 using Uno;
-using Uno.Disposables;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Core;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
@@ -18,8 +16,6 @@ using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Data;
 using Windows.Foundation;
-using Windows.Storage;
-using Windows.Graphics.Display;
 using NavigationBar = global::Uno.Toolkit.UI.NavigationBar;
 using NavigationBarPresenter = global::Uno.Toolkit.UI.NavigationBarPresenter;
 namespace Uno.Toolkit.UI.Material
@@ -32,7 +28,7 @@ namespace Uno.Toolkit.UI.Material
 		{
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_58(object __ResourceOwner_1)
+			private object GetMaterialNavigationBarCommandBar(object __ResourceOwner_1)
 			{
 				Style e = new Style();
 				e.TargetType = typeof(global::Microsoft.UI.Xaml.Controls.CommandBar);
@@ -149,7 +145,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_59(object __ResourceOwner_1)
+			private object GetMaterialModalNavigationBarStyle(object __ResourceOwner_1)
 			{
 				Style e = new Style();
 				e.TargetType = typeof(NavigationBar);
@@ -219,7 +215,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_60(object __ResourceOwner_1)
+			private object GetMaterialModalMainCommandStyle(object __ResourceOwner_1)
 			{
 				Style e = new Style();
 				e.TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton);
@@ -254,7 +250,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_61(object __ResourceOwner_1)
+			private object GetMaterialPrimaryMainCommandStyle(object __ResourceOwner_1)
 			{
 				Style e = new Style();
 				e.TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton);
@@ -286,7 +282,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_62(object __ResourceOwner_1)
+			private object GetMaterialPrimaryNavigationBarStyle(object __ResourceOwner_1)
 			{
 				Style e = new Style();
 				e.TargetType = typeof(NavigationBar);
@@ -364,7 +360,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_63(object __ResourceOwner_1)
+			private object GetMaterialPrimaryNavigationBarPresenter(object __ResourceOwner_1)
 			{
 				Style e = new Style();
 				e.TargetType = typeof(NavigationBarPresenter);

@@ -14,7 +14,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_68(object __ResourceOwner_1)
+			private object GetMaterialEllipsisButton(object __ResourceOwner_1)
 			{
 				var __rootInstance_1 = default(Microsoft.UI.Xaml.Style);
 				__rootInstance_1 = new Microsoft.UI.Xaml.Style();
@@ -117,7 +117,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_69(object __ResourceOwner_1)
+			private object GetMaterialPrimaryAppBarButtonStyle(object __ResourceOwner_1)
 			{
 				var __rootInstance_1 = default(Microsoft.UI.Xaml.Style);
 				__rootInstance_1 = new Microsoft.UI.Xaml.Style();
@@ -138,7 +138,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_70(object __ResourceOwner_1)
+			private object GetMaterialDefaultNavigationBarStyle(object __ResourceOwner_1)
 			{
 				var __rootInstance_1 = default(Microsoft.UI.Xaml.Style);
 				__rootInstance_1 = new Microsoft.UI.Xaml.Style();
@@ -146,29 +146,29 @@ namespace Uno.Toolkit.UI.Material
 				return GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Style>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(__rootInstance_1, __1 => { __1.BasedOn = (Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialNavigationBarStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_); }));
 			}
 			/// <summary>
-			/// Returns a bare ControlTemplate rather than a Style. Get_71 and Get_72 differ only in
+			/// Returns a bare ControlTemplate rather than a Style. GetXamlMaterialNavigationBarTemplate and GetXamlMaterialPrimaryNavigationBarTemplate differ only in
 			/// the builder method they pass.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_71(object __ResourceOwner_1)
+			private object GetXamlMaterialNavigationBarTemplate(object __ResourceOwner_1)
 			{
 				return GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Controls.ControlTemplate>(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ70_ConTem));
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_72(object __ResourceOwner_1)
+			private object GetXamlMaterialPrimaryNavigationBarTemplate(object __ResourceOwner_1)
 			{
 				return GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Controls.ControlTemplate>(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ71_ConTem));
 			}
 			/// <summary>
-			/// Get_73 and Get_74 build the same TabBar style and differ only in the template
+			/// GetBaseMaterialTabBarStyle and GetMaterialBaseNavigationTabBarStyle build the same TabBar style and differ only in the template
 			/// builder they pass. When editing a setter in one, make the same change in the other
 			/// so the two variants stay aligned.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_73(object __ResourceOwner_1)
+			private object GetBaseMaterialTabBarStyle(object __ResourceOwner_1)
 			{
 				var __rootInstance_1 = default(Microsoft.UI.Xaml.Style);
 				__rootInstance_1 = new Microsoft.UI.Xaml.Style();
@@ -197,11 +197,11 @@ namespace Uno.Toolkit.UI.Material
 				return GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Style>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(__rootInstance_1, __1 => { __1.BasedOn = (Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTabBarStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_); }));
 			}
 			/// <summary>
-			/// Second TabBar variant. It matches Get_73 except for the template builder.
+			/// Second TabBar variant. It matches GetBaseMaterialTabBarStyle except for the template builder.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_74(object __ResourceOwner_1)
+			private object GetMaterialBaseNavigationTabBarStyle(object __ResourceOwner_1)
 			{
 				var __rootInstance_1 = default(Microsoft.UI.Xaml.Style);
 				__rootInstance_1 = new Microsoft.UI.Xaml.Style();
@@ -220,7 +220,7 @@ namespace Uno.Toolkit.UI.Material
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
 					Value = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ControlTemplate>(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem))
 				}));
-				// Same base style as Get_73. The cast throws if "DefaultTabBarStyle" resolves to a
+				// Same base style as GetBaseMaterialTabBarStyle. The cast throws if "DefaultTabBarStyle" resolves to a
 				// non-Style object.
 				return GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Style>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(__rootInstance_1, __1 => { __1.BasedOn = (Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTabBarStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_); }));
 			}

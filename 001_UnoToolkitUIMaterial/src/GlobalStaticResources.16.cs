@@ -25,7 +25,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_85(object __ResourceOwner_1)
+			private object GetMaterialBaseFabTabBarItemStyle(object __ResourceOwner_1)
 			{
 				// This is the base look for the floating action tab item. Each theme-resource
 				// setter is filled in two ways. The XamlApply call resolves the key right away, so
@@ -76,7 +76,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_86(object __ResourceOwner_1)
+			private object GetMaterialFabTabBarItemStyle(object __ResourceOwner_1)
 			{
 				// This style has no setters and only points BasedOn at
 				// MaterialBaseFabTabBarItemStyle, so this key is another name for that look. The
@@ -94,7 +94,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_87(object __ResourceOwner_1)
+			private object GetMaterialVerticalFabTabBarItemStyle(object __ResourceOwner_1)
 			{
 				// This alias of MaterialFabTabBarItemStyle adds nothing; every setter comes from
 				// the base, resolved once by key.
@@ -109,7 +109,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_88(object __ResourceOwner_1)
+			private object GetMaterialBottomFabTabBarItemStyle(object __ResourceOwner_1)
 			{
 				// This style keeps every setter of MaterialFabTabBarItemStyle and adds only a
 				// render transform. A render transform is applied after layout, so the tab bar
@@ -137,7 +137,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_89(object __ResourceOwner_1)
+			private object GetMaterialTabBarSelectionIndicatorPresenterStyle(object __ResourceOwner_1)
 			{
 				return __PreserveProperties(new global::Microsoft.UI.Xaml.Style
 				{
@@ -154,7 +154,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_90(object __ResourceOwner_1)
+			private object GetMaterialDefaultMainCommandStyle(object __ResourceOwner_1)
 			{
 				// This alias for AppBarButton takes everything from MaterialMainCommandStyle and
 				// must match that style's target type.
@@ -169,7 +169,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_91(object __ResourceOwner_1)
+			private object GetImplicitDividerStyle(object __ResourceOwner_1)
 			{
 				// This is the default divider look: an empty style based on
 				// MaterialDefaultDividerStyle.
@@ -184,7 +184,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_92(object __ResourceOwner_1)
+			private object GetImplicitNavigationBarStyle(object __ResourceOwner_1)
 			{
 				// This is the default navigation bar look: an empty style based on
 				// MaterialDefaultNavigationBarStyle.
@@ -199,7 +199,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_93(object __ResourceOwner_1)
+			private object GetImplicitAppBarButtonStyle(object __ResourceOwner_1)
 			{
 				// This alias for AppBarButton uses MaterialDefaultMainCommandStyle, which is a
 				// different key from the one used by the main command alias.
@@ -214,7 +214,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_94(object __ResourceOwner_1)
+			private object GetImplicitChipStyle(object __ResourceOwner_1)
 			{
 				// This is the default chip look: an empty style whose setters all come from
 				// MaterialDefaultChipStyle, resolved once when this entry is first accessed.
@@ -229,7 +229,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_287(object __ResourceOwner_1)
+			private object GetDefaultNavigationBarOverflowAppBarButtonBackground(object __ResourceOwner_1)
 			{
 				// This brush is fully transparent rather than null, so an area it fills still
 				// receives pointer input while showing nothing. Each transparent key gets its own
@@ -245,7 +245,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_289(object __ResourceOwner_1)
+			private object GetDefaultNavigationBarEllipsisButtonBackground(object __ResourceOwner_1)
 			{
 				// This is another transparent brush with its own instance; the same rule about
 				// pointer input applies.
@@ -260,7 +260,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_459(object __ResourceOwner_1)
+			private object GetDefaultNavigationTabBarTintBrush(object __ResourceOwner_1)
 			{
 				// This tint brush takes its color from SurfaceTintColor and its strength from
 				// NavigationTabBarTintOpacity. Brush opacity multiplies the color's alpha. For
@@ -276,7 +276,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_604(object __ResourceOwner_1)
+			private object GetLightNavigationBarOverflowAppBarButtonBackground(object __ResourceOwner_1)
 			{
 				// This is a transparent brush under a separate key, so it does not share an
 				// instance with the other transparent entries.
@@ -291,7 +291,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_606(object __ResourceOwner_1)
+			private object GetLightNavigationBarEllipsisButtonBackground(object __ResourceOwner_1)
 			{
 				// This is a transparent brush under a separate key, built only when first
 				// requested.
@@ -306,7 +306,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_776(object __ResourceOwner_1)
+			private object GetLightNavigationTabBarTintBrush(object __ResourceOwner_1)
 			{
 				// This brush is built the same way as the other tint brush but kept as a separate
 				// entry, so each key gets its own instance and changing one brush leaves the other

@@ -129,7 +129,7 @@ namespace Uno.Toolkit.UI.Material
 					// changes; the static lookup in the handler only gives the initial value, and
 					// the other brushes here do not get this refresh.
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty
-				}, "MaterialOnSurfaceMediumBrush", __ParseContext_, updateOnExit: true, allowDeferredLoad: false), new mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter setter) => setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
+				}, "MaterialOnSurfaceMediumBrush", __ParseContext_, true, false), new mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter setter) => setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					resourceKey: "MaterialOnSurfaceMediumBrush",
 					typeInfo: typeof(object),
 					context: __ParseContext_)))));

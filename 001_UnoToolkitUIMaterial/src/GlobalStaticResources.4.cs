@@ -11,7 +11,6 @@ using System;
 using System.Runtime.CompilerServices;
 #pragma warning restore 105
 #pragma warning disable 105 // CS0105: The using directive for 'System.Runtime.InteropServices.WindowsRuntime' appeared previously in this namespace
-using System.Runtime.InteropServices.WindowsRuntime;
 #pragma warning restore 105
 #pragma warning disable 105 // CS0105: The using directive for 'Microsoft.UI.Xaml.Controls.Primitives' appeared previously in this namespace
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -44,7 +43,7 @@ namespace Uno.Toolkit.UI.Material
 			private object Get_47(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rdResult = new global::Microsoft.UI.Xaml.Style();
-				__rdResult.TargetType = typeof(global::Uno.Toolkit.UI.Material.CardContentControl);
+				__rdResult.TargetType = typeof(global::Uno.Toolkit.UI.CardContentControl);
 				// The d suffix matters: MinHeight is a double property, and a boxed int would not
 				// match its type when the setter is applied.
 				__rdResult.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 72d}));
@@ -92,7 +91,7 @@ namespace Uno.Toolkit.UI.Material
 			private object Get_48(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rdResult = new global::Microsoft.UI.Xaml.Style();
-				__rdResult.TargetType = typeof(global::Uno.Toolkit.UI.Material.CardContentControl);
+				__rdResult.TargetType = typeof(global::Uno.Toolkit.UI.CardContentControl);
 				__rdResult.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 72d}));
 				__rdResult.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, Value = 344d}));
 				__rdResult.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(__p1 =>
@@ -115,7 +114,7 @@ namespace Uno.Toolkit.UI.Material
 				// has elevation and no border brush or thickness, while min height, max width,
 				// margin, background, corner radius and alignment are the same. Keep those shared
 				// values in step when editing either style.
-				__rdResult.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Uno.Toolkit.UI.Material.CardContentControl.ElevationProperty}.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(__p1 =>
+				__rdResult.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Uno.Toolkit.UI.CardContentControl.ElevationProperty}.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(__p1 =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialCardElevation", typeof(global::System.Object), __ParseContext_);
 				})));
@@ -140,7 +139,7 @@ namespace Uno.Toolkit.UI.Material
 			private object Get_58(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rdResult = new global::Microsoft.UI.Xaml.Style();
-				__rdResult.TargetType = typeof(global::Uno.Toolkit.UI.Material.Chip);
+				__rdResult.TargetType = typeof(global::Uno.Toolkit.UI.Chip);
 				// The chip stretches vertically, but Height is set below from ChipHeight, and an
 				// explicit Height takes precedence over Stretch. Content is then centred inside
 				// that height.

@@ -31,17 +31,17 @@ namespace Uno.Toolkit.UI.Material
 				// resource than the initial one.
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
-				}.ApplyThemeResourceUpdateValues("AppBarButtonBackground", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_BackgroundProperty_589_context => {
+				}.ApplyThemeResourceUpdateValues("AppBarButtonBackground", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_BackgroundProperty_589_context => {
 					e_Setter_Set_Property_BackgroundProperty_589_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonBackground", typeof(object), __ParseContext_);
 				})));
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
-				}.ApplyThemeResourceUpdateValues("AppBarButtonForeground", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_ForegroundProperty_590_context => {
+				}.ApplyThemeResourceUpdateValues("AppBarButtonForeground", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_ForegroundProperty_590_context => {
 					e_Setter_Set_Property_ForegroundProperty_590_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonForeground", typeof(object), __ParseContext_);
 				})));
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty
-				}.ApplyThemeResourceUpdateValues("AppBarButtonBorderBrush", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_BorderBrushProperty_591_context => {
+				}.ApplyThemeResourceUpdateValues("AppBarButtonBorderBrush", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_BorderBrushProperty_591_context => {
 					e_Setter_Set_Property_BorderBrushProperty_591_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonBorderBrush", typeof(object), __ParseContext_);
 				})));
 				// Zero border and padding leave the whole fixed width for the centred content.
@@ -82,14 +82,14 @@ namespace Uno.Toolkit.UI.Material
 				}));
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty
-				}.ApplyThemeResourceUpdateValues("ControlContentThemeFontSize", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_FontSizeProperty_617_context => {
+				}.ApplyThemeResourceUpdateValues("ControlContentThemeFontSize", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_FontSizeProperty_617_context => {
 					e_Setter_Set_Property_FontSizeProperty_617_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ControlContentThemeFontSize", typeof(object), __ParseContext_);
 				})));
 				// The button takes a fixed width from the theme. Because Width is set, the Stretch
 				// alignment above does not widen the button beyond it.
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty
-				}.ApplyThemeResourceUpdateValues("AppBarExpandButtonThemeWidth", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_WidthProperty_593_context => {
+				}.ApplyThemeResourceUpdateValues("AppBarExpandButtonThemeWidth", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_WidthProperty_593_context => {
 					e_Setter_Set_Property_WidthProperty_593_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarExpandButtonThemeWidth", typeof(object), __ParseContext_);
 				})));
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
@@ -206,7 +206,7 @@ namespace Uno.Toolkit.UI.Material
 				};
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
-				}.ApplyThemeResourceUpdateValues("MaterialOnPrimaryBrush", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_ForegroundProperty_697_context => {
+				}.ApplyThemeResourceUpdateValues("MaterialOnPrimaryBrush", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_ForegroundProperty_697_context => {
 					e_Setter_Set_Property_ForegroundProperty_697_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialOnPrimaryBrush", typeof(object), __ParseContext_);
 				})));
 				// BasedOn is assigned after the local setters but before the style is returned,
@@ -242,12 +242,12 @@ namespace Uno.Toolkit.UI.Material
 				})));
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
-				}.ApplyThemeResourceUpdateValues("MaterialSurfaceBrush", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_BackgroundProperty_612_context => {
+				}.ApplyThemeResourceUpdateValues("MaterialSurfaceBrush", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_BackgroundProperty_612_context => {
 					e_Setter_Set_Property_BackgroundProperty_612_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_);
 				})));
 				ret.Setters.Add(__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
-				}.ApplyThemeResourceUpdateValues("MaterialOnSurfaceBrush", __ParseContext_, isHotReloadSupported: true, isFrameworkTemplate: false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_ForegroundProperty_613_context => {
+				}.ApplyThemeResourceUpdateValues("MaterialOnSurfaceBrush", __ParseContext_, true, false).mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(e_Setter_Set_Property_ForegroundProperty_613_context => {
 					e_Setter_Set_Property_ForegroundProperty_613_context.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialOnSurfaceBrush", typeof(object), __ParseContext_);
 				})));
 				// BasedOn is set last here too, before the style is handed out. Setters here

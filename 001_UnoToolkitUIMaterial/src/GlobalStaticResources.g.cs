@@ -11,7 +11,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Uno.UI.Helpers.Xaml;
-using Uno.Extensions;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
@@ -19,8 +18,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Markup;
-using Windows.UI.Core;
-using System.Runtime.InteropServices.WindowsRuntime;
 #pragma warning restore 105
 
 namespace Uno.Toolkit.UI.Material
@@ -32,7 +29,7 @@ namespace Uno.Toolkit.UI.Material
 		{
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_39(object __ResourceOwner_1)
+			private object GetMaterialElevatedFilterChipStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -66,7 +63,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_40(object __ResourceOwner_1)
+			private object GetMaterialSuggestionChipStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -96,7 +93,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_41(object __ResourceOwner_1)
+			private object GetMaterialElevatedSuggestionChipStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -130,7 +127,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_42(object __ResourceOwner_1)
+			private object GetMaterialDefaultChipStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -144,7 +141,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_44(object __ResourceOwner_1)
+			private object GetMaterialBaseChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -159,7 +156,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_45(object __ResourceOwner_1)
+			private object GetMaterialInputChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -190,7 +187,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_46(object __ResourceOwner_1)
+			private object GetMaterialElevatedSuggestionChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -221,7 +218,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_47(object __ResourceOwner_1)
+			private object GetMaterialSuggestionChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();
@@ -252,7 +249,7 @@ namespace Uno.Toolkit.UI.Material
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_48(object __ResourceOwner_1)
+			private object GetMaterialElevatedFilterChipGroupStyle(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style __rootInstance_0_2;
 				var __parameter_3 = new global::Microsoft.UI.Xaml.Style();

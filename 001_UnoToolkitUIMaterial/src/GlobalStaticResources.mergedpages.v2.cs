@@ -111,7 +111,7 @@ namespace Uno.Toolkit.UI.Material
 						// Unlike the styles, the items panel template is created right away. The
 						// builder delegate runs only when a panel is actually made from the
 						// template, and the template keeps this instance as its owner.
-						dictionary["MaterialHorizontalChipGroupItemsPanel"] = Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(this, new Uno.UI.FrameworkTemplateBuilder(BuildMaterialHorizontalChipGroupItemsPanel));
+						dictionary["MaterialHorizontalChipGroupItemsPanel"] = Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(this, new Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ42_ItePanTem));
 						dictionary["MaterialBaseChipGroupStyle"] = CreateLazyResource(GetMaterialBaseChipGroupStyle);
 						dictionary["MaterialInputChipGroupStyle"] = CreateLazyResource(GetMaterialInputChipGroupStyle);
 						dictionary["MaterialElevatedSuggestionChipGroupStyle"] = CreateLazyResource(GetMaterialElevatedSuggestionChipGroupStyle);

@@ -4,15 +4,13 @@ namespace Uno.Toolkit.UI.Material
 {
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Uno.UI.SourceGenerators.XamlGenerator.XamlCodeGeneration", "7.0")]
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public sealed partial class GlobalStaticResources
 	{
 		internal sealed partial class ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_75(object __ResourceOwner_1)
+			private object GetMaterialVerticalTabBarStyle(object __ResourceOwner_1)
 			{
 				// Style for a TabBar shown as a vertical bar on the left. It is created on demand
 				// by this getter rather than at dictionary load.
@@ -78,7 +76,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_76(object __ResourceOwner_1)
+			private object GetMaterialBottomTabBarStyle(object __ResourceOwner_1)
 			{
 				// Style for a TabBar docked at the bottom of its container.
 				var resource = new global::Microsoft.UI.Xaml.Style {
@@ -119,7 +117,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_77(object __ResourceOwner_1)
+			private object GetMaterialTopTabBarStyle(object __ResourceOwner_1)
 			{
 				// Style for a TabBar docked at the top, with a height taken from TopTabBarHeight
 				// rather than the shared navigation size.
@@ -170,7 +168,7 @@ namespace Uno.Toolkit.UI.Material
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_78(object __ResourceOwner_1)
+			private object GetMaterialColoredTopTabBarStyle(object __ResourceOwner_1)
 			{
 				// Style for a top bar with a colored background. It sets no alignment, size or
 				// inset and takes those from MaterialTopTabBarStyle.
@@ -196,7 +194,7 @@ namespace Uno.Toolkit.UI.Material
 				return GlobalStaticResources.__PreserveProperties(resource.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(((global::Microsoft.UI.Xaml.Style __p1) =>
 				{
 					// The colored top bar is based on MaterialTopTabBarStyle, the style built by
-					// Get_77, so it inherits the top alignment, the TopTabBarHeight minimum height
+					// GetMaterialTopTabBarStyle, so it inherits the top alignment, the TopTabBarHeight minimum height
 					// and the top safe-area inset. Only background, item style and selection
 					// indicator are overridden here, and a change to the top bar carries over to
 					// the colored one.

@@ -1,5 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
+using Uno.UI.Helpers.Xaml;
 namespace Uno.Toolkit.UI.Material
 {
 	public sealed partial class GlobalStaticResources
@@ -12,7 +13,7 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_33(object __ResourceOwner_1)
+			private object GetMaterialChipDeleteIconButtonStyle(object __ResourceOwner_1)
 			{
 				var ret = new global::Microsoft.UI.Xaml.Style()
 				{

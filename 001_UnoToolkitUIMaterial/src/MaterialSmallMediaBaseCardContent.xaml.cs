@@ -1,5 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
+using Uno.UI.Helpers.Xaml;
 namespace Uno.Toolkit.UI.Material
 {
 	public sealed partial class GlobalStaticResources
@@ -12,11 +13,11 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_28(object __ResourceOwner_1)
+			private object GetMaterialBaseCardContentControlStyle(object __ResourceOwner_1)
 			{
 				var ret = new global::Microsoft.UI.Xaml.Style()
 				{
-					TargetType = typeof(global::Uno.Toolkit.UI.Material.CardContentControl),
+					TargetType = typeof(global::Uno.Toolkit.UI.CardContentControl),
 					Setters =
 					{
 						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
@@ -42,11 +43,11 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_29(object __ResourceOwner_1)
+			private object GetMaterialFilledCardContentControlStyle(object __ResourceOwner_1)
 			{
 				var ret = new global::Microsoft.UI.Xaml.Style()
 				{
-					TargetType = typeof(global::Uno.Toolkit.UI.Material.CardContentControl),
+					TargetType = typeof(global::Uno.Toolkit.UI.CardContentControl),
 					Setters =
 					{
 						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("FilledCardContentBackground", __ParseContext_).mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
@@ -81,11 +82,11 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_30(object __ResourceOwner_1)
+			private object GetMaterialOutlinedCardContentControlStyle(object __ResourceOwner_1)
 			{
 				var ret = new global::Microsoft.UI.Xaml.Style()
 				{
-					TargetType = typeof(global::Uno.Toolkit.UI.Material.CardContentControl),
+					TargetType = typeof(global::Uno.Toolkit.UI.CardContentControl),
 					Setters =
 					{
 						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("OutlinedCardContentBackground", __ParseContext_).mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
@@ -118,18 +119,18 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_31(object __ResourceOwner_1)
+			private object GetMaterialElevatedCardContentControlStyle(object __ResourceOwner_1)
 			{
 				var ret = new global::Microsoft.UI.Xaml.Style()
 				{
-					TargetType = typeof(global::Uno.Toolkit.UI.Material.CardContentControl),
+					TargetType = typeof(global::Uno.Toolkit.UI.CardContentControl),
 					Setters =
 					{
 						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("ElevatedCardContentBackground", __ParseContext_).mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
 						{
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ElevatedCardContentBackground", typeof(object), __ParseContext_);
 						}) as global::Microsoft.UI.Xaml.Setter),
-						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Uno.Toolkit.UI.Material.CardContentControl.ElevationProperty }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
+						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Uno.Toolkit.UI.CardContentControl.ElevationProperty }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
 						{
 // This uses the same CardElevation key as the elevated small-media card, so both resolve to the
 // same elevation value.

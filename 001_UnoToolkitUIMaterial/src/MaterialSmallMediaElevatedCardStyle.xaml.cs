@@ -1,5 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
+using Uno.UI.Helpers.Xaml;
 namespace Uno.Toolkit.UI.Material
 {
 	public sealed partial class GlobalStaticResources
@@ -12,11 +13,11 @@ namespace Uno.Toolkit.UI.Material
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_27(object __ResourceOwner_1)
+			private object GetMaterialSmallMediaElevatedCardStyle(object __ResourceOwner_1)
 			{
 				var ret = new global::Microsoft.UI.Xaml.Style()
 				{
-					TargetType = typeof(global::Uno.Toolkit.UI.Material.Card),
+					TargetType = typeof(global::Uno.Toolkit.UI.Card),
 					Setters =
 					{
 						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("SmallMediaElevatedCardBackground", __ParseContext_).mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
@@ -29,7 +30,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
 						{
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SmallMediaElevatedCardBorderBrush", typeof(object), __ParseContext_);
 						}) as global::Microsoft.UI.Xaml.Setter),
-						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Uno.Toolkit.UI.Material.Card.ElevationProperty }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
+						__PreserveProperties(new global::Microsoft.UI.Xaml.Setter { Property = global::Uno.Toolkit.UI.Card.ElevationProperty }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply((__p1) =>
 						{
 // Elevation has no theme registration, so the value resolved here stays fixed when the theme
 // changes.

@@ -1,6 +1,5 @@
 using System;
 
-using Uno.Disposables;
 using Uno.UI.Xaml;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

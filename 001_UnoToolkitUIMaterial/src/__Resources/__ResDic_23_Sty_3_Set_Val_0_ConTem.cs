@@ -15,56 +15,56 @@ namespace Uno.Toolkit.UI.Material.__Resources
 		/// stored through _component_0 to _component_2, so those parts stay reachable for as long
 		/// as the template object lives.
 		/// </summary>
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongRef: true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		/// <summary>
 		/// These subjects are all created with isTemplateBound set to false and keyed by a fixed
 		/// element name; each one publishes the element registered under that name so bindings can
 		/// track it. A subject's string has to match the string passed to RegisterName exactly.
 		/// </summary>
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AvatarContentPresenterSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "AvatarContentPresenter");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "AvatarContentPresenter");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "CommonStates");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CommonStates");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "Disabled");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Disabled");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ElevatedRootSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "ElevatedRoot");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ElevatedRoot");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusStatesSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "FocusStates");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "FocusStates");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "Focused");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Focused");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedOverlaySubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "FocusedOverlay");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "FocusedOverlay");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GridRootSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "GridRoot");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "GridRoot");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HeaderContentPresenterSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "HeaderContentPresenter");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "HeaderContentPresenter");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HoverOverlaySubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "HoverOverlay");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "HoverOverlay");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IconsContentPresenterSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "IconsContentPresenter");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "IconsContentPresenter");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MediaContentPresenterSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "MediaContentPresenter");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "MediaContentPresenter");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "Normal");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Normal");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerFocusedSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "PointerFocused");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PointerFocused");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "PointerOver");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PointerOver");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "Pressed");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Pressed");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SubHeaderContentPresenterSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "SubHeaderContentPresenter");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "SubHeaderContentPresenter");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SupportingContentPresenterSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "SupportingContentPresenter");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "SupportingContentPresenter");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject =
-										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isTemplateBound: false, "Unfocused");
+										new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Unfocused");
 		internal sealed partial class hd
 		{
 			/// <summary>
@@ -83,28 +83,28 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			/// These handler fields are only declared here and are not used by any method in this
 			/// class.
 			/// </summary>
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cyz;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cza;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czb;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler12 czc;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler13 czd;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 cze;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler12 czf;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler13 czg;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler12 czh;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler13 czi;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czj;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czk;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czl;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czm;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czn;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 czo;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czp;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czq;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czr;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czs;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czt;
-			public global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 czu;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cyz;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cza;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czb;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler12 czc;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler13 czd;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 cze;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler12 czf;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler13 czg;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler12 czh;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler13 czi;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czj;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czk;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czl;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czm;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czn;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 czo;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czp;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czq;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czr;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 czs;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 czt;
+			public global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 czu;
 			public hd()
 			{
 			}

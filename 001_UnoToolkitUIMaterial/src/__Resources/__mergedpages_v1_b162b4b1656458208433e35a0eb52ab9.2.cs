@@ -13,8 +13,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Toolkit.UI;
 using Uno.UI;
 using Uno.UI.Converters;
-using Uno.UI.Xaml.Core;
-using Uno.UI.Xaml.Media;
 using static Microsoft.UI.Xaml.Data.BindingMode;
 
 namespace Uno.Toolkit.UI.Material.__Resources;

@@ -7,17 +7,10 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
-using Uno.Disposables;
-using Uno.Extensions;
-using Uno.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Core;
-using Uno.UI.DataBinding;
 using Uno.UI.Converters;
-using Uno.UI.Media;
-using GlobalStaticResources = Uno.UI.Toolkit.GlobalStaticResources;
-using Uno.UI.Toolkit;
+using GlobalStaticResources = Uno.Toolkit.UI.Material.GlobalStaticResources;
 namespace Uno.Toolkit.UI.Material.__Resources
 {
 	internal partial class __mergedpages_v1_b162b4b1656458208433e35a0eb52ab9
@@ -117,28 +110,28 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				/// in which parts appear, so reordering parts would change which handler applies to
 				/// which element.
 				/// </summary>
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler1;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler2;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler3;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler18 applyHandler4;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler19 applyHandler5;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler6;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler18 applyHandler7;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler19 applyHandler8;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler18 applyHandler9;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler19 applyHandler10;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler11;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler12;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler13;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler14;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler15;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler15 applyHandler16;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler17;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler18;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler19;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler20;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler21;
-				public  global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler15 applyHandler22;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler1;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler2;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler3;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler18 applyHandler4;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler19 applyHandler5;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler6;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler18 applyHandler7;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler19 applyHandler8;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler18 applyHandler9;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler19 applyHandler10;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler11;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler12;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler13;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler14;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler15;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler15 applyHandler16;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler17;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler18;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler19;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler1 applyHandler20;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler14 applyHandler21;
+				public  global::Uno.Toolkit.UI.Material.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler15 applyHandler22;
 				public TemplateScope()
 				{
 				}

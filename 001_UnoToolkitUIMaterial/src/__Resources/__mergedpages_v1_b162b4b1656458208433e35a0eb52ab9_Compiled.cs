@@ -1,8 +1,6 @@
 namespace Uno.Toolkit.UI.Material.__Resources
 {
 	#pragma warning disable 169
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-	[System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	partial class __mergedpages_v1_b162b4b1656458208433e35a0eb52ab9 
 	{
 

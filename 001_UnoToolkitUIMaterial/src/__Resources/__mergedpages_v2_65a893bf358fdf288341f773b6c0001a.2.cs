@@ -1,7 +1,5 @@
 namespace Uno.Toolkit.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __mergedpages_v2_65a893bf358fdf288341f773b6c0001a
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -31,7 +31,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_ = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection backgroundChildren = storyboard_.Children;
 							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames backgroundAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection backgroundKeyFrames = backgroundAnimation.KeyFrames;
+							var backgroundKeyFrames = backgroundAnimation.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame backgroundKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							// Every key frame in this storyboard sits at tick zero and is
 							// discrete, so entering the state switches each value at once with no
@@ -41,14 +41,14 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// created only when the field is null. Later template instances reuse
 							// the same delegate, so a handler must not capture per-instance
 							// locals, only __that, dst and __settings.
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 backgroundKeyFrameHandler = dve;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 backgroundKeyFrameHandler = dve;
 							if (backgroundKeyFrameHandler is null)
 							{
 								// The assignment chain stores the new handler in the cache field
 								// and in the local together, so this call and later calls use the
 								// same delegate.
 								dve = 
-								backgroundKeyFrameHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
+								backgroundKeyFrameHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
 									(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame frame) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
@@ -70,7 +70,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 										@"NavigationBarCommandBarBackgroundCompactOpenDown",
 										isThemeResourceExtension: true,
 										isHotReloadSupported: false,
-										context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
+										context: global::Uno.Toolkit.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
 
 								}
 								);
@@ -80,9 +80,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// is therefore complete once the frame is in the storyboard.
 							backgroundKeyFrames.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										backgroundKeyFrame,
@@ -90,11 +90,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									)
 								)
 							);
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 backgroundAnimationHandler = dvf;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 backgroundAnimationHandler = dvf;
 							if (backgroundAnimationHandler is null)
 							{
 								dvf = 
-								backgroundAnimationHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
+								backgroundAnimationHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
 									(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames timeline) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(timeline, __settings);
@@ -111,9 +111,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							backgroundChildren.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										backgroundAnimation,
@@ -126,17 +126,17 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// that single collection.
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection openBorderChildren = storyboard_.Children;
 							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames openBorderAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection openBorderKeyFrames = openBorderAnimation.KeyFrames;
+							var openBorderKeyFrames = openBorderAnimation.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame openBorderKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							openBorderKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 							// The string "Visible" is converted to a Visibility value when the
 							// animation applies it. It must match an enum member name exactly.
 							openBorderKeyFrame.Value = @"Visible";
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 openBorderKeyFrameHandler = dvg;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 openBorderKeyFrameHandler = dvg;
 							if (openBorderKeyFrameHandler is null)
 							{
 								dvg = 
-								openBorderKeyFrameHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
+								openBorderKeyFrameHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
 									(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame frame) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
@@ -146,9 +146,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							openBorderKeyFrames.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										openBorderKeyFrame,
@@ -156,11 +156,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									)
 								)
 							);
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 openBorderAnimationHandler = dvh;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 openBorderAnimationHandler = dvh;
 							if (openBorderAnimationHandler is null)
 							{
 								dvh = 
-								openBorderAnimationHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
+								openBorderAnimationHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
 									(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames timeline) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(timeline, __settings);
@@ -173,9 +173,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							openBorderChildren.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										openBorderAnimation,
@@ -185,17 +185,17 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection moreButtonChildren = storyboard_.Children;
 							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames moreButtonAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection moreButtonKeyFrames = moreButtonAnimation.KeyFrames;
+							var moreButtonKeyFrames = moreButtonAnimation.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame moreButtonKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							moreButtonKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 							// "Stretch" is applied to MoreButton.VerticalAlignment, so the button
 							// fills the bar's height while the bar is open downward.
 							moreButtonKeyFrame.Value = @"Stretch";
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 moreButtonKeyFrameHandler = dvi;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 moreButtonKeyFrameHandler = dvi;
 							if (moreButtonKeyFrameHandler is null)
 							{
 								dvi = 
-								moreButtonKeyFrameHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
+								moreButtonKeyFrameHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
 									(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame frame) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
@@ -205,9 +205,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							moreButtonKeyFrames.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										moreButtonKeyFrame,
@@ -215,11 +215,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									)
 								)
 							);
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 moreButtonAnimationHandler = dvj;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 moreButtonAnimationHandler = dvj;
 							if (moreButtonAnimationHandler is null)
 							{
 								dvj = 
-								moreButtonAnimationHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
+								moreButtonAnimationHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
 									(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames timeline) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(timeline, __settings);
@@ -232,9 +232,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							moreButtonChildren.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										moreButtonAnimation,
@@ -244,17 +244,17 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection highContrastChildren = storyboard_.Children;
 							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames highContrastAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection highContrastKeyFrames = highContrastAnimation.KeyFrames;
+							var highContrastKeyFrames = highContrastAnimation.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame highContrastKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							highContrastKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 							// HighContrastBorder is made visible in this state as well, alongside
 							// OpenBorder.
 							highContrastKeyFrame.Value = @"Visible";
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 highContrastKeyFrameHandler = dvk;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 highContrastKeyFrameHandler = dvk;
 							if (highContrastKeyFrameHandler is null)
 							{
 								dvk = 
-								highContrastKeyFrameHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
+								highContrastKeyFrameHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35(
 									(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame frame) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
@@ -264,9 +264,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							highContrastKeyFrames.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										highContrastKeyFrame,
@@ -274,11 +274,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									)
 								)
 							);
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 highContrastAnimationHandler = dvl;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 highContrastAnimationHandler = dvl;
 							if (highContrastAnimationHandler is null)
 							{
 								dvl = 
-								highContrastAnimationHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
+								highContrastAnimationHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36(
 									(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames timeline) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(timeline, __settings);
@@ -291,9 +291,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							highContrastChildren.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										highContrastAnimation,
@@ -303,18 +303,18 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection opacityChildren = storyboard_.Children;
 							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames opacityAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection opacityKeyFrames = opacityAnimation.KeyFrames;
+							var opacityKeyFrames = opacityAnimation.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame opacityKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 							opacityKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 							// Sets the overflow panel fully opaque (1.0) while open. Any fade from
 							// another value happens outside this state, because this frame is
 							// discrete at time zero.
 							opacityKeyFrame.Value = 1D;
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 opacityKeyFrameHandler = dvm;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 opacityKeyFrameHandler = dvm;
 							if (opacityKeyFrameHandler is null)
 							{
 								dvm = 
-								opacityKeyFrameHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24(
+								opacityKeyFrameHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24(
 									(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame frame) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
@@ -324,9 +324,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							opacityKeyFrames.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										opacityKeyFrame,
@@ -334,11 +334,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									)
 								)
 							);
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 opacityAnimationHandler = dvn;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 opacityAnimationHandler = dvn;
 							if (opacityAnimationHandler is null)
 							{
 								dvn = 
-								opacityAnimationHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26(
+								opacityAnimationHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26(
 									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(timeline, __settings);
@@ -351,9 +351,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							opacityChildren.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										opacityAnimation,
@@ -365,17 +365,17 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// which places it below the bar.
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection offsetChildren = storyboard_.Children;
 							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames offsetAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection offsetKeyFrames = offsetAnimation.KeyFrames;
+							var offsetKeyFrames = offsetAnimation.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame offsetKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 							offsetKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 							// No inline Value is set. The frame's value comes only from the
 							// binding created in the handler, so the offset stays 0 until that
 							// binding resolves.
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 offsetKeyFrameHandler = dvo;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 offsetKeyFrameHandler = dvo;
 							if (offsetKeyFrameHandler is null)
 							{
 								dvo = 
-								offsetKeyFrameHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24(
+								offsetKeyFrameHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24(
 									(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame frame) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
@@ -395,9 +395,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							offsetKeyFrames.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										offsetKeyFrame,
@@ -405,11 +405,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									)
 								)
 							);
-							global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 offsetAnimationHandler = dvp;
+							global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 offsetAnimationHandler = dvp;
 							if (offsetAnimationHandler is null)
 							{
 								dvp = 
-								offsetAnimationHandler = new global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26(
+								offsetAnimationHandler = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26(
 									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(timeline, __settings);
@@ -425,9 +425,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							}
 							offsetChildren.Add
 							(
-								global::GlobalStaticResources.@__PreserveProperties
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties
 								(
-									global::Uno.Toolkit.UI.Material.__Resources.__mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
+									global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions
 									.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply
 									(
 										offsetAnimation,
@@ -437,7 +437,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							);
 							// The storyboard is attached only after all six children have been
 							// added, so the state never has a partially built storyboard.
-							visualState.Storyboard = global::GlobalStaticResources.@__PreserveProperties(storyboard_);
+							visualState.Storyboard = global::Uno.Toolkit.UI.Material.GlobalStaticResources.@__PreserveProperties(storyboard_);
 
 						}
 						);

@@ -1,4 +1,3 @@
-using Windows.UI.ViewManagement;
 using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
@@ -19,70 +18,70 @@ namespace Uno.Toolkit.UI.Material.__Resources
             /// The holders are created self-holding, so each one keeps its component alive for the
             /// lifetime of this object.
             /// </summary>
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
-            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfHolding: true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+            private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
             /// <summary>
             /// Each subject refers to a template part by name and is declared non-optional.
             /// Renaming a part in the template without updating the matching string here breaks
             /// that reference.
             /// </summary>
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _AvailableCommandsStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "AvailableCommandsStates");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _BothCommandsSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "BothCommands");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "CommonStates");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactClosedSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "CompactClosed");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactOpenDownSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "CompactOpenDown");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactOpenUpSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "CompactOpenUp");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "ContentControl");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "ContentControlColumnDefinition");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentRootSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "ContentRoot");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "ContentTransform");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "Disabled");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DisplayModeStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "DisplayModeStates");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowDisabledSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "DynamicOverflowDisabled");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowEnabledSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "DynamicOverflowEnabled");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "DynamicOverflowStates");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _EllipsisIconSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "EllipsisIcon");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _HighContrastBorderSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "HighContrastBorder");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _LayoutRootSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "LayoutRoot");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "MainCommandColumnDefinition");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandPresenterSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "MainCommandPresenter");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "MoreButton");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "Normal");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OpenBorderSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OpenBorder");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OverflowContentRoot");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootClipTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OverflowContentRootClipTransform");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootMarginOffsetTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OverflowContentRootMarginOffsetTransform");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OverflowContentRootTransform");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OverflowContentTransform");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowPopupSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "OverflowPopup");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryCommandsOnlySubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "PrimaryCommandsOnly");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "PrimaryItemsControl");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "PrimaryItemsControlColumnDefinition");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryButtonColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "SecondaryButtonColumnDefinition");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryCommandsOnlySubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "SecondaryCommandsOnly");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "SecondaryItemsControl");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlShadowWrapperSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "SecondaryItemsControlShadowWrapper");
-            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _WindowedPopupPaddingSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, "WindowedPopupPadding");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _AvailableCommandsStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "AvailableCommandsStates");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _BothCommandsSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "BothCommands");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CommonStates");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactClosedSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CompactClosed");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactOpenDownSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CompactOpenDown");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactOpenUpSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CompactOpenUp");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentControl");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentControlColumnDefinition");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentRootSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentRoot");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentTransform");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Disabled");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DisplayModeStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "DisplayModeStates");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowDisabledSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "DynamicOverflowDisabled");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowEnabledSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "DynamicOverflowEnabled");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowStatesSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "DynamicOverflowStates");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _EllipsisIconSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "EllipsisIcon");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _HighContrastBorderSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "HighContrastBorder");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _LayoutRootSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "LayoutRoot");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "MainCommandColumnDefinition");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandPresenterSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "MainCommandPresenter");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "MoreButton");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Normal");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OpenBorderSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OpenBorder");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OverflowContentRoot");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootClipTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OverflowContentRootClipTransform");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootMarginOffsetTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OverflowContentRootMarginOffsetTransform");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OverflowContentRootTransform");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentTransformSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OverflowContentTransform");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowPopupSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "OverflowPopup");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryCommandsOnlySubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PrimaryCommandsOnly");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PrimaryItemsControl");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PrimaryItemsControlColumnDefinition");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryButtonColumnDefinitionSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "SecondaryButtonColumnDefinition");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryCommandsOnlySubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "SecondaryCommandsOnly");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "SecondaryItemsControl");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlShadowWrapperSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "SecondaryItemsControlShadowWrapper");
+            private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _WindowedPopupPaddingSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject(false, "WindowedPopupPadding");
 
         public  __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem()
         {
@@ -97,7 +96,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
                 /// </summary>
                 public Uno.UI.TemplateMaterializationSettings __settings;
                 /// <summary>
-                /// __that receives the published components, and __nameScopeOwner supplies the name
+                /// __that receives the published components, and ebz supplies the name
                 /// scope. Both must be set before building, or ApplyEndKeyFrame dereferences null.
                 /// </summary>
                 public __mergedpages_v2_65a893bf358fdf288341f773b6c0001a.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem __that;
@@ -105,7 +104,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
                 /// The name-scope owner is held separately from __that, so the two roles may point
                 /// at different instances.
                 /// </summary>
-                public __mergedpages_v2_65a893bf358fdf288341f773b6c0001a.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem __nameScopeOwner;
+                public __mergedpages_v2_65a893bf358fdf288341f773b6c0001a.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem ebz;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 _applyHandler1;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler25 _applyHandler2;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler3;
@@ -153,33 +152,33 @@ namespace Uno.Toolkit.UI.Material.__Resources
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler45;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler37 _applyHandler46;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 _applyHandler47;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler48;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler49;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler50;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler51;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler52;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler53;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler54;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler55;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 _applyHandler56;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler57;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 _applyHandler58;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler59;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 _applyHandler60;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler61;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 edv;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 edw;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 edx;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 edy;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 edz;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 eea;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 eeb;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 eec;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 eed;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 eee;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 eef;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 eeg;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 eeh;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 eei;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 _applyHandler62;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler63;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler64;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler65;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler66;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler67;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler68;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 _applyHandler69;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 _applyHandler70;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 _applyHandler71;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler72;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 _applyHandler73;
-                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 _applyHandler74;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 eek;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 eel;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 eem;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 een;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 eeo;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 eep;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler35 eeq;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler36 eer;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 ees;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 eet;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler24 eeu;
+                public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler26 eev;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 _applyHandler75;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 _applyHandler76;
                 public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 _applyHandler77;
@@ -257,7 +256,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     // owner's name scope, so name lookups made from the frame resolve against the
                     // same template names that the ElementNameSubject fields list.
                     __that._component_0 = __p1;
-                    Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScopeOwner.__nameScope);
+                    Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, ebz.__nameScope);
                     // The curve and the key time are looked up by resource key rather than set as
                     // literals, so a theme that redefines "ControlFastOutSlowInKeySpline" or
                     // "ControlNormalAnimationDuration" changes this fade without touching this

@@ -47,9 +47,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 						}),
 						["AppBarButtonContentHeight"] = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("NavBarAppBarButtonContentHeight", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext()),
 						["AppBarThemeCompactHeight"] = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("NavBarAppBarThemeCompactHeight", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext()),
-						[__LinkerHints.Is_Microsoft_UI_Xaml_Controls_SplitButton_Available ? typeof(global::Microsoft.UI.Xaml.Controls.SplitButton) : null] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_SplitButton_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, __owner => new global::Microsoft.UI.Xaml.Style() {  TargetType = typeof(global::Microsoft.UI.Xaml.Controls.SplitButton), Setters = {new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.ButtonBase.ForegroundProperty, Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("AppBarButtonForeground", ParseContextPool.GetOrCreateFromId("_mergedpages_v2_65a893bf358fdf288341f773b6c0001a._parseContext"))}}}) : default,
-						[__LinkerHints.Is_Microsoft_UI_Xaml_Controls_ToggleSplitButton_Available ? typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton) : null] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_ToggleSplitButton_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, __owner => new global::Microsoft.UI.Xaml.Style() {  TargetType = typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton), Setters = {new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.ToggleSplitButton.ForegroundProperty, Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("AppBarButtonForeground", ParseContextPool.GetOrCreateFromId("_mergedpages_v2_65a893bf358fdf288341f773b6c0001a._parseContext"))}}}) : default,
-						[__LinkerHints.Is_Microsoft_UI_Xaml_Controls_AppBarButton_Available ? typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton) : null] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_AppBarButton_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, __owner => new global::Microsoft.UI.Xaml.Style() {  TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton), Setters = {new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.AppBarButton.VerticalAlignmentProperty, Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center}, new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.AppBarButton.ForegroundProperty, Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("AppBarButtonForeground", ParseContextPool.GetOrCreateFromId("_mergedpages_v2_65a893bf358fdf288341f773b6c0001a._parseContext"))}}}) : default,
+						[__LinkerHints.Is_Microsoft_UI_Xaml_Controls_SplitButton_Available ? typeof(global::Microsoft.UI.Xaml.Controls.SplitButton) : null] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_SplitButton_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, __owner => new global::Microsoft.UI.Xaml.Style() {  TargetType = typeof(global::Microsoft.UI.Xaml.Controls.SplitButton), Setters = {new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.ForegroundProperty, Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("AppBarButtonForeground", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext())}}}) : default,
+						[__LinkerHints.Is_Microsoft_UI_Xaml_Controls_ToggleSplitButton_Available ? typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton) : null] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_ToggleSplitButton_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, __owner => new global::Microsoft.UI.Xaml.Style() {  TargetType = typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton), Setters = {new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.ToggleSplitButton.ForegroundProperty, Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("AppBarButtonForeground", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext())}}}) : default,
+						[__LinkerHints.Is_Microsoft_UI_Xaml_Controls_AppBarButton_Available ? typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton) : null] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_AppBarButton_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, __owner => new global::Microsoft.UI.Xaml.Style() {  TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton), Setters = {new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.AppBarButton.VerticalAlignmentProperty, Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center}, new global::Microsoft.UI.Xaml.Setter(){ Property = global::Microsoft.UI.Xaml.Controls.AppBarButton.ForegroundProperty, Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("AppBarButtonForeground", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext())}}}) : default,
 						["AppBarButtonHeight"] = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("MaterialXamlNavigationBarHeight", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext()),
 						["AppBarButtonWidth"] = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("MaterialXamlNavigationBarHeight", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext()),
 					},
@@ -66,7 +66,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							Name = @"ContentRoot",
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 							XYFocusKeyboardNavigation = global::Microsoft.UI.Xaml.Input.XYFocusKeyboardNavigationMode.Enabled,
-							RenderTransform = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
+							RenderTransform = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
 							{
 							}.Apply(fe =>
 							{
@@ -86,19 +86,19 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									IsParsing = true,
 									ColumnDefinitions =
 									{
-										global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
+										global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
 										{
 											fe.MinWidth = 0;
 										})),
-										global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}.Apply(fe =>
+										global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}.Apply(fe =>
 										{
 											fe.MinWidth = 0;
 										})),
-										global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
+										global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
 										{
 											fe.MinWidth = 0;
 										})),
-										global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
+										global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
 										{
 											fe.MinWidth = 0;
 										})),
@@ -133,7 +133,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 											Name = @"PrimaryItemsControl",
 											IsTabStop = false,
 											HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
-											ItemsPanel = global::GlobalStaticResources.__PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, (__that == null) ? null : new global::Uno.UI.FrameworkTemplateBuilder(__that.Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem)))
+											ItemsPanel = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, (__that == null) ? null : new global::Uno.UI.FrameworkTemplateBuilder(__that.Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem)))
 										},
 										new global::Microsoft.UI.Xaml.Controls.Button()
 										{
@@ -143,7 +143,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 											Name = @"MoreButton",
 											VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 											IsAccessKeyScope = true,
-											Content = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.FontIcon()
+											Content = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.FontIcon()
 											{
 												// The glyph is turned by 90 degrees. Because
 												// RenderTransformOrigin is 0.5,0.5, it turns about
@@ -157,7 +157,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												FontSize = 20,
 												Glyph = "\uE712",
 												RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),
-												RenderTransform = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RotateTransform(){Angle = 90}.Apply(fe =>
+												RenderTransform = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RotateTransform(){Angle = 90}.Apply(fe =>
 												{
 													fe.CenterY = 0;
 													fe.CenterX = 0;
@@ -169,7 +169,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												// the button style sets.
 												_fe_187.SetBinding(global::Microsoft.UI.Xaml.Controls.FontIcon.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = global::Uno.UI.Xaml.BindingPropertyHelper.BindPath("Foreground",  default,  default), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 											})),
-										}.Apply(__ctrl__8 => global::Uno.UI.Xaml.XamlApplyHandler.WrapLoadingCallback(__ctrl__8, (scope,__ctrl) =>{__ctrl.SetBinding(global::Microsoft.UI.Xaml.Controls.Button.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = global::Uno.UI.Xaml.BindingPropertyHelper.BindPath("MoreButtonStyle",  default,  default), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } }); global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__ctrl, global::Microsoft.UI.Xaml.Controls.Button.BackgroundProperty, "Background", isThemeResourceExtension: false, context: ParseContextPool.GetOrCreateFromId("_mergedpages_v2_65a893bf358fdf288341f773b6c0001a._parseContext")); })),
+										}.Apply(__ctrl__8 => global::Uno.UI.Xaml.XamlApplyHandler.WrapLoadingCallback(__ctrl__8, (scope,__ctrl) =>{__ctrl.SetBinding(global::Microsoft.UI.Xaml.Controls.Button.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = global::Uno.UI.Xaml.BindingPropertyHelper.BindPath("MoreButtonStyle",  default,  default), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } }); global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__ctrl, global::Microsoft.UI.Xaml.Controls.Button.BackgroundProperty, "Background", isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext()); })),
 									}
 								}.Apply(_fe_188 =>
 								{
@@ -225,18 +225,18 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// can each be set independently.
 							IsParsing = true,
 							Name = @"OverflowPopup",
-							RenderTransform = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TransformGroup()
+							RenderTransform = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TransformGroup()
 							{
 								Children =
 								{
-								global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
 							{
 							}.Apply(fe =>
 							{
 								fe.X = 0;
 								fe.Y = 0;
 							})),
-								global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
+								global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
 							{
 							}.Apply(fe =>
 							{
@@ -256,7 +256,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 								RowDefinitions =
 								{
 									new global::Microsoft.UI.Xaml.Controls.RowDefinition(),
-									global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.RowDefinition(){Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
+									global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.RowDefinition(){Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.Apply(fe =>
 									{
 										// Row 1 is sized to its content, with the secondary
 										// commands placed in it. Row 0 takes the remaining height.
@@ -272,13 +272,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 										// without moving the commands themselves.
 										IsParsing = true,
 										Name = @"SecondaryItemsControlShadowWrapper",
-										Clip = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RectangleGeometry()
+										Clip = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RectangleGeometry()
 										{
 											Transform = new global::Microsoft.UI.Xaml.Media.TransformGroup()
 											{
 												Children =
 												{
-												global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
+												global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
 											{
 											}.Apply(fe =>
 											{
@@ -300,25 +300,25 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												IsParsing = true,
 												Name = @"SecondaryItemsControl",
 												IsTabStop = false,
-												RenderTransform = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
+												RenderTransform = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform()
 												{
 												}.Apply(fe =>
 												{
 													fe.X = 0;
 													fe.Y = 0;
 												})),
-												ItemContainerStyle = global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Style()
+												ItemContainerStyle = global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Style()
 												{
 													TargetType = typeof(global::Microsoft.UI.Xaml.FrameworkElement),
 													Setters =
 													{
-													global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch}.Apply(_fe_180 =>
+													global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch}.Apply(_fe_180 =>
 													{
 														// This binding sets no source, so
 														// StretchSecondaryCommands is looked up on the
 														// item's DataContext, not on the templated parent.
-														_fe_180.SetBinding(global::Microsoft.UI.Xaml.Setter.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = global::Uno.UI.Xaml.BindingPropertyHelper.BindPath("StretchSecondaryCommands",  ParseContextPool.GetOrCreateFromId("_mergedpages_v2_65a893bf358fdf288341f773b6c0001a._parseContext"),  default), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = new global::Uno.UI.Converters.BoolToObjectConverter(){TrueValue = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, FalseValue = global::Microsoft.UI.Xaml.HorizontalAlignment.Right} });
-													})), global::GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, Value = double.NaN}),
+														_fe_180.SetBinding(global::Microsoft.UI.Xaml.Setter.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = global::Uno.UI.Xaml.BindingPropertyHelper.BindPath("StretchSecondaryCommands",  GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext(),  default), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = new global::Uno.UI.Converters.BoolToObjectConverter(){TrueValue = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, FalseValue = global::Microsoft.UI.Xaml.HorizontalAlignment.Right} });
+													})), global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, Value = double.NaN}),
 													},
 												}),
 											}.Apply(_fe_182 =>

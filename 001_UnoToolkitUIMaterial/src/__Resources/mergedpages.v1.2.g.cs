@@ -23,12 +23,8 @@ using Microsoft.UI.Xaml.Shapes;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using Uno;
-using Uno.Disposables;
-using Uno.Foundation;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.DataBinding;
-using Uno.UI.Media;
 
 #pragma warning disable 164
 
@@ -43,7 +39,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private Microsoft.UI.Xaml.Controls.CommandBar _component_0 { get => (Microsoft.UI.Xaml.Controls.CommandBar)(object)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
 
-			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _XamlNavigationBarCommandBarSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject( isWeak: false, "XamlNavigationBarCommandBar" );
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _XamlNavigationBarCommandBarSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject( false, "XamlNavigationBarCommandBar" );
 
 			private Microsoft.UI.Xaml.Controls.CommandBar XamlNavigationBarCommandBar
 			{
@@ -121,7 +117,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			private const string __baseUri_prefix_mergedpages_v1_b162b4b1656458208433e35a0eb52ab9 ="ms-appx:///Uno.Toolkit.WinUI.Material/";
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			private const string __baseUri_mergedpages_v1_b162b4b1656458208433e35a0eb52ab9 ="ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.v1.xaml";
-			private NameScope __nameScope = new NameScope();
 			private object __ResourceOwner_1;
 			private UIElement __rootInstance;
 		}

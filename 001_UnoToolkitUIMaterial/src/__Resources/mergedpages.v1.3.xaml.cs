@@ -9,9 +9,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
-using Uno.Extensions;
-using Uno.UI.Toolkit;
-using Uno.Toolkit.Constants;
 using Uno.Toolkit.UI;
 
 namespace Uno.Toolkit.UI.Material.__Resources
@@ -64,7 +61,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												}
 																		global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_14 = mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(global__Microsoft_UI_Xaml_Setter_12, global__mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions_XamlApplyHandler1_13);
 										global::Microsoft.UI.Xaml.SetterBase global__Microsoft_UI_Xaml_SetterBase_15 = GlobalStaticResources.__PreserveProperties(global__Microsoft_UI_Xaml_Setter_14);
-										(((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11 = __p1.Setters)).Add(global__Microsoft_UI_Xaml_SetterBase_15));
+										((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11 = __p1.Setters)).Add(global__Microsoft_UI_Xaml_SetterBase_15);
 											global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_16;
 																					global__Microsoft_UI_Xaml_Setter_16 = new global::Microsoft.UI.Xaml.Setter();
 											global__Microsoft_UI_Xaml_Setter_16.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(clm._ContentPresenterSubject, "Margin");
@@ -96,7 +93,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												}
 																		global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_27 = mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(global__Microsoft_UI_Xaml_Setter_16, global__mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions_XamlApplyHandler1_26);
 										global::Microsoft.UI.Xaml.SetterBase global__Microsoft_UI_Xaml_SetterBase_28 = GlobalStaticResources.__PreserveProperties(global__Microsoft_UI_Xaml_Setter_27);
-										(((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11)).Add(global__Microsoft_UI_Xaml_SetterBase_28));
+										((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11)).Add(global__Microsoft_UI_Xaml_SetterBase_28);
 											global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_29;
 																					global__Microsoft_UI_Xaml_Setter_29 = new global::Microsoft.UI.Xaml.Setter();
 											global__Microsoft_UI_Xaml_Setter_29.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(clm._IconRowSubject, "Width");
@@ -120,7 +117,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												}
 																		global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_40 = mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(global__Microsoft_UI_Xaml_Setter_29, global__mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions_XamlApplyHandler1_39);
 										global::Microsoft.UI.Xaml.SetterBase global__Microsoft_UI_Xaml_SetterBase_41 = GlobalStaticResources.__PreserveProperties(global__Microsoft_UI_Xaml_Setter_40);
-										(((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11)).Add(global__Microsoft_UI_Xaml_SetterBase_41));
+										((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11)).Add(global__Microsoft_UI_Xaml_SetterBase_41);
 											global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_42;
 																					global__Microsoft_UI_Xaml_Setter_42 = new global::Microsoft.UI.Xaml.Setter();
 											global__Microsoft_UI_Xaml_Setter_42.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(clm._ContentRowSubject, "Width");
@@ -140,7 +137,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 												}
 																		global::Microsoft.UI.Xaml.Setter global__Microsoft_UI_Xaml_Setter_54 = mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(global__Microsoft_UI_Xaml_Setter_42, global__mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions_XamlApplyHandler1_53);
 										global::Microsoft.UI.Xaml.SetterBase global__Microsoft_UI_Xaml_SetterBase_55 = GlobalStaticResources.__PreserveProperties(global__Microsoft_UI_Xaml_Setter_54);
-										(((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11)).Add(global__Microsoft_UI_Xaml_SetterBase_55));
+										((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)(global__Microsoft_UI_Xaml_SetterBaseCollection_11)).Add(global__Microsoft_UI_Xaml_SetterBase_55);
 					});
 				}
 

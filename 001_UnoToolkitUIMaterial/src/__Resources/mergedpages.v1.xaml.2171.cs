@@ -3,18 +3,8 @@
 namespace Uno.Toolkit.UI.Material.__Resources
 {
 	#pragma warning disable 105
-	using Windows.UI.Xaml;
-	using Windows.UI.Xaml.Controls;
-	using Windows.UI.Xaml.Controls.Primitives;
-	using Windows.UI.Xaml.Data;
-	using Windows.UI.Xaml.Input;
-	using Windows.UI.Xaml.Media;
-	using Windows.UI.Xaml.Media.Imaging;
-	using Windows.UI.Xaml.Media.Animation;
 	using global::System.Windows.Input;
-	using global::Windows.UI.Xaml.Input;
 	using global::System.Windows.Input;
-	using global::Windows.UI.Xaml.Media;
 	using global::Microsoft.UI.Xaml;
 	using global::Microsoft.UI.Xaml.Media;
 	using global::Microsoft.UI.Xaml.Controls;
@@ -31,15 +21,10 @@ namespace Uno.Toolkit.UI.Material.__Resources
 	using global::Windows.Foundation;
 	using global::Uno;
 	using global::Uno.UI;
-	using global::Uno.UI.Data;
+	using GlobalStaticResources = global::Uno.Toolkit.UI.Material.GlobalStaticResources;
 	using global::Uno.UI.Helpers;
 	using global::Uno.UI.Xaml;
 	using global::Uno.UI.Xaml.Controls;
-	using global::Uno.UI.Xaml.Core;
-	using global::Uno.UI.Xaml.Input;
-	using global::Uno.UI.Xaml.Markup;
-	using global::Uno.UI.Xaml.Media;
-	using global::Uno.UI.Media;
 	#pragma warning restore 105
 
 	#pragma warning disable 169

@@ -7,7 +7,6 @@ using Uno.UI.Xaml;
 using Uno.UI.Xaml.Controls;
 using Color = Windows.UI.Color;
 using Colors = Microsoft.UI.Colors;
-using ColorsWindows = Windows.UI.Colors;
 namespace Uno.Toolkit.UI.Material.__Resources
 {
     internal partial class __mergedpages_v1_b162b4b1656458208433e35a0eb52ab9

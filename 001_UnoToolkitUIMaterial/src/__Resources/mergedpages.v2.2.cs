@@ -33,7 +33,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							false);
 						// The callback is cached in a field with ??=. It is built once and reused
 						// each time this state's setters are created for this instance.
-						eux ??= setter =>
+						eux ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
 							// The setter is kept on the owner and given the template's name scope.
@@ -42,7 +42,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							__that._component_28 = setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_28, etm.__nameScope);
 							setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarItemBackgroundDisabled", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
-						};
+						});
 						// The four disabled setters, for background, pointer fill, icon and label,
 						// are added in the same pattern. A new disabled colour needs its own
 						// resource key, target, callback field and component slot.
@@ -54,13 +54,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext(),
 							true,
 							false);
-						euy ??= setter =>
+						euy ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
 							__that._component_29 = setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_29, etm.__nameScope);
 							setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarItemPointerFillBrushDisabled", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
-						};
+						});
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(pointerFillSetter, euy)));
 
 						var iconForegroundSetter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
@@ -69,13 +69,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext(),
 							true,
 							false);
-						euz ??= setter =>
+						euz ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
 							__that._component_30 = setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_30, etm.__nameScope);
 							setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarItemIconForegroundDisabled", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
-						};
+						});
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(iconForegroundSetter, euz)));
 
 						var contentForegroundSetter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
@@ -84,13 +84,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext(),
 							true,
 							false);
-						eva ??= setter =>
+						eva ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
 							__that._component_31 = setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_31, etm.__nameScope);
 							setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarItemForegroundDisabled", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
-						};
+						});
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(contentForegroundSetter, eva)));
 					});
 				}
@@ -134,7 +134,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(etm._PointerRectangleSubject, "Visibility"),
 							Value = "Visible"
 						};
-						eve ??= setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
+						eve ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings));
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(pointerVisibilitySetter, eve)));
 
 						var contentVisibilitySetter = new global::Microsoft.UI.Xaml.Setter
@@ -142,7 +142,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(etm._ContentPresenterSubject, "Visibility"),
 							Value = "Collapsed"
 						};
-						evf ??= setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
+						evf ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings));
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(contentVisibilitySetter, evf)));
 					});
 				}
@@ -164,7 +164,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(etm._IconBoxSubject, "Visibility"),
 							Value = "Collapsed"
 						};
-						evh ??= setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
+						evh ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings));
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(iconBoxVisibilitySetter, evh)));
 
 						// The label margin in this state comes from a theme resource. It updates
@@ -175,13 +175,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext(),
 							true,
 							false);
-						evi ??= setter =>
+						evi ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
 							__that._component_32 = setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_32, etm.__nameScope);
 							setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarItemContentOnlyMargin", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_65a893bf358fdf288341f773b6c0001a.GetParseContext());
-						};
+						});
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(contentMarginSetter, evi)));
 
 						var iconRowWidthSetter = new global::Microsoft.UI.Xaml.Setter
@@ -189,7 +189,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(etm._IconRowSubject, "Width"),
 							Value = "0"
 						};
-						evj ??= setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
+						evj ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings));
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(iconRowWidthSetter, evj)));
 
 						var contentRowWidthSetter = new global::Microsoft.UI.Xaml.Setter
@@ -197,7 +197,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(etm._ContentRowSubject, "Width"),
 							Value = "*"
 						};
-						evk ??= setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
+						evk ??= new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0(setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings));
 						state.Setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(contentRowWidthSetter, evk)));
 					});
 				}

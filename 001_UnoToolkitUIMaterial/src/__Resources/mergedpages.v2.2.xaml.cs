@@ -30,9 +30,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				// builder.
 				var context = new ke();
 				context.__settings = __settings;
-				// owner and __that both refer to this builder. The callbacks use owner to reach
+				// elj and __that both refer to this builder. The callbacks use elj to reach
 				// the name scope and __that to fill the named-element properties.
-				context.owner = this;
+				context.elj = this;
 				context.__that = this;
 				// The resource owner passed in is kept on this instance, and the parameter hides
 				// the field of the same name inside this method.
@@ -257,24 +257,24 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			internal sealed partial class ke
 			{
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
-				public __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem owner;
+				public __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem elj;
 				public __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem __that;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler1;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler2;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler3;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler4;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 cachedHandler5;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler6;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler7;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler8;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler9;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 cachedHandler10;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 cachedHandler11;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 cachedHandler12;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler13;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 cachedHandler14;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 cachedHandler15;
-				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 cachedHandler16;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elk;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 ell;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elm;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 eln;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 elo;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elp;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elq;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elr;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 els;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 elt;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 elu;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 elv;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elw;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0 elx;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11 ely;
+				public mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14 elz;
 				/// <summary>
 				/// Every Apply method follows the same order. It first reports the element to the
 				/// template materialization hook and registers its name. It then sets bindings and
@@ -286,7 +286,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registering under the same name as the element's Name lets name lookups in
 					// this scope resolve it.
-					owner.__nameScope.RegisterName("BackgroundBorder", __p1);
+					elj.__nameScope.RegisterName("BackgroundBorder", __p1);
 					// Filling the subject here makes the BackgroundBorder property return this
 					// element from now on.
 					__that.BackgroundBorder = __p1;
@@ -321,7 +321,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				internal void ApplyBelowSelectionIndicatorPresenter(TabBarSelectionIndicatorPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					owner.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", __p1);
+					elj.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", __p1);
 					__that.BelowSelectionIndicatorPresenter = __p1;
 					// The automation id matches the element name, so automation tools can find the
 					// lower marker by the same string used for name lookup.
@@ -371,7 +371,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				internal void ApplyTabBarItemsPresenter(global::Microsoft.UI.Xaml.Controls.ItemsPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					owner.__nameScope.RegisterName("TabBarItemsPresenter", __p1);
+					elj.__nameScope.RegisterName("TabBarItemsPresenter", __p1);
 					__that.TabBarItemsPresenter = __p1;
 					// The control's Padding becomes the presenter's Margin. This insets the tabs
 					// while the background border still fills the whole grid.
@@ -386,7 +386,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				internal void ApplyAboveSelectionIndicatorPresenter(TabBarSelectionIndicatorPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					owner.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", __p1);
+					elj.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", __p1);
 					__that.AboveSelectionIndicatorPresenter = __p1;
 					// The automation id matches the element name, as for the lower presenter.
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__p1, "AboveSelectionIndicatorPresenter");

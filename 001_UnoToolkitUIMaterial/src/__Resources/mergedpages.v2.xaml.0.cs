@@ -38,36 +38,36 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     // registers the group's name.
                     global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Microsoft.UI.Xaml.VisualStateGroup[]
                     {
-                        global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualStateGroup()
+                        global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualStateGroup()
                         {
                             States =
                             {
 
-                                global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
+                                global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
                                 {
-                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elo ?? (elo = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildHorizontalState))))
+                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elo ?? (elo = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildHorizontalState))))
                                 ,
-                                global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
+                                global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
                                 {
-                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elt ?? (elt = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildVerticalState))))
+                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elt ?? (elt = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildVerticalState))))
                             },
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elu ?? (elu = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14(BuildOrientationStates)))),
-                        global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualStateGroup()
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elu ?? (elu = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14(BuildOrientationStates)))),
+                        global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualStateGroup()
                         {
                             States =
                             {
 
-                                global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
+                                global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
                                 {
-                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elv ?? (elv = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildAboveState))))
+                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elv ?? (elv = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildAboveState))))
                                 ,
-                                global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
+                                global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.VisualState()
                                 {
-                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(ely ?? (ely = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildBelowState))))
+                                }.mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(ely ?? (ely = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler11(BuildBelowState))))
                             },
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elz ?? (elz = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14(BuildIndicatorPlacementStates))))
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elz ?? (elz = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler14(BuildIndicatorPlacementStates))))
                     });
                     // The base URI is set to the merged XAML file so that relative ms-appx
                     // references inside this template resolve against that file's location.
@@ -96,7 +96,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
                         // Horizontal uses vertical Stretch and horizontal Left. Vertical swaps
                         // this to vertical Top and horizontal Stretch, so the indicator runs along
                         // the axis the items are laid out on.
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             // The value is given as a string and converted to the alignment enum
                             // of the target property when the setter applies. The string must
@@ -104,34 +104,34 @@ namespace Uno.Toolkit.UI.Material.__Resources
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._BelowSelectionIndicatorPresenterSubject, "VerticalContentAlignment"),
                             Value = "Stretch"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elk ?? (elk = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elk ?? (elk = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._BelowSelectionIndicatorPresenterSubject, "HorizontalContentAlignment"),
                             Value = "Left"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(ell ?? (ell = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(ell ?? (ell = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._AboveSelectionIndicatorPresenterSubject, "VerticalContentAlignment"),
                             Value = "Stretch"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elm ?? (elm = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elm ?? (elm = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._AboveSelectionIndicatorPresenterSubject, "HorizontalContentAlignment"),
                             Value = "Left"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(eln ?? (eln = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(eln ?? (eln = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
@@ -149,39 +149,39 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Vertical");
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._BelowSelectionIndicatorPresenterSubject, "VerticalContentAlignment"),
                             Value = "Top"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elp ?? (elp = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elp ?? (elp = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._BelowSelectionIndicatorPresenterSubject, "HorizontalContentAlignment"),
                             Value = "Stretch"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elq ?? (elq = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elq ?? (elq = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._AboveSelectionIndicatorPresenterSubject, "VerticalContentAlignment"),
                             Value = "Top"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elr ?? (elr = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elr ?? (elr = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._AboveSelectionIndicatorPresenterSubject, "HorizontalContentAlignment"),
                             Value = "Stretch"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(els ?? (els = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(els ?? (els = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
@@ -222,23 +222,23 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     // active.
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             // The Visibility strings follow the same rule: they must be "Visible"
                             // or "Collapsed" to convert.
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._BelowSelectionIndicatorPresenterSubject, "Visibility"),
                             Value = "Visible"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elw ?? (elw = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elw ?? (elw = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));
-                        __p1.Setters.Add(global::Uno.UI.Generated.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
+                        __p1.Setters.Add(global::Uno.Toolkit.UI.Material.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter()
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(elj._AboveSelectionIndicatorPresenterSubject, "Visibility"),
                             Value = "Collapsed"
                         }
-                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elx ?? (elx = new global::Uno.Toolkit.UI.Material.__Resources.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
+                            .mergedpages_v2_65a893bf358fdf288341f773b6c0001a_XamlApply(elx ?? (elx = new global::Uno.Toolkit.UI.Material.mergedpages_v2_65a893bf358fdf288341f773b6c0001aXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter setter) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
                             })))));

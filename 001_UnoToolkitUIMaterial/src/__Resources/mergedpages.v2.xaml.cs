@@ -8,10 +8,7 @@ using global::Microsoft.UI.Xaml.Media.Animation;
 using global::Uno;
 using global::Uno.UI;
 using global::Uno.UI.Converters;
-using global::Uno.UI.Data;
 using global::Uno.UI.Xaml;
-using global::Uno.UI.Xaml.Core;
-using global::Uno.UI.Xaml.Input;
 using global::Uno.UI.Helpers.Xaml;
 using global::System;
 using global::System.Threading;
@@ -229,7 +226,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			/// isHardRef false keeps lookups by element name from extending the presenter's
 			/// lifetime.
 			/// </summary>
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isHardRef: false, elementName: @"ContentPresenter");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, name: @"ContentPresenter");
 
 			private global::Microsoft.UI.Xaml.Controls.ContentPresenter ContentPresenter {
 				get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)this._ContentPresenterSubject.ElementInstance; }
@@ -353,7 +350,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			/// is still referenced.
 			/// </summary>
 			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NavigationBarPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isHardRef: false, elementName: @"NavigationBarPresenter");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NavigationBarPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, name: @"NavigationBarPresenter");
 
 			private global::Uno.Toolkit.UI.NavigationBarPresenter NavigationBarPresenter {
 				get { return (global::Uno.Toolkit.UI.NavigationBarPresenter)this._NavigationBarPresenterSubject.ElementInstance; }
@@ -469,7 +466,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 			/// Weak holder; the presenter's lifetime follows the visual tree, not this builder.
 			/// </summary>
 			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NavigationBarPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isHardRef: false, elementName: @"NavigationBarPresenter");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NavigationBarPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, name: @"NavigationBarPresenter");
 
 			private global::Uno.Toolkit.UI.NavigationBarPresenter NavigationBarPresenter {
 				get { return (global::Uno.Toolkit.UI.NavigationBarPresenter)this._NavigationBarPresenterSubject.ElementInstance; }

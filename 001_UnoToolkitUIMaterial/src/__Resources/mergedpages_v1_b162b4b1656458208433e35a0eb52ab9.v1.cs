@@ -226,7 +226,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection collection = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames = animation.KeyFrames;
+					var keyFrames = animation.KeyFrames;
 					// This discrete frame at KeyTime 0 with Value 0 makes every run start fully
 					// transparent, even if the target was already partly or fully visible. Without
 					// it the animation would start from the target's current opacity.
@@ -237,7 +237,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					keyFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame>(mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(frame, bxi ?? (bxi = new mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler25(car)))));
 					// This is the same KeyFrames collection as keyFrames above, so both frames end
 					// up in one animation.
-					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection splineKeyFrames = animation.KeyFrames;
+					var splineKeyFrames = animation.KeyFrames;
 					// The KeyTime is deliberately not set here. cas assigns it from a resource, so
 					// the end time of the fade depends on that resource resolving.
 					global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame splineFrame = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame { Value = 1 };

@@ -2,7 +2,6 @@
 
 namespace Uno.Extensions.Reactive.WinUI
 {
-	using global::Windows.ApplicationModel.DataTransfer;
 	using global::Microsoft.UI.Xaml.Shapes;
 	using global::Microsoft.UI.Xaml;
 	using global::Microsoft.UI.Xaml.Markup;

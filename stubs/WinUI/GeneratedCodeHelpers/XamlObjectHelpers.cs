@@ -1,0 +1,197 @@
+// Stands in for members of the UI framework (Microsoft.UI.Xaml.*) that only generated XAML code
+// uses: the parsing state of an object, name scopes, template builders with an owner, default
+// styles given by a dictionary provider, deferred (x:Load) elements, component holders and element
+// name subjects.
+using System.Runtime.CompilerServices;
+using Microsoft.UI.Xaml.Controls;
+using Uno.UI;
+using Uno.UI.Helpers;
+using UIStandIn;
+
+namespace Microsoft.UI.Xaml
+{
+	public partial class DependencyObject
+	{
+		/// <summary>True while generated code is still building this object (until <see cref="CreationComplete"/>).</summary>
+		public bool IsParsing { get; set; }
+
+		/// <summary>Ends the building of this object.</summary>
+		public void CreationComplete() => IsParsing = false;
+	}
+
+	public partial class FrameworkTemplate
+	{
+		/// <summary>Template builders are always available here.</summary>
+		public static bool IsFrameworkTemplateBuilderInitialized => true;
+	}
+
+	public partial class DataTemplate
+	{
+		public DataTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
+	}
+
+	public sealed partial class Style
+	{
+		/// <summary>Makes the style keyed by <paramref name="type"/> in the provider's dictionary the default style of that type.</summary>
+		public static void RegisterDefaultStyleForType(Type type, IXamlResourceDictionaryProvider provider, bool useTargetType = false)
+			=> XamlHooks.RegisterDefaultStyle(type, () => provider.GetResourceDictionary().TryGetValue(type, out var style) ? style as Style : null);
+	}
+
+	public partial class ResourceDictionary
+	{
+		/// <summary>An empty dictionary; the capacity is only a hint.</summary>
+		public static ResourceDictionary CreateWithCapacity(int capacity) => new();
+	}
+
+	/// <summary>The names registered in one built tree (a template instance, a dictionary).</summary>
+	public sealed class NameScope
+	{
+		private static readonly ConditionalWeakTable<DependencyObject, NameScope> s_scopes = new();
+		private readonly Dictionary<string, object> _names = new();
+
+		/// <summary>The object the scope belongs to.</summary>
+		public DependencyObject? Owner { get; set; }
+
+		public static NameScope? GetNameScope(DependencyObject element) => s_scopes.TryGetValue(element, out var scope) ? scope : null;
+
+		public static void SetNameScope(DependencyObject element, NameScope? scope)
+		{
+			if (scope == null)
+				s_scopes.Remove(element);
+			else
+				s_scopes.AddOrUpdate(element, scope);
+		}
+
+		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
+
+		public void UnregisterName(string name) => _names.Remove(name);
+
+		public object? FindName(string name) => _names.TryGetValue(name, out var element) ? element : null;
+	}
+
+	/// <summary>A placeholder for an element that is built only once it is to be shown: when the
+	/// placeholder becomes visible inside a panel, the built element takes its place.</summary>
+	public partial class ElementStub : FrameworkElement
+	{
+		private Func<UIElement?>? _builder;
+
+		public ElementStub()
+		{
+		}
+
+		public ElementStub(Func<UIElement?> builder) => _builder = builder;
+
+		/// <summary>What to build; set by generated code when it is not given to the constructor.</summary>
+		public Func<UIElement?>? ContentBuilder { get => _builder; set => _builder = value; }
+
+		/// <summary>The element built in the placeholder's place, once built.</summary>
+		public UIElement? Materialized { get; private set; }
+
+		private protected override void OnPropertyChangedInternal(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChangedInternal(args);
+			if (args.Property == VisibilityProperty || args.Property == UIElement.DataContextProperty)
+				TryMaterialize();
+		}
+
+		private protected override void OnLoaded()
+		{
+			base.OnLoaded();
+			TryMaterialize();
+		}
+
+		/// <summary>Builds the element and puts it where the placeholder is, when the placeholder is visible in a panel.</summary>
+		private void TryMaterialize()
+		{
+			if (Materialized != null || Visibility != Visibility.Visible || _builder == null || Parent is not Panel panel)
+				return;
+			var index = panel.Children.IndexOf(this);
+			if (index < 0 || _builder() is not { } element)
+				return;
+			Materialized = element;
+			if (element is FrameworkElement fe && string.IsNullOrEmpty(fe.Name))
+				fe.Name = Name;
+			panel.Children[index] = element;
+		}
+	}
+}
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	public partial class ControlTemplate
+	{
+		public ControlTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
+	}
+
+	public sealed partial class ItemsPanelTemplate
+	{
+		public ItemsPanelTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
+	}
+}
+
+namespace Microsoft.UI.Xaml.Markup
+{
+	/// <summary>Holds one named part of a built tree for its builder.</summary>
+	public sealed class ComponentHolder
+	{
+		public ComponentHolder()
+		{
+		}
+
+		/// <summary>The flag says how the real framework would hold the part; here it is always held strongly.</summary>
+		public ComponentHolder(bool isWeak)
+		{
+		}
+
+		public object? Instance { get; set; }
+	}
+}
+
+namespace Microsoft.UI.Xaml.Data
+{
+	/// <summary>The element an x:Name refers to, filled in once that element is built.</summary>
+	public sealed class ElementNameSubject
+	{
+		private object? _elementInstance;
+
+		public ElementNameSubject()
+		{
+		}
+
+		public ElementNameSubject(bool isTemplateBound, string name) => Name = name;
+
+		public string? Name { get; set; }
+
+		public object? ElementInstance
+		{
+			get => _elementInstance;
+			set
+			{
+				_elementInstance = value;
+				ElementInstanceChanged?.Invoke(this, value);
+			}
+		}
+
+		public event EventHandler<object?>? ElementInstanceChanged;
+
+		/// <summary>A binding's ElementName given as a subject names the element by the subject's name.</summary>
+		public static implicit operator string?(ElementNameSubject? subject) => subject?.Name;
+	}
+}
+
+namespace Microsoft.UI.Xaml
+{
+	public sealed partial class TargetPropertyPath
+	{
+		/// <summary>A visual state setter's target given by the subject of an x:Name: found by that name.</summary>
+		public TargetPropertyPath(Data.ElementNameSubject target, string path) : this((object?)target.Name ?? target.ElementInstance!, new PropertyPath(path))
+		{
+		}
+	}
+}
