@@ -93,7 +93,9 @@ namespace XamlGenerator
             sb.AppendLine("#nullable disable");
             if (ns != null)
                 sb.AppendLine("namespace " + ns + " {");
-            sb.AppendLine("partial class " + shortName + (baseType != null ? " : " + baseType : ""));
+            // x:ClassModifier, public by default as for any x:Class.
+            var modifier = (string)root.Attribute(XName.Get("ClassModifier", XamlNamespace)) ?? "public";
+            sb.AppendLine(modifier.ToLowerInvariant() + " partial class " + shortName + (baseType != null ? " : " + baseType : ""));
             sb.AppendLine("{");
             foreach (var (name, type) in names)
                 sb.AppendLine("    private " + type + " " + name + ";");
