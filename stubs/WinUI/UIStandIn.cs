@@ -76,6 +76,9 @@ public static partial class XamlSupport
             return value;
         if (type.IsInstanceOfType(value) || type == typeof(object))
             return value;
+        // A colour resource given where a brush is wanted (palette keys hold colours) paints in that colour.
+        if (value is Windows.UI.Color color && type.IsAssignableFrom(typeof(SolidColorBrush)))
+            return new SolidColorBrush(color);
         var underlying = Nullable.GetUnderlyingType(type);
         if (underlying != null)
             return ConvertValue(value, underlying);

@@ -4,13 +4,10 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Uno;
-using Uno.Extensions.Navigation.Toolkit.UI;
 using Uno.Extensions.Navigation.UI;
 using Uno.Material;
 using Uno.Toolkit.UI;
 using Uno.UI;
-using Uno.UI.Extensions;
-using Uno.UI.Lottie;
 namespace SalesApp.Presentation
 {
     public sealed partial class DealPage 

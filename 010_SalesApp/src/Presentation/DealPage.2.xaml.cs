@@ -10,19 +10,12 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using System.Text.Json;
 using SalesApp.Presentation.Controls;
-using SalesApp.Presentation.Models.Products;
-using SalesApp.Presentation.Models.Dtos;
 
 namespace SalesApp.Presentation;
 
 public sealed partial class DealPage : Page
 {
     private const string DealPageRootName = "DealPageRoot";
-
-    public DealPage()
-    {
-        InitializeComponent();
-    }
 
     // Item content of the interested units repeater.
     private static UnitControl CreateInterestedUnitItem()

@@ -11,7 +11,7 @@ namespace SalesApp.Presentation
 		/// every call, so each materialized item gets its own set of elements and holders and
 		/// shares no state with the others.
 		/// </summary>
-		private static global::Microsoft.UI.Xaml.UIElement Build_PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ6_ExpΞ0_StaPanΞ0_ScrVieΞ0_IteRep_IteTemΞ0_DatTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		private static global::Microsoft.UI.Xaml.UIElement Build_PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ6_ExpΞ0_StaPanΞ0_ScrVieΞ0_IteRep_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			=> new __DealPage_7a171b8ff704b2359cd977d4ad8baa0d.__PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ6_ExpΞ0_StaPanΞ0_ScrVieΞ0_IteRep_IteTemΞ0_DatTem().Build(__owner, __settings);
 
 		/// <summary>
@@ -19,7 +19,7 @@ namespace SalesApp.Presentation
 		/// returns a fresh element tree, so the caller owns the result and may recycle it without
 		/// affecting earlier items.
 		/// </summary>
-		private static global::Microsoft.UI.Xaml.UIElement Build_PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ9_ExpΞ0_IteRepΞ0_DatTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		private static global::Microsoft.UI.Xaml.UIElement Build_PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ9_ExpΞ0_IteRepΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			=> new __DealPage_7a171b8ff704b2359cd977d4ad8baa0d.__PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ9_ExpΞ0_IteRepΞ0_DatTem().Build(__owner, __settings);
 
 		/// <summary>

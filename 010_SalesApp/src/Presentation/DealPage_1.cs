@@ -40,14 +40,6 @@ namespace SalesApp.Presentation
             }
         }
 
-        /// <summary>
-        /// Each field holds a reference to a named header or menu element, set while the page is
-        /// built. It stays null until the matching builder method has run.
-        /// </summary>
-        global::Microsoft.UI.Xaml.Controls.PathIcon _component_0;
-        global::Microsoft.UI.Xaml.Controls.Button _component_1;
-        global::Microsoft.UI.Xaml.Controls.TextBlock _component_2;
-        global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem _component_3;
         private sealed partial class aby
         {
             /// <summary>

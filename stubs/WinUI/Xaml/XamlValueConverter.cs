@@ -1,7 +1,7 @@
 // Stand-in for the UI framework's XAML type conversion: turns an attribute's text (or an object such
 // as a Color resource) into the value a property of a given type takes. The stand-in's shared value
 // conversion does the common types (numbers, enums, Thickness, colours and brushes, Geometry text...);
-// here come a Color given where a brush is wanted, a static member of the type or of its plural holder
+// here come a static member of the type or of its plural holder
 // class (FontWeights.SemiBold), and types that convert from a string through an implicit conversion,
 // Parse or a constructor.
 using System.Reflection;
@@ -12,8 +12,6 @@ internal static class XamlValueConverter
 {
     public static object? Convert(object? value, Type target)
     {
-        if (value is Windows.UI.Color color && target.IsAssignableFrom(typeof(Media.SolidColorBrush)))
-            return new Media.SolidColorBrush(color);
         var converted = UIStandIn.XamlSupport.ConvertValue(value, target);
         if (converted != DependencyProperty.UnsetValue)
             return converted;
