@@ -39,6 +39,14 @@ public partial class TabBar : Selector
 	public double ItemWidth { get => (double)GetValue(ItemWidthProperty)!; set => SetValue(ItemWidthProperty, value); }
 	public double ItemHeight { get => (double)GetValue(ItemHeightProperty)!; set => SetValue(ItemHeightProperty, value); }
 
+	/// <summary>Items are their own containers; each takes the bar's item style unless it has a style of its own.</summary>
+	protected override bool IsItemItsOwnContainerOverride(object? item)
+	{
+		if (item is TabBarItem tabItem && ItemContainerStyle is { } style && tabItem.ReadLocalValue(StyleProperty) == DependencyProperty.UnsetValue)
+			tabItem.Style = style;
+		return base.IsItemItsOwnContainerOverride(item);
+	}
+
 	private void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
 	{
 		if (_restoring || e.AddedItems.FirstOrDefault() is not TabBarItem item)

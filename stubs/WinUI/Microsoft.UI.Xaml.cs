@@ -783,7 +783,7 @@ public partial class ResourceDictionary : DependencyObject, IDictionary<object, 
         set
         {
             _source = value;
-            if (value == null)
+            if (value == null || IsParsing) // generated code tags a dictionary it is building with its own address
                 return;
             var loaded = XamlHooks.LoadDictionary(value);
             foreach (var (key, item) in loaded._items)

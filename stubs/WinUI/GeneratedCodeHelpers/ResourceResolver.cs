@@ -115,10 +115,32 @@ namespace Uno.UI
 			if (UIStandIn.XamlSupport.TryFindResource(null, key, out value))
 				return true;
 			foreach (var dictionary in ResourceResolver.Registered((context as XamlParseContext)?.AssemblyName))
+			{
+				BuildThemeDictionaries(dictionary);
 				if (dictionary.TryGetValue(key, out value))
 					return true;
+			}
 			value = null;
 			return false;
+		}
+
+		/// <summary>
+		/// Builds the theme dictionaries that generated code gave as deferred initializers, in a dictionary
+		/// and those merged into it: the theme lookup reads built dictionaries only. A dictionary still
+		/// being filled may be searched while its own theme entries are built; those are skipped then.
+		/// </summary>
+		internal static void BuildThemeDictionaries(ResourceDictionary dictionary)
+		{
+			foreach (var (key, theme) in dictionary.ThemeDictionaries.ToArray())
+			{
+				if (theme is IDeferredResource deferred)
+				{
+					dictionary.ThemeDictionaries[key] = null;
+					dictionary.ThemeDictionaries[key] = deferred.Materialize();
+				}
+			}
+			foreach (var merged in dictionary.MergedDictionaries.ToArray())
+				BuildThemeDictionaries(merged);
 		}
 	}
 }

@@ -15,8 +15,16 @@ namespace Microsoft.UI.Xaml
 		/// <summary>True while generated code is still building this object (until <see cref="CreationComplete"/>).</summary>
 		public bool IsParsing { get; set; }
 
-		/// <summary>Ends the building of this object.</summary>
-		public void CreationComplete() => IsParsing = false;
+		/// <summary>
+		/// Ends the building of this object. A resource dictionary's theme dictionaries that were given
+		/// as deferred initializers are built here: the theme lookup reads built dictionaries only.
+		/// </summary>
+		public void CreationComplete()
+		{
+			IsParsing = false;
+			if (this is ResourceDictionary dictionary)
+				global::Uno.UI.ResourceResolverSingleton.BuildThemeDictionaries(dictionary);
+		}
 	}
 
 	public partial class FrameworkTemplate
@@ -64,7 +72,13 @@ namespace Microsoft.UI.Xaml
 				s_scopes.AddOrUpdate(element, scope);
 		}
 
-		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
+		/// <summary>Registers an x:Name; an element so named also takes it as its Name (how template parts are found).</summary>
+		public void RegisterName(string name, object scopedElement)
+		{
+			_names[name] = scopedElement;
+			if (scopedElement is FrameworkElement { Name: null or "" } element)
+				element.Name = name;
+		}
 
 		public void UnregisterName(string name) => _names.Remove(name);
 

@@ -1,0 +1,66 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Uno.Extensions.Reactive.UI;
+using Uno.Toolkit.UI;
+using Uno.Toolkit.UI.Material;
+using Uno.UI;
+
+namespace Libraries.Tests;
+
+[Collection(nameof(App))]
+public class ThemeTests
+{
+    [Fact]
+    public void The_apps_tab_bar_styles_come_from_the_theme_and_their_templates_build()
+    {
+        var resources = App.Current.Resources;
+        var barStyle = Assert.IsType<Style>(resources["BottomTabBarStyle"]);
+        var fabStyle = Assert.IsType<Style>(resources["BottomFabTabBarItemStyle"]);
+        Assert.Equal(typeof(TabBar), barStyle.TargetType);
+        Assert.Equal(typeof(TabBarItem), fabStyle.TargetType);
+
+        var bar = Screen.Show(new TabBar
+        {
+            Style = barStyle,
+            Items = { new TabBarItem { Content = "Home" }, new TabBarItem { Content = "New deal", Style = fabStyle } },
+        });
+
+        Assert.IsType<Grid>(bar.FindName("TabBarGrid"));
+        Assert.Equal("Home New deal", Screen.Text(bar));
+        // The bar's background is a theme resource whose key the theme aliases to one of its colours.
+        Assert.Same(resources["SurfaceBrush"], bar.Background);
+    }
+
+    [Fact]
+    public void The_libraries_dictionaries_are_found_by_their_address()
+    {
+        var appStyle = App.Current.Resources["BottomTabBarStyle"];
+
+        var styles = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Toolkit.WinUI.Material/Themes/MaterialToolkitStyles.xaml") };
+        Assert.Same(appStyle, styles["BottomTabBarStyle"]);
+
+        var v1 = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.v1.xaml") };
+        var item = Screen.Show(new TabBarItem { Content = "Deals", Style = (Style)v1["MaterialBottomTabBarItemFabStyle"]! });
+        Assert.Equal("Deals", Screen.Text(item));
+
+        var feedViews = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Extensions.Reactive.UI/Themes/Generic.xaml") };
+        var view = Screen.Show(new FeedView { Style = (Style)feedViews["CompositeFeedViewStyle"]!, ValueTemplate = new DataTemplate(() => new TextBlock { Text = "Deals" }) });
+        view.Source = new TestFeed(Uno.Extensions.Reactive.FeedMessage.Loaded("d1"));
+        Assert.Equal("Deals", Screen.Text(view));
+    }
+
+    [Fact]
+    public void The_apps_colour_dictionary_wins_over_the_themes_colours()
+    {
+        var surface = App.Current.Resources["SurfaceBrush"];
+        var primary = new SolidColorBrush(Windows.UI.Color.FromArgb(255, 0, 90, 156));
+        ResourceResolver.RegisterResourceDictionaryBySource("ms-appx:///Styles/TestColorPaletteOverride.xaml", null,
+            () => new ResourceDictionary { ["PrimaryBrush"] = primary });
+
+        var theme = new MaterialToolkitTheme { ColorOverrideSource = "ms-appx:///Styles/TestColorPaletteOverride.xaml" };
+
+        Assert.Same(primary, theme["PrimaryBrush"]);
+        Assert.Same(surface, theme["SurfaceBrush"]);
+    }
+}
