@@ -62,3 +62,27 @@ public class ControlViewTests
     private static IEnumerable<Button> Buttons(UnitControl control)
         => ((Panel)((Panel)control.Content!).Children.Last()).Children.OfType<Button>();
 }
+
+public class DialogTests
+{
+    /// <summary>Runs UI work at once (the tests' thread is the UI thread).</summary>
+    private sealed class InlineDispatcher : Uno.Extensions.IDispatcher
+    {
+        public Task ExecuteAsync(Func<Task> action) => action();
+    }
+
+    [Fact]
+    public async Task ShowDialog_waits_for_the_dialog_and_hands_back_what_was_chosen()
+    {
+        if (Application.Current is not App)
+            new App().InitializeComponent();
+        Presentation.Dialogs.DeleteDueBillDialog? shown = null;
+        var showing = SalesApp.Extensions.DispatcherExtensions.ShowDialog(new InlineDispatcher(), () => shown = new Presentation.Dialogs.DeleteDueBillDialog());
+        Assert.False(showing.IsCompleted);
+
+        Screen.Click((UIElement)XamlNameScope.Find(shown!, "DeleteButton")!);
+        var (dialog, _) = await showing;
+        Assert.Same(shown, dialog);
+        Assert.True(dialog.DeleteConfirmed);
+    }
+}
