@@ -1,8 +1,11 @@
 // Stands in for the toolkit control library's resource entry point (Uno.Toolkit.UI.GlobalStaticResources)
 // and its default dictionary ms-appx:///Uno.Toolkit.WinUI/Generated/mergedpages.xaml: the keys the
-// theme libraries built on it look up (the default tab bar style, visibility converters).
+// theme libraries built on it look up (the default tab bar style, the tab bar's colours and height,
+// visibility converters).
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
+using Microsoft.UI;
+using Microsoft.UI.Xaml.Media;
 using Uno.UI;
 using Uno.UI.Xaml;
 
@@ -35,6 +38,9 @@ public static class GlobalStaticResources
 	private static ResourceDictionary Build() => new()
 	{
 		["DefaultTabBarStyle"] = new Style(typeof(TabBar)),
+		["NavigationTabBarBackgroundBrush"] = new SolidColorBrush(Colors.White),
+		["NavigationTabBarForegroundBrush"] = new SolidColorBrush(Colors.Black),
+		["TabBarHeight"] = 64d,
 		["TrueToVisibleConverter"] = new VisibilityConverter(value => value is true),
 		["NullToCollapsedConverter"] = new VisibilityConverter(value => value != null),
 		["EmptyOrNullToCollapsedConverter"] = new VisibilityConverter(value => value is not (null or "") && value is not System.Collections.ICollection { Count: 0 }),

@@ -65,6 +65,15 @@ namespace Microsoft.UI.Xaml.Controls
 		public static void SetHorizontalScrollMode(DependencyObject element, ScrollMode value) => element.SetValue(HorizontalScrollModeProperty, value);
 
 		public static void SetVerticalScrollMode(DependencyObject element, ScrollMode value) => element.SetValue(VerticalScrollModeProperty, value);
+
+		// Whether scrolling keeps to one axis (set by the tab bar style of 001's TabBar.xaml).
+		public static DependencyProperty IsHorizontalRailEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsHorizontalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static DependencyProperty IsVerticalRailEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsVerticalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+
+		public static bool GetIsHorizontalRailEnabled(DependencyObject element) => (bool)element.GetValue(IsHorizontalRailEnabledProperty)!;
+		public static void SetIsHorizontalRailEnabled(DependencyObject element, bool value) => element.SetValue(IsHorizontalRailEnabledProperty, value);
+		public static bool GetIsVerticalRailEnabled(DependencyObject element) => (bool)element.GetValue(IsVerticalRailEnabledProperty)!;
+		public static void SetIsVerticalRailEnabled(DependencyObject element, bool value) => element.SetValue(IsVerticalRailEnabledProperty, value);
 	}
 
 	public partial class Control
