@@ -39,7 +39,7 @@ public class AppViewTests
             nameof(NotificationsPage) => new NotificationsPage(),
             nameof(DealPage) => new DealPage(),
             nameof(HtmlEditorControl) => new HtmlEditorControl(),
-            nameof(ToastDialog) => new ToastDialog("Saved", "The note was saved.", TimeSpan.FromSeconds(3)) { IsOpen = true },
+            nameof(ToastDialog) => new ToastDialog("Saved", "The note was saved.", TimeSpan.FromMilliseconds(50)) { IsOpen = true },
             nameof(DeleteDueBillDialog) => new DeleteDueBillDialog(),
             // Their code-behind is not in the build yet (see README): the generated part loads the XAML.
             nameof(Shell) => Initialized(new Shell(), s => s.InitializeComponent()),
