@@ -91,6 +91,14 @@ public class AppViewTests
     }
 
     [Fact]
+    public void Inventory_page_lists_the_units_it_is_given()
+    {
+        var units = new Feed(FeedMessage.Loaded(new[] { new UnitModel("u1", "S123", "2024 Trail Runner 25", "Tampa", 45999m, 12, null, "", "") }));
+        var page = Screen.Show(new InventoryPage { DataContext = new { Units = units } });
+        Assert.EndsWith("Filter Location 2024 Trail Runner 25 Stock # S123 · Tampa $45,999 · 12 days in stock", Screen.Text(page));
+    }
+
+    [Fact]
     public void Main_page_filter_chips_name_each_filter()
     {
         var page = Initialized(new MainPage(), p => p.InitializeComponent());
