@@ -123,7 +123,7 @@ public class AppViewTests
     {
         var customer = new CustomerModel("Jane", "Doe", "5551234567", "jane@example.com", "", "", "", "", "", "", "", null, "Trail", "Runner", 2024, "S123", null, "");
         var email = new TimelineModel(Guid.NewGuid(), "Quote sent", TimelineType.Email, "<p>Here is the quote.</p>", DateTime.Now.AddDays(-1));
-        var deal = new Deal(Guid.NewGuid(), null, DealStage.Assigned, DateTimeOffset.Now, [email], [], new TubModel(null!, null!, null!, null, null), customer, null, null);
+        var deal = new Deal(Guid.NewGuid(), null, DealStage.Assigned, DateTimeOffset.Now, [email], [], new TubModel(null!, null!, null!, new DateTime(2025, 3, 5, 14, 30, 0), null), customer, null, null);
         var page = Screen.Show(new DealPage { DataContext = new { Deal = deal, CanMakeCall = true, CanSendText = false, CanSendEmail = true } });
         var shown = Screen.Text(page);
 
@@ -132,6 +132,9 @@ public class AppViewTests
         Assert.DoesNotContain("Step 2:", shown);
         Assert.Contains("Quote sent", shown);
         Assert.Contains("Here is the quote.", shown);
+        foreach (var section in Screen.Descendants(page).OfType<Expander>().ToList())
+            section.IsExpanded = true;
+        Assert.Equal("Mar 05", Screen.Descendants(page).OfType<TextBox>().Single(b => b.PlaceholderText == "Delivery date").Text);
         var labels = Screen.Descendants(page).OfType<TextBlock>().Where(t => t.Text is "Call" or "Text").ToDictionary(t => t.Text, t => ((SolidColorBrush)t.Foreground).Color);
         Assert.Equal(Application.Current.Resources["Primary0"], labels["Call"]);
         Assert.Equal(Application.Current.Resources["Neutral60"], labels["Text"]);

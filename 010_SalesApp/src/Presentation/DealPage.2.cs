@@ -245,7 +245,7 @@ namespace SalesApp.Presentation
 														// The "MMM dd" format drops the year and the time.
 														// For example, 5 March 2025 at 14:30 shows as "Mar
 														// 05". Two dates a year apart look the same.
-														Path = "Tub.DeliveryDate" ,
+														Path = "Deal.Tub.DeliveryDate" ,
 														Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateTimeStringFormatConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_),
 														ConverterParameter = "MMM dd",
 													});;global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DealPage_7a171b8ff704b2359cd977d4ad8baa0d);__p1.CreationComplete();
