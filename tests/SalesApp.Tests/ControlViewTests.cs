@@ -1,3 +1,4 @@
+using System.Net;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
@@ -84,5 +85,50 @@ public class DialogTests
         var (dialog, _) = await showing;
         Assert.Same(shown, dialog);
         Assert.True(dialog.DeleteConfirmed);
+    }
+}
+
+public class DueBillViewerTests
+{
+    private sealed class Server(HttpStatusCode status, byte[] body) : HttpMessageHandler
+    {
+        public Uri? Asked { get; private set; }
+
+        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            Asked = request.RequestUri;
+            return Task.FromResult(new HttpResponseMessage(status) { Content = new ByteArrayContent(body) });
+        }
+    }
+
+    [Fact]
+    public async Task Viewer_downloads_the_document_and_shows_it_under_its_name()
+    {
+        var server = new Server(HttpStatusCode.OK, [1, 2, 3]);
+        var dialog = Screen.Show(new Presentation.Dialogs.DueBillViewerDialog("http://crm.test/opportunities(1)/telririo_duebill/$value", "bill.pdf", new HttpClient(server)));
+        var viewer = await Until(() => Screen.Descendants(dialog).OfType<WebView2>().SingleOrDefault(v => v.Source != null));
+
+        Assert.Equal("http://crm.test/opportunities(1)/telririo_duebill/$value", server.Asked!.OriginalString);
+        Assert.Equal("bill.pdf", Path.GetFileName(viewer.Source!.LocalPath));
+        Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(viewer.Source.LocalPath));
+        Assert.Equal("bill.pdf", dialog.Title);
+    }
+
+    [Fact]
+    public async Task Viewer_says_so_when_the_document_cannot_be_had()
+    {
+        var dialog = Screen.Show(new Presentation.Dialogs.DueBillViewerDialog("http://crm.test/x", "bill.pdf", new HttpClient(new Server(HttpStatusCode.NotFound, []))));
+        await Until(() => Screen.Text(dialog).Contains("could not be loaded") ? dialog : null);
+    }
+
+    private static async Task<T> Until<T>(Func<T?> probe) where T : class
+    {
+        for (var i = 0; i < 100; i++)
+        {
+            if (probe() is { } found)
+                return found;
+            await Task.Delay(20);
+        }
+        throw new TimeoutException();
     }
 }
