@@ -2,6 +2,9 @@ using System.Reflection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Input;
 
+// The views' tests share Application.Current and the screen, so no two tests run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SalesApp.Tests;
 
 /// <summary>

@@ -3,9 +3,6 @@ using Microsoft.UI.Xaml;
 using SalesApp.Converters;
 using SalesApp.Models;
 
-// The views' tests share Application.Current, so no two tests run at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace SalesApp.Tests;
 
 public class ViewConverterTests
