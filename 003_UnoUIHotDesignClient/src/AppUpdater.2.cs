@@ -610,12 +610,12 @@ namespace Uno.UI.HotDesign.Client
 			if (TryGetElement(elementIdentifier.Id, out var runtimeInstance) &&
 				TrySetPropertyLocally(runtimeInstance, elementIdentifierForRuntime.Path, propertyName, change.NewValue, out var result))
 			{
-				_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.UpdateApplied, change.PropertyName, change.ElementIdentifier.Id.ElementTypeName);
+				_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.UpdatingPropertySuccess, change.PropertyName, change.ElementIdentifier.Id.ElementTypeName);
 				return result;
 			}
 			else
 			{
-				_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.UnableToAssignPropertyAgainstElement, change.PropertyName, change.ElementIdentifier.Id.ElementTypeName);
+				_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.UpdatingPropertyFailed, change.PropertyName, change.ElementIdentifier.Id.ElementTypeName);
 				return null;
 			}
 		}

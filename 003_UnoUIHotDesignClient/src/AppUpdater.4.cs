@@ -157,7 +157,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	{
 		// Returns false when the property is not found. A null template clears the local value
 		// instead of setting null, which lets a style or default apply again.
-		if (objectDescriptor.GetPropertyByName(element, templatePropertyName, DisplayPriority.Low) is { } templateProperty)
+		if (objectDescriptor.GetPropertyByName(element, templatePropertyName, DisplayPriority.Uncommon) is { } templateProperty)
 		{
 			if (template is not null)
 			{
@@ -183,7 +183,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 		{
 			var templateName = match.Groups[TemplateNameRegexGroupName].Value;
 			if (templateName is not null
-				&& _objectDescriptor.GetPropertyByName(element, templateName, DisplayPriority.Low) is { } prop)
+				&& _objectDescriptor.GetPropertyByName(element, templateName, DisplayPriority.Uncommon) is { } prop)
 			{
 				propValue = prop.GetValue(element);
 				return true;

@@ -202,7 +202,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 						targetInsertIndex, originalParentElement, originalIndexSelection.Identifier,
 						originalContainerProperty, revertIdentifier))
 				{
-					_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.InformationMoveCompletedSuccessfully, dependencyObject.GetType().Name, newContainerElement.GetType().Name, newContainerProperty?.Metadata.Name.Name ?? string.Empty, targetInsertIndex);
+					_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.MoveElementsSuccess, dependencyObject.GetType().Name, newContainerElement.GetType().Name, newContainerProperty?.Metadata.Name.Name ?? string.Empty, targetInsertIndex);
 					invalidateManagedType |= ChangeInfo.Xaml | ChangeInfo.Invalidate;
 				}
 				else

@@ -965,7 +965,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		}
 		else
 		{
-			BrokerRegistration!.SendUserInformationMessage(PredefinedMessages.ElementNotInManagedTree, [itemToSelect.GetType().Name]);
+			BrokerRegistration!.SendUserInformationMessage(PredefinedMessages.UnableToSelectElement, [itemToSelect.GetType().Name]);
 		}
 	}
 
@@ -1031,7 +1031,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 			// size reported back. Elements that cannot be resolved skip this check.
 			if (fe.ActualWidth < minimumSize || fe.ActualHeight < minimumSize)
 			{
-				BrokerRegistration!.SendUserInformationMessage(PredefinedMessages.ElementTooSmallToEdit, [fe.GetType().Name, Math.Round(fe.ActualWidth), Math.Round(fe.ActualHeight), minimumSize]);
+				BrokerRegistration!.SendUserInformationMessage(PredefinedMessages.TooSmallForInPlaceEdit, [fe.GetType().Name, Math.Round(fe.ActualWidth), Math.Round(fe.ActualHeight), minimumSize]);
 				return ChangeInfo.None;
 			}
 		}

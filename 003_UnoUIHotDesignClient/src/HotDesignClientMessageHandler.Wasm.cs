@@ -149,7 +149,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 						ProcessAppDataRequestMessage();
 						response = HotDesignToolingResponseMessage.InApp;
 						break;
-					case ToolingOption.Hide:
+					case ToolingOption.HotDesignInactive:
 						// If hiding is refused or fails, no response is sent, and the tool keeps
 						// its previous view of the tooling state.
 						var isToolingHidden = await _appInfoProvider.TryHideTooling();
@@ -371,11 +371,11 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			// name and one type, so the single text is used.
 			if (distinctPropertyNames.Count() > 1 || distinctRawPropertyNames.Count() > 1)
 			{
-				_broker.SendUserInformationMessage(PredefinedMessages.PropertiesChangedToMultiple, string.Join(',', distinctPropertyNames), string.Join(',', distinctRawPropertyNames));
+				_broker.SendUserInformationMessage(PredefinedMessages.ChangedPropertiesOnElementSuccess, string.Join(',', distinctPropertyNames), string.Join(',', distinctRawPropertyNames));
 			}
 			else
 			{
-				_broker.SendUserInformationMessage(PredefinedMessages.PropertiesChangedSingle, string.Join(',', distinctPropertyNames));
+				_broker.SendUserInformationMessage(PredefinedMessages.ChangedPropertyOnElementSuccess, string.Join(',', distinctPropertyNames));
 			}
 		}
 		catch (Exception e)
@@ -387,7 +387,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 				this.Log().LogWarning(e, "Failed to change properties on element.");
 			}
 
-			_broker.SendUserInformationMessage(PredefinedMessages.FailedToChangePropertiesOnElement, new[] { e.Message });
+			_broker.SendUserInformationMessage(PredefinedMessages.ChangedPropertiesOnElementFailed, new[] { e.Message });
 		}
 	}
 
@@ -403,7 +403,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			{
 				this.Log().LogWarning(e, "Failed to move elements.");
 			}
-			_broker.SendUserInformationMessage(PredefinedMessages.FailedToMoveElements, new[] { e.Message });
+			_broker.SendUserInformationMessage(PredefinedMessages.MoveElementsFailed, new[] { e.Message });
 		}
 	}
 
@@ -421,7 +421,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 
 			changes.AddChange(newChanges);
 
-			_broker.SendUserInformationMessage(PredefinedMessages.DataContextParentMessage);
+			_broker.SendUserInformationMessage(PredefinedMessages.ReturnParentTemplateSuccess);
 		}
 		catch (Exception e)
 		{
@@ -429,7 +429,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			{
 				this.Log().LogWarning(e, "Failed Process Return Parent Template.");
 			}
-			_broker.SendUserInformationMessage(PredefinedMessages.OpenTemplateFailed, new[] { e.Message });
+			_broker.SendUserInformationMessage(PredefinedMessages.ReturnParentTemplateFailed, new[] { e.Message });
 		}
 	}
 
@@ -643,7 +643,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		{
 			await ApplicationChangeWrapper.ChangeApplication(_appInfoProvider, _appUpdater, dem);
 
-			_broker.SendUserInformationMessage(PredefinedMessages.RemovedElement, dem.ElementIdWithPath.Id.ElementTypeName);
+			_broker.SendUserInformationMessage(PredefinedMessages.DeleteElementSuccess, dem.ElementIdWithPath.Id.ElementTypeName);
 		}
 		catch (Exception e)
 		{
@@ -652,7 +652,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 				this.Log().LogWarning(e, "Failed to add delete element.");
 			}
 
-			_broker.SendUserInformationMessage(PredefinedMessages.FailedToDeleteElement, new[] { e.Message });
+			_broker.SendUserInformationMessage(PredefinedMessages.DeleteElementFailed, new[] { e.Message });
 		}
 	}
 
@@ -689,11 +689,11 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 				// name.
 				if (pn != null)
 				{
-					_broker.SendUserInformationMessage(PredefinedMessages.CreatedNewElementAndAddedToProperty, new[] { apem.TypeToAdd.DisplayName, newId.Id.ElementTypeName, pn.Name });
+					_broker.SendUserInformationMessage(PredefinedMessages.AddPropertyElementSuccess, new[] { apem.TypeToAdd.DisplayName, newId.Id.ElementTypeName, pn.Name });
 				}
 				else
 				{
-					_broker.SendUserInformationMessage(PredefinedMessages.CreatedNewElement, new[] { newId.Id.ElementTypeName });
+					_broker.SendUserInformationMessage(PredefinedMessages.AddElementSuccess, new[] { newId.Id.ElementTypeName });
 				}
 			}
 		}
@@ -722,7 +722,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			if (newId is not null && newChanges != ChangeInfo.None)
 			{
 				await ProcessSelectElementsMessage(new SelectElementsMessage(true, newId));
-				_broker.SendUserInformationMessage(PredefinedMessages.CreatedNewElement, new[] { newId.Id.ElementTypeName });
+				_broker.SendUserInformationMessage(PredefinedMessages.AddElementSuccess, new[] { newId.Id.ElementTypeName });
 			}
 		}
 		catch (Exception e)
@@ -750,7 +750,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			{
 				await ProcessSelectElementsMessage(new SelectElementsMessage(true, newId));
 				// The notice names the wrapped element's type, not the type of the new parent.
-				_broker.SendUserInformationMessage(PredefinedMessages.WrappedElementInParent, new[] { aem.ElementIdentifier.ElementTypeName });
+				_broker.SendUserInformationMessage(PredefinedMessages.AddParentToElementSuccess, new[] { aem.ElementIdentifier.ElementTypeName });
 			}
 		}
 		catch (Exception e)

@@ -6,6 +6,7 @@ namespace Uno.UI.HotDesign
 	public enum StoriesTab
 	{
 		Controls,
-		App
+		App,
+		Templates
 	}
 }

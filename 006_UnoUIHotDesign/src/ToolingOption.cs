@@ -1,3 +1,5 @@
+namespace Uno.UI.HotDesign;
+
 /// <summary>
 /// Specifies where the HotDesign tooling resides: in-app or in a separate process.
 /// </summary>
@@ -14,5 +16,13 @@ public enum ToolingOption
 	/// <summary>
 	/// HotDesign runs within its own process as a dedicated platform app (for example, HotDesign.WinUI).
 	/// </summary>
-	External
+	External,
+	/// <summary>
+	/// Sent by the dev server: open the designer in the app.
+	/// </summary>
+	HotDesign,
+	/// <summary>
+	/// Sent by the dev server: open the designer from its launcher.
+	/// </summary>
+	Launcher
 }

@@ -363,7 +363,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 							// app.
 							if (result != ChangeInfo.NoChange)
 							{
-								ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.ElementMoved, moveMessage.ElementToMove.ElementTypeName);
+								ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.MoveElementInXamlSuccess, moveMessage.ElementToMove.ElementTypeName);
 							}
 						}
 						catch (Exception ex)
@@ -668,7 +668,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 
 				// Errors are reported to the user with the drag origin so the kind of drag that
 				// failed is visible.
-				ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.DragAndDropError, ViewModel.DragState.Origin, ex.Message);
+				ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.UnableToPositionDroppedElement, ViewModel.DragState.Origin, ex.Message);
 			}
 			finally
 			{

@@ -137,7 +137,7 @@ internal sealed partial class ShellToolbarMenuViewModel : BaseToolWindowViewMode
 	private void ProcessHotDesignToolingResponseMessage(HotDesignToolingResponseMessage tm)
 	{
 		// NotSet means the design mode is inactive; ShowToolsInApp then keeps its current value.
-		_isHotDesignActive = tm.Option != ToolingOption.NotSet;
+		_isHotDesignActive = tm.Option != ToolingOption.HotDesignInactive;
 
 		if (_isHotDesignActive)
 			ShowToolsInApp = (tm.Option == ToolingOption.InApp);

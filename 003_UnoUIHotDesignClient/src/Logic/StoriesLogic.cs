@@ -61,7 +61,7 @@ namespace Uno.UI.HotDesign.Client.Logic
 
 		private IReadOnlyCollection<StoriesItem> ControlStories()
 		{
-			var toolboxStories = GetToolboxStories(StoriesTab.Control);
+			var toolboxStories = GetToolboxStories(StoriesTab.Controls);
 
 			var joined = toolboxStories.ToArray();
 

@@ -37,73 +37,73 @@ internal static class FrameworkAttachedProperties
 			.ForKnownElementType<DependencyObject>()
 			.RegisterAttachedProperty(AutomationProperties.AcceleratorKeyProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.AccessibilityViewProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.AccessKeyProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.AutomationControlTypeProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.AutomationIdProperty,
 				category: "Automation",
 				priority: DisplayPriority.Important)
 			.RegisterAttachedProperty(AutomationProperties.CultureProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.FullDescriptionProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.HeadingLevelProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.HelpTextProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.IsDataValidForFormProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.IsDialogProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.IsPeripheralProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.IsRequiredForFormProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.ItemStatusProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.ItemTypeProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.LabeledByProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.LandmarkTypeProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.LevelProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.LiveSettingProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.LocalizedControlTypeProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.LocalizedLandmarkTypeProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced)
+				priority: DisplayPriority.Uncommon)
 			.RegisterAttachedProperty(AutomationProperties.NameProperty,
 				category: "Automation",
 				priority: DisplayPriority.Important)
 			.RegisterAttachedProperty(AutomationProperties.PositionInSetProperty,
 				category: "Automation",
-				priority: DisplayPriority.Advanced);
+				priority: DisplayPriority.Uncommon);
 
 		// The builder chain above is kept only for its side effects on the registry; returning the
 		// registry lets RegisterAllFrameworkProperties keep chaining.
@@ -123,10 +123,10 @@ internal static class FrameworkAttachedProperties
 			.FromKnownParentType<Canvas, UIElement>()
 			.RegisterAttachedProperty(Canvas.LeftProperty,
 				category: "Layout",
-				priority: DisplayPriority.Basic)
+				priority: DisplayPriority.Common)
 			.RegisterAttachedProperty(Canvas.TopProperty,
 				category: "Layout",
-				priority: DisplayPriority.Basic)
+				priority: DisplayPriority.Common)
 			.RegisterAttachedProperty(Canvas.ZIndexProperty,
 				category: "Layout",
 				priority: DisplayPriority.Important);
@@ -146,10 +146,10 @@ internal static class FrameworkAttachedProperties
 			.FromKnownParentType<Grid, UIElement>()
 			.RegisterAttachedProperty(Grid.RowProperty,
 				category: "Layout",
-				priority: DisplayPriority.Basic)
+				priority: DisplayPriority.Common)
 			.RegisterAttachedProperty(Grid.ColumnProperty,
 				category: "Layout",
-				priority: DisplayPriority.Basic)
+				priority: DisplayPriority.Common)
 			.RegisterAttachedProperty(Grid.RowSpanProperty,
 				category: "Layout",
 				priority: default)

@@ -35,39 +35,39 @@ internal static class UnoExtensionsAttachedProperties
 		// whole chain. These entries on FrameworkElement use Low priority so they do not crowd
 		// general elements.
 		registry.ForKnownElementType<FrameworkElement>()?
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Request", "Navigation", DisplayPriority.Low, isDefault: false, isRoutedEvent: false, canDataBind: false)
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Data", "Navigation", DisplayPriority.Low, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Request", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Data", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
 
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Low, isDefault: false, isRoutedEvent: false, canDataBind: false)
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Name", "Navigation", DisplayPriority.Low, isDefault: false, isRoutedEvent: false, canDataBind: false)
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Navigator", "Navigation", DisplayPriority.Low, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Name", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Navigator", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
 		// Button gets Navigation Request and Data again at Medium priority, which gives them more
 		// prominence on buttons than the Low entries inherited from FrameworkElement.
 		registry.ForKnownElementType<Button>()?
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Request", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Data", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Request", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Data", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
 		// Panel, NavigationView, TabBar and TabBarItem get Medium priority for the Region
 		// properties that each of these containers typically uses.
 		registry.ForKnownElementType<Panel>()?
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Name", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Navigator", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Name", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Navigator", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
 		registry.ForKnownElementType<NavigationView>()?
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
 		registry.ForKnownElementType<TabBar>()?
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
 		registry.ForKnownElementType<TabBarItem>()?
-			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Name", "Navigation", DisplayPriority.Medium, isDefault: false, isRoutedEvent: false, canDataBind: false)
+			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Name", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
 		return registry;

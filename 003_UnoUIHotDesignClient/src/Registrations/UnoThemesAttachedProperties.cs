@@ -42,23 +42,23 @@ internal static class UnoThemesAttachedProperties
 		registry.ForKnownElementType<UIElement>()?
 			.RegisterAttachedProperty(
 				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "AlternateContent", "Appearance",
-				DisplayPriority.Low, isRoutedEvent: false, canDataBind: true, isDefault: false
+				DisplayPriority.Uncommon, isRoutedEvent: false, canDataBind: true, isDefault: false
 			)
 			.RegisterAttachedProperty(
 				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
-				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+				DisplayPriority.Uncommon, isRoutedEvent: false, canDataBind: false, isDefault: false
 			)
 			.RegisterAttachedProperty(
 				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Icon", "Appearance",
-				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+				DisplayPriority.Uncommon, isRoutedEvent: false, canDataBind: false, isDefault: false
 			)
 			.RegisterAttachedProperty(
 				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
-				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+				DisplayPriority.Uncommon, isRoutedEvent: false, canDataBind: false, isDefault: false
 			)
 			.RegisterAttachedProperty(
 				$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
-				DisplayPriority.Low, isRoutedEvent: false, canDataBind: false, isDefault: false
+				DisplayPriority.Uncommon, isRoutedEvent: false, canDataBind: false, isDefault: false
 			);
 
 		// The style-specific entries below are added only when the app reports Material support.
@@ -70,19 +70,19 @@ internal static class UnoThemesAttachedProperties
 			registry.ForKnownStyles<Button>("ElevatedButtonStyle")?
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
-					DisplayPriority.Medium, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Common, isRoutedEvent: false, canDataBind: false, isDefault: false
 				)
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Icon", "Appearance",
-					DisplayPriority.Medium, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Common, isRoutedEvent: false, canDataBind: false, isDefault: false
 				)
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
-					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Important, isRoutedEvent: false, canDataBind: false, isDefault: false
 				)
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
-					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Important, isRoutedEvent: false, canDataBind: false, isDefault: false
 				);
 
 			// On IconToggleButtonStyle, AlternateContent is promoted to Medium, while icon size
@@ -90,19 +90,19 @@ internal static class UnoThemesAttachedProperties
 			registry.ForKnownStyles<ToggleButton>("IconToggleButtonStyle")?
 				.RegisterAttachedProperty(
 						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "AlternateContent", "Appearance",
-						DisplayPriority.Medium, isRoutedEvent: false, canDataBind: true, isDefault: false
+						DisplayPriority.Common, isRoutedEvent: false, canDataBind: true, isDefault: false
 					)
 					.RegisterAttachedProperty(
 						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
-						DisplayPriority.None, isRoutedEvent: false, canDataBind: false, isDefault: false
+						DisplayPriority.Unset, isRoutedEvent: false, canDataBind: false, isDefault: false
 					)
 					.RegisterAttachedProperty(
 						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
-						DisplayPriority.None, isRoutedEvent: false, canDataBind: false, isDefault: false
+						DisplayPriority.Unset, isRoutedEvent: false, canDataBind: false, isDefault: false
 					)
 					.RegisterAttachedProperty(
 						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
-						DisplayPriority.None, isRoutedEvent: false, canDataBind: false, isDefault: false
+						DisplayPriority.Unset, isRoutedEvent: false, canDataBind: false, isDefault: false
 					);
 
 			// One call covers three style names on Control. Icon is set to Medium and icon size to
@@ -112,15 +112,15 @@ internal static class UnoThemesAttachedProperties
 				)?
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Icon", "Appearance",
-					DisplayPriority.Medium, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Common, isRoutedEvent: false, canDataBind: false, isDefault: false
 				)
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconHeight", "Appearance",
-					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Important, isRoutedEvent: false, canDataBind: false, isDefault: false
 				)
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "IconWidth", "Appearance",
-					DisplayPriority.High, isRoutedEvent: false, canDataBind: false, isDefault: false
+					DisplayPriority.Important, isRoutedEvent: false, canDataBind: false, isDefault: false
 				);
 		}
 

@@ -119,93 +119,93 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> UncategorizedItems(IAppFeatures appFeatures) =>
 	[
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBar>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBar>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBarButton>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBarButton>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBarSeparator>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBarSeparator>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBarToggleButton>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AppBarToggleButton>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AutoSuggestBox>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.AutoSuggestBox>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.BitmapIcon>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.BitmapIcon>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.BreadcrumbBar>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.BreadcrumbBar>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CalendarDatePicker>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CalendarDatePicker>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Primitives.CalendarPanel>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Primitives.CalendarPanel>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CalendarView>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CalendarView>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Primitives.CarouselPanel>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Primitives.CarouselPanel>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ColorPicker>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ColorPicker>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Primitives.ColorPickerSlider>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Primitives.ColorPickerSlider>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CommandBar>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CommandBar>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CommandBarFlyout>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.CommandBarFlyout>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ContentControl>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ContentControl>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ContentPresenter>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ContentPresenter>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.DatePickerFlyout>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.DatePickerFlyout>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.DropDownButton>(ToolboxCategory.UserControls,
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.DropDownButton>(ToolboxCategory.Components,
 			xaml: """
 					<DropDownButton d:Content="DropDownButton" />
 					"""),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Shapes.Ellipse>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Shapes.Ellipse>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Expander>(ToolboxCategory.UserControls,
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Expander>(ToolboxCategory.Components,
 			xaml: """
 					<Expander d:Header="Header Content" d:Content="Content" />
 					"""),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.FlipViewItem>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.FlipViewItem>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.FontIcon>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.FontIcon>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.HyperlinkButton>(ToolboxCategory.UserControls,
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.HyperlinkButton>(ToolboxCategory.Components,
 			xaml: """
 					<HyperlinkButton d:Content="HyperlinkButton"/>
 					"""),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.InfoBadge>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.InfoBadge>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.InfoBar>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.InfoBar>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.NavigationViewItem>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.NavigationViewItem>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.PathIcon>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.PathIcon>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.PersonPicture>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.PersonPicture>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.PipsPager>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.PipsPager>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.RatingControl>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.RatingControl>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Shapes.Rectangle>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Shapes.Rectangle>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.RichEditBox>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.RichEditBox>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ScrollViewer>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ScrollViewer>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.SplitButton>(ToolboxCategory.UserControls,
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.SplitButton>(ToolboxCategory.Components,
 			xaml: """
 					<SplitButton d:Content="SplitButton" />
 					"""),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.SymbolIcon>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.SymbolIcon>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TreeView>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TreeView>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TreeViewItem>(ToolboxCategory.UserControls)
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TreeViewItem>(ToolboxCategory.Components)
 	];
 	/// <summary>
 	/// Each grouped control has one entry with isGroupDefault and further variants sharing the same
@@ -333,41 +333,41 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> LayoutItems(IAppFeatures appFeatures) =>
 	[
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Border>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Border>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Canvas>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Canvas>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Frame>(ToolboxCategory.UserControls),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Frame>(ToolboxCategory.Components),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Grid>(ToolboxCategory.Layouts, useCase: "Default (1 x 1)", isGrouping: true, isGroupDefault: true),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.Grid>(ToolboxCategory.Layout, useCase: "Default (1 x 1)", isGrouping: true, isGroupDefault: true),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Layouts, useCase: "2 x 1", FlattenXaml($"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Layout, useCase: "2 x 1", FlattenXaml($"""
 					<Grid RowDefinitions="*,*" />
 					"""), isGrouping: true, tab: ToolboxTab.Layouts),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Layouts, useCase: "1 x 2", FlattenXaml($"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Layout, useCase: "1 x 2", FlattenXaml($"""
 					<Grid ColumnDefinitions="*,*" />
 					"""), isGrouping: true, tab: ToolboxTab.Layouts),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Layouts, useCase: "2 x 2", FlattenXaml($"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Layout, useCase: "2 x 2", FlattenXaml($"""
 					<Grid RowDefinitions="*,*" ColumnDefinitions="*,*" />
 					"""), isGrouping: true, tab: ToolboxTab.Layouts),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.NavigationView>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.NavigationView>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.RelativePanel>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.RelativePanel>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.SplitView>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.SplitView>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.StackPanel>(ToolboxCategory.Layouts, useCase: "Vertical", isGrouping: true, isGroupDefault: true),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.StackPanel>(ToolboxCategory.Layout, useCase: "Vertical", isGrouping: true, isGroupDefault: true),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.StackPanel>(appFeatures, ToolboxCategory.Layouts, useCase: "Horizontal", FlattenXaml($"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.StackPanel>(appFeatures, ToolboxCategory.Layout, useCase: "Horizontal", FlattenXaml($"""
 					<StackPanel Orientation="Horizontal" />
 					"""), isGrouping: true, tab: ToolboxTab.Layouts),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TabView>(ToolboxCategory.Layouts),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TabView>(ToolboxCategory.Layout),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TabViewItem>(ToolboxCategory.Layouts)
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.TabViewItem>(ToolboxCategory.Layout)
 	];
 
 	/// <summary>
@@ -375,17 +375,17 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> CollectionItems(IAppFeatures appFeatures) =>
 	[
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.FlipView>(ToolboxCategory.Lists),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.FlipView>(ToolboxCategory.Collections),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.GridView>(ToolboxCategory.Lists),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.GridView>(ToolboxCategory.Collections),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ItemsRepeater>(ToolboxCategory.Lists),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ItemsRepeater>(ToolboxCategory.Collections),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ItemsControl>(ToolboxCategory.Lists),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ItemsControl>(ToolboxCategory.Collections),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ListView>(ToolboxCategory.Lists),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.ListView>(ToolboxCategory.Collections),
 
-		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid>(ToolboxCategory.Lists),
+		ToolboxItem.FromType<Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid>(ToolboxCategory.Collections),
 	];
 
 	/// <summary>
@@ -1005,7 +1005,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> MaterialNavigationItems(IAppFeatures appFeatures) =>
 	[
-		CreateToolboxItem<Uno.Toolkit.UI.NavigationBar>(appFeatures, ToolboxCategory.Navigations, useCase: "NavigationBar", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.NavigationBar>(appFeatures, ToolboxCategory.Navigation, useCase: "NavigationBar", FlattenXaml($$"""
 					<utu:NavigationBar HorizontalContentAlignment="Center" d:Content="NavigationBar" Margin="10" Width="360">
 					  <utu:NavigationBar.PrimaryCommands>
 					    <AppBarButton>
@@ -1022,7 +1022,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</utu:NavigationBar>
 					"""), requiresToolkit: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Navigations, useCase: "NavigationView", FlattenXaml($$"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Navigation, useCase: "NavigationView", FlattenXaml($$"""
 					<Grid uen:Region.Attached="True">
 					<NavigationView uen:Region.Attached="true" IsBackButtonVisible="Collapsed" IsBackEnabled="False" IsSettingsVisible="False" PaneDisplayMode="LeftCompact" Style="{StaticResource MaterialNavigationViewStyle}">
 					  <NavigationView.MenuItems>
@@ -1071,7 +1071,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</Grid>
 					"""), requiresMaterial: true, requiresNavigation: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigations, useCase: "Horizontal", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigation, useCase: "Horizontal", FlattenXaml($$"""
 					<utu:TabBar Margin="10" Width="360" Style="{StaticResource BottomTabBarStyle}">
 						<utu:TabBarItem d:Content="Item 1">
 						  <utu:TabBarItem.Icon>
@@ -1091,7 +1091,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</utu:TabBar>
 					"""), requiresMaterial: true, requiresToolkit: true, isGrouping: true, isGroupDefault: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigations, useCase: "Vertical", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigation, useCase: "Vertical", FlattenXaml($$"""
 					<utu:TabBar Margin="10" Width="80" Style="{StaticResource VerticalTabBarStyle}">
 					  <utu:TabBarItem d:Content="Item 1">
 					    <utu:TabBarItem.Icon>
@@ -1111,7 +1111,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</utu:TabBar>
 					"""), requiresMaterial: true, requiresToolkit: true, isGrouping: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigations, useCase: "Content", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigation, useCase: "Content", FlattenXaml($$"""
 					<utu:TabBar Background="{ThemeResource BackgroundBrush}" Margin="10" Width="360" Style="{StaticResource TopTabBarStyle}">
 					  <utu:TabBarItem d:Content="Item 1" />
 					  <utu:TabBarItem d:Content="Item 2" Foreground="{ThemeResource OnSurfaceMediumBrush}" />
@@ -1126,7 +1126,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> FluentNavigationItems(IAppFeatures appFeatures) =>
 	[
-		CreateToolboxItem<Uno.Toolkit.UI.NavigationBar>(appFeatures, ToolboxCategory.Navigations, useCase: "NavigationBar", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.NavigationBar>(appFeatures, ToolboxCategory.Navigation, useCase: "NavigationBar", FlattenXaml($$"""
 					<utu:NavigationBar HorizontalContentAlignment="Center" d:Content="NavigationBar" Margin="10" Width="360">
 					  <utu:NavigationBar.PrimaryCommands>
 					    <AppBarButton>
@@ -1143,7 +1143,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</utu:NavigationBar>
 					"""), requiresToolkit: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Navigations, useCase: "NavigationView",
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Grid>(appFeatures, ToolboxCategory.Navigation, useCase: "NavigationView",
 			xamlNamespaces: new Dictionary<string, string>(
 			[
 				NamespaceHelper.UnoNavigationNamespace
@@ -1197,7 +1197,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</Grid>
 					"""), requiresNavigation: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigations, useCase: "Horizontal", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigation, useCase: "Horizontal", FlattenXaml($$"""
 					<utu:TabBar Margin="10" Width="360">
 						<utu:TabBarItem d:Content="Item 1">
 						  <utu:TabBarItem.Icon>
@@ -1217,7 +1217,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</utu:TabBar>
 					"""), requiresToolkit: true, isGrouping: true, isGroupDefault: true, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigations, useCase: "Content", FlattenXaml($$"""
+		CreateToolboxItem<Uno.Toolkit.UI.TabBar>(appFeatures, ToolboxCategory.Navigation, useCase: "Content", FlattenXaml($$"""
 					<utu:TabBar Background="{ThemeResource BackgroundBrush}" Margin="10" Width="360">
 					  <utu:TabBarItem d:Content="Item 1" />
 					  <utu:TabBarItem d:Content="Item 2" Foreground="{ThemeResource TextFillColorTertiaryBrush}" />
@@ -1243,7 +1243,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> MaterialPageItems(IAppFeatures appFeatures) =>
 	[
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.Pages, useCase: appFeatures.Toolkit ? "Responsive Onboarding" : "Onboarding", FlattenXaml(appFeatures.Toolkit
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.PageLayouts, useCase: appFeatures.Toolkit ? "Responsive Onboarding" : "Onboarding", FlattenXaml(appFeatures.Toolkit
 			? $$"""
 					<Page xmlns:uen="using:Uno.Extensions.Navigation.UI" xmlns:uer="using:Uno.Extensions.Reactive.UI" xmlns:um="using:Uno.Material" Background="{ThemeResource BackgroundBrush}">
 					<utu:ResponsiveView>
@@ -1352,7 +1352,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</Page>
 					"""), isTemplate: true, requiresMaterial: true, applyToExistingElement: true, requiresToolkit: appFeatures.Toolkit, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.Pages, useCase: "Safe Area", FlattenXaml($$"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.PageLayouts, useCase: "Safe Area", FlattenXaml($$"""
 					<Page xmlns:utu="using:Uno.Toolkit.UI" xmlns:um="using:Uno.Material" Background="{ThemeResource BackgroundBrush}">
 						<StackPanel Background="{ThemeResource SurfaceBrush}" Padding="24" CornerRadius="24">
 							<utu:NavigationBar HorizontalContentAlignment="Center" d:Content="Title">
@@ -1386,7 +1386,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 	/// </summary>
 	private static IReadOnlyCollection<ToolboxItem> FluentPageItems(IAppFeatures appFeatures) =>
 	[
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.Pages, useCase: appFeatures.Toolkit ? "Responsive Onboarding" : "Onboarding", FlattenXaml(appFeatures.Toolkit
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.PageLayouts, useCase: appFeatures.Toolkit ? "Responsive Onboarding" : "Onboarding", FlattenXaml(appFeatures.Toolkit
 			? $$"""
 					<Page xmlns:uen="using:Uno.Extensions.Navigation.UI" xmlns:uer="using:Uno.Extensions.Reactive.UI">
 					<utu:ResponsiveView>
@@ -1492,7 +1492,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 					</Page>
 					"""), isTemplate: true, applyToExistingElement: true, requiresToolkit: appFeatures.Toolkit, tab: ToolboxTab.Templates),
 
-		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.Pages, useCase: "Safe Area", FlattenXaml($"""
+		CreateToolboxItem<Microsoft.UI.Xaml.Controls.Page>(appFeatures, ToolboxCategory.PageLayouts, useCase: "Safe Area", FlattenXaml($"""
 					<Page xmlns:utu="using:Uno.Toolkit.UI">
 					<StackPanel Padding="24" CornerRadius="24">
 						<utu:NavigationBar HorizontalContentAlignment="Center" d:Content="Title">

@@ -13,5 +13,9 @@ internal enum FormFactor
 	Tablet,
 	Laptop,
 	Desktop,
-	Custom
+	Custom,
+	Narrow,
+	Normal,
+	Wide,
+	Widest
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 
 namespace Uno.UI.HotDesign.Messages
 {

@@ -42,6 +42,9 @@ namespace Uno.UI.HotDesign.Messages
 		ChangedPropertiesOnElementSuccess,
 		ReturnParentTemplateSuccess,
 		AddParentToElementSuccess,
-		TooSmallForInPlaceEdit
+		TooSmallForInPlaceEdit,
+		UserInfo,
+		GenericExceptionMessage,
+		NotableHierarchyChanges
 	}
 }

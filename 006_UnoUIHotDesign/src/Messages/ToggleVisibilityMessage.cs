@@ -2,7 +2,6 @@ using System.Collections.Immutable;
 using System.ComponentModel.Design;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Uno.UI.HotDesign.Messages.Logger;
 
 namespace Uno.UI.HotDesign.Messages;
 

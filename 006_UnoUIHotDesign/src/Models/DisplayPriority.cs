@@ -21,5 +21,17 @@ internal enum DisplayPriority
 	Important = 4, 
 	Common = 8,
 	Uncommon = 16,
-	Unused = 32
+	Unused = 32,
+	/// <summary>
+	/// The property holds the element's value (e.g. the data a template shows).
+	/// </summary>
+	Value = 64,
+	/// <summary>
+	/// The property holds the element's content.
+	/// </summary>
+	Content = 128,
+	/// <summary>
+	/// The property only exists at design time.
+	/// </summary>
+	DesignTimeSpecific = 256
 }

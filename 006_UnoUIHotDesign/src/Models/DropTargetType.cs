@@ -8,5 +8,8 @@ internal enum DropTargetType
 	None,
 	Single,
 	Multiple,
-	Parent
+	Parent,
+	Collection,
+	CollectionProperty,
+	ContentProperty
 }

@@ -60,5 +60,13 @@ internal enum ToolboxCategory
 	/// TitleBar, NavigationView, etc.
 	/// </summary>
 	[Description("Page Layouts")]
-	PageLayouts = 1024
+	PageLayouts = 1024,
+	/// <summary>
+	/// Items taken from the app itself (its own templates and styles).
+	/// </summary>
+	App = 2048,
+	/// <summary>
+	/// Items kept out of the toolbox list.
+	/// </summary>
+	Hidden = 4096
 }

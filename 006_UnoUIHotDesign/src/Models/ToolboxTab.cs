@@ -8,5 +8,7 @@ namespace Uno.UI.HotDesign.Models;
 internal enum ToolboxTab
 {
 	Controls,
-	Templates
+	Templates,
+	Layouts,
+	Data
 }

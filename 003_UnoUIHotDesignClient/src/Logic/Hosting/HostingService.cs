@@ -55,7 +55,7 @@ internal sealed class HostingService : IHostingService
 			{
 				var showToolingInApp = _settings.ShowToolingInApp;
 				// The startup choice is kept until the first activation, which applies it once.
-				_toolingOption = showToolingInApp ? ToolingOption.ShowToolingInApp : ToolingOption.ShowToolingAsWindow;
+				_toolingOption = showToolingInApp ? ToolingOption.InApp : ToolingOption.External;
 
 				_entryButton = new EntryButton(_remoteControlService, this);
 				overlay.Add(
@@ -273,7 +273,7 @@ internal sealed class HostingService : IHostingService
 
 			if (_toolingOption is not null)
 			{
-				_host.ViewModel.ShowsToolsInApp = _toolingOption == ToolingOption.ShowToolingInApp;
+				_host.ViewModel.ShowsToolsInApp = _toolingOption == ToolingOption.InApp;
 
 				// Clear since there is only one time pop up per launch upon startup
 				_toolingOption = null;

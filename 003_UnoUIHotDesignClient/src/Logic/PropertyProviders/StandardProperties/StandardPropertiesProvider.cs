@@ -48,7 +48,7 @@ internal sealed partial class StandardPropertiesProvider : IPropertiesProvider
 					name: XNamePropertyName,
 					getter: fe => fe.Name,
 					category: "Identity",
-					displayPriority: DisplayPriority.Name));
+					displayPriority: DisplayPriority.Identity));
 
 			// The x:Uid getter always returns an empty string, whatever the element holds.
 			subject.PushProperty(
@@ -56,7 +56,7 @@ internal sealed partial class StandardPropertiesProvider : IPropertiesProvider
 					name: XUidPropertyName,
 					getter: _ => string.Empty,
 					category: "Identity",
-					displayPriority: DisplayPriority.Name));
+					displayPriority: DisplayPriority.Identity));
 		}
 	}
 }
