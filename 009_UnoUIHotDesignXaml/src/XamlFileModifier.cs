@@ -2981,15 +2981,15 @@ internal class XamlFileModifier
 			}
 		}
 
-		if (insertionLine == -1 && LoggerExtensions.Logger<XamlFileModifier>().IsEnabled(LogLevel.Error))
+		if (insertionLine == -1 && typeof(XamlFileModifier).Log().IsEnabled(LogLevel.Error))
 		{
-			LoggerExtensions.Logger<XamlFileModifier>().LogError("Failed to find insertion line for {ItemName} at pos: {S}", item.Name,
+			typeof(XamlFileModifier).Log().LogError("Failed to find insertion line for {ItemName} at pos: {S}", item.Name,
 				insertIndex.ToString(CultureInfo.InvariantCulture));
 		}
 
-		if (insertionPosition == -1 && insertionType == InsertionType.Inline && LoggerExtensions.Logger<XamlFileModifier>().IsEnabled(LogLevel.Error))
+		if (insertionPosition == -1 && insertionType == InsertionType.Inline && typeof(XamlFileModifier).Log().IsEnabled(LogLevel.Error))
 		{
-			LoggerExtensions.Logger<XamlFileModifier>().LogError("Failed to find inline insertion position for {ItemName} at pos: {S}", item.Name,
+			typeof(XamlFileModifier).Log().LogError("Failed to find inline insertion position for {ItemName} at pos: {S}", item.Name,
 				insertIndex.ToString(CultureInfo.InvariantCulture));
 		}
 		return (insertionLine, insertionPosition, insertionType);
