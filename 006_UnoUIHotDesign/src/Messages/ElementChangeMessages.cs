@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 using System.Linq;
 using Uno.UI.HotDesign.Models;
 
@@ -114,8 +116,8 @@ internal sealed record UndoChangeRequestMessage(string Identifier) : HotDesignMe
 
 /// <summary>The undo and redo stacks, as (identifier, description) pairs, newest first.</summary>
 internal sealed record ChangeHistoryChangedMessage(
-	IReadOnlyList<(string Identifier, string Description)> RevertStack,
-	IReadOnlyList<(string Identifier, string Description)> RestoreStack) : HotDesignMessage
+	[property: JsonConverter(typeof(HistoryStackConverter))] IReadOnlyList<(string Identifier, string Description)> RevertStack,
+	[property: JsonConverter(typeof(HistoryStackConverter))] IReadOnlyList<(string Identifier, string Description)> RestoreStack) : HotDesignMessage
 {
 	public bool Equals(ChangeHistoryChangedMessage? other)
 		=> base.Equals(other) && RevertStack.SequenceEqual(other!.RevertStack) && RestoreStack.SequenceEqual(other.RestoreStack);
@@ -125,3 +127,13 @@ internal sealed record ChangeHistoryChangedMessage(
 
 /// <summary>A history entry as the tools list it.</summary>
 internal sealed record RevertibleMessage(string Identifier, string Description) : HotDesignMessage;
+
+/// <summary>Writes a history stack as <c>[[identifier, description], ...]</c> (value tuples have no JSON members of their own).</summary>
+internal sealed class HistoryStackConverter : JsonConverter<IReadOnlyList<(string Identifier, string Description)>>
+{
+	public override IReadOnlyList<(string Identifier, string Description)> Read(ref Utf8JsonReader reader, System.Type typeToConvert, JsonSerializerOptions options)
+		=> JsonSerializer.Deserialize<string[][]>(ref reader)?.Select(entry => (entry[0], entry[1])).ToArray() ?? [];
+
+	public override void Write(Utf8JsonWriter writer, IReadOnlyList<(string Identifier, string Description)> value, JsonSerializerOptions options)
+		=> JsonSerializer.Serialize(writer, value.Select(entry => new[] { entry.Identifier, entry.Description }).ToArray());
+}

@@ -104,12 +104,26 @@ internal sealed record ElementIdentifier(
 /// for collections to an item (<see cref="Index"/>). <see cref="ElementIdentifier"/> names the
 /// element the step starts from, when it is known.
 /// </summary>
-internal sealed record ElementSelectionPath(ElementIdentifier? ElementIdentifier, PropertyName? Property, int? Index = null)
+internal sealed record ElementSelectionPath
 {
+	[JsonConstructor]
+	public ElementSelectionPath(ElementIdentifier? elementIdentifier, PropertyName? property, int? index = null)
+	{
+		ElementIdentifier = elementIdentifier;
+		Property = property;
+		Index = index;
+	}
+
 	public ElementSelectionPath(ElementIdentifier? elementIdentifier, PropertyName property)
 		: this(elementIdentifier, property, null)
 	{
 	}
+
+	public ElementIdentifier? ElementIdentifier { get; init; }
+
+	public PropertyName? Property { get; init; }
+
+	public int? Index { get; init; }
 
 	[JsonIgnore]
 	public ElementIdentifier? Identifier => ElementIdentifier;
@@ -123,7 +137,7 @@ internal sealed record ElementSelectionPath(ElementIdentifier? ElementIdentifier
 /// </summary>
 internal sealed record ElementIdentifierWithPath
 {
-	public ElementIdentifierWithPath(ElementIdentifier id, IEnumerable<ElementSelectionPath>? path = null)
+	public ElementIdentifierWithPath(ElementIdentifier id, IReadOnlyList<ElementSelectionPath>? path = null)
 	{
 		Id = id;
 		Path = path?.ToImmutableArray() ?? ImmutableArray<ElementSelectionPath>.Empty;

@@ -147,6 +147,11 @@ internal sealed record TypeOnlyPropertyValue : PropertyValueBase
 	[JsonIgnore]
 	public string DisplayName => DisplayNameOverride ?? ValueType.Name;
 
+	public bool Equals(TypeOnlyPropertyValue? other)
+		=> other is not null && Value == other.Value && DisplayNameOverride == other.DisplayNameOverride;
+
+	public override int GetHashCode() => HashCode.Combine(Value, DisplayNameOverride);
+
 	public static TypeOnlyPropertyValue Create(Type type, string? displayName = null)
 		=> new(type, displayName);
 

@@ -63,7 +63,7 @@ internal sealed class XamlQuerier
 		XDocument document;
 		try
 		{
-			document = XDocument.Parse(text, LoadOptions.SetLineInfo | LoadOptions.PreserveWhitespace);
+			document = XDocument.Parse(text, LoadOptions.SetLineInfo);
 		}
 		catch (XmlException e)
 		{
