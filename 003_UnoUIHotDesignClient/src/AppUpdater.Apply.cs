@@ -212,13 +212,13 @@ namespace Uno.UI.HotDesign.Client
 				// A previously set Style needs to be cleared when the template doesn't provide one
 				if (!propertiesFromXaml.Any(p => p.Key.Name == "Style"))
 				{
-					changes.Add(XamlChange.DeleteProperty(fileName, new PropertyName("Style"), PropertyType.Attribute));
+					changes.Add(XamlChange.DeleteProperty(fileName, new PropertyName("Style"), PropertyType.Normal));
 				}
 
 				foreach (var kvp in propertiesFromXaml.Where(kvp =>
 					kvp.Key.Name != "x" && kvp.Key.XamlPrefix != "xmlns" && !kvp.Key.IsPseudoProperty).Skip(1))
 				{
-					changes.Add(XamlChange.SetProperty(fileName, kvp.Key, kvp.Value.ToString()!, message.Namespaces, PropertyType.Attribute));
+					changes.Add(XamlChange.SetProperty(fileName, kvp.Key, kvp.Value.ToString()!, message.Namespaces, PropertyType.Normal));
 				}
 
 				// Only the first child of the template root is placed into the control's content
@@ -343,7 +343,7 @@ namespace Uno.UI.HotDesign.Client
 							// live UI only.
 							if (prop.Value is string stringValue)
 							{
-								xamlChanges.Add(XamlChange.SetProperty(message.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, stringValue, message.Namespaces, PropertyType.Attribute));
+								xamlChanges.Add(XamlChange.SetProperty(message.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, stringValue, message.Namespaces, PropertyType.Normal));
 							}
 						}
 						else if (prop.Value is IXamlElement xamlElement)
@@ -353,7 +353,7 @@ namespace Uno.UI.HotDesign.Client
 						else if (prop.Value is StringValue sv)
 						{
 							// We can't update at runtime in that scenario, we need to rely on the XAML update
-							xamlChanges.Add(XamlChange.SetProperty(message.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, sv.Value, message.Namespaces, PropertyType.Attribute));
+							xamlChanges.Add(XamlChange.SetProperty(message.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, sv.Value, message.Namespaces, PropertyType.Normal));
 						}
 						else
 						{

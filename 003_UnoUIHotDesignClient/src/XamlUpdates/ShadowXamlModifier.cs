@@ -35,7 +35,7 @@ internal sealed class ShadowXamlModifier : IXamlFileActions
 
 	public string SetPropertyValue(string attributeName, string attributeValue, bool isContent = false, bool isAttached = false)
 	{
-		var propertyType = isContent ? PropertyType.Content : isAttached ? PropertyType.Attached : PropertyType.Regular;
+		var propertyType = isContent ? PropertyType.ContentProperty : isAttached ? PropertyType.AttachedProperty : PropertyType.Normal;
 
 		// Edits always target the root element of the snippet, not a path.
 		if (!_xamlFileModifier.TrySetProperty(XamlQuerier.IgnorePathRootLocation, attributeName, attributeValue, propertyType, _namespaces, out var error))
