@@ -438,7 +438,7 @@ namespace Uno.UI.HotDesign.Client
 			// Null or empty sources skip parsing and count as valid.
 			if (item.Sources is { Length: > 0 and var length })
 			{
-				var source = new CodeDocument(item.Sources!.AsMemory(), "file-update.xaml", $"{item.Sources!.GetHashCode()}");
+				var source = new CodeDocument(string.Join(Environment.NewLine, item.Sources!).AsMemory(), "file-update.xaml", $"{item.Sources!.GetHashCode()}");
 
 				// Check if the source is valid XAML
 				if (!XamlParser.TryParseIntoTree(source, out _, out var requiredNamespaces))

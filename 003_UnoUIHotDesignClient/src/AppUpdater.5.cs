@@ -119,7 +119,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
     /// </summary>
     private async Task<(ChangeInfo info, ElementIdentifierWithPath? identifier, BaseRevertibleMessage? revertMessage)> ApplyAddElementChange(AddElementMessage message, string revertIdentifier)
     {
-        var parentEid = message.ParentElementIdentifier;
+        var parentEid = message.Container;
         if (parentEid is not null && parentEid.HasFileLocation())
         {
             if (RootElement as ContentControl is { } rootContentControl
@@ -129,7 +129,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                 var identifierFileLocation = rootContentControl.GetShadowDetails();
                 // Whitespace is stripped before parsing, and the hash of the stripped text names
                 // the parsed document.
-                var xamlToAdd = XamlParser.XamlWithoutWhitespace(message.XamlToAdd);
+                var xamlToAdd = XamlParser.XamlWithoutWhitespace(message.ElementXaml);
                 var document = new CodeDocument(xamlToAdd.AsMemory(), "new-element.xaml", xamlToAdd.GetHashCode().ToString());
                 if (XamlParser.TryParseIntoTree(document, out var tree))
                 {
@@ -146,7 +146,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                     // When the markup cannot be parsed, the raw text is still added to the file,
                     // but no live element is built. The parent identifier is returned in place of
                     // the new element.
-                    await this.ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(identifierFileLocation!, message.XamlToAdd, message.Namespaces), revertIdentifier);
+                    await this.ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(identifierFileLocation!, message.ElementXaml, message.Namespaces), revertIdentifier);
 
                     return (ChangeInfo.AddedNewElement, (ElementIdentifierWithPath)parentEid, null);
                 }
@@ -157,27 +157,27 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                 // control. The live root is not used as the target here.
                 var identifier = (Activator.CreateInstance(userControl.GetType()) as FrameworkElement).ToElementIdentifier();
 
-                await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(identifier.GetShadowSourceLocationIdentifier(), message.XamlToAdd, message.Namespaces), revertIdentifier);
+                await ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddXaml(identifier.GetShadowSourceLocationIdentifier(), message.ElementXaml, message.Namespaces), revertIdentifier);
 
                 return (ChangeInfo.AddedRootContent, (ElementIdentifierWithPath)parentEid, null);
             }
             else if (TryGetElement(parentEid, out var parentElement))
             {
-                var index = message.InsertIndex;
+                var index = message.Index;
 
                 // A parent that fails the drop target check is still accepted when an explicit
                 // property is named, because the element then goes into that property instead of
                 // the content property.
-                if (parentElement is not { } || (!parentElement.IsValidDropTarget(_objectDescriptor, targetDepth: 1, insertIndex: index) && message.Property is null))
+                if (parentElement is not { } || (!parentElement.IsValidDropTarget(_objectDescriptor, targetDepth: 1, insertIndex: index) && message.PropertyName is null))
                 {
                     if (this.Log().IsEnabled(LogLevel.Trace))
                     {
-                        this.Log().LogTrace($"Unable to find element with id '{message.ParentElementIdentifier}' as parent for new content");
+                        this.Log().LogTrace($"Unable to find element with id '{message.Container}' as parent for new content");
                     }                    
                 }
                 else
                 {
-                    var propertyName = message.Property;
+                    var propertyName = message.PropertyName;
 
                     if (propertyName is null)
                     {
@@ -186,7 +186,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                         propertyName = _objectDescriptor.GetContentProperty(parentElement)?.Metadata.Name;
                     }
 
-                    var xamlToAdd = XamlParser.XamlWithoutWhitespace(message.XamlToAdd);
+                    var xamlToAdd = XamlParser.XamlWithoutWhitespace(message.ElementXaml);
                     var document = new CodeDocument(xamlToAdd.AsMemory(), "element-addition.xaml", xamlToAdd.GetHashCode().ToString());
                     if (XamlParser.TryParseIntoTree(document, out var tree, message.Namespaces))
                     {
@@ -212,7 +212,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                         {
                             if (this.Log().IsEnabled(LogLevel.Trace))
                             {
-                                this.Log().LogTrace($"Unable to find element with id '{message.ParentElementIdentifier}' as parent for new content");
+                                this.Log().LogTrace($"Unable to find element with id '{message.Container}' as parent for new content");
                             }
                         }
                     }
@@ -235,10 +235,13 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
     {
         var parentEid = message.ElementIdentifier;
         var identifierFileLocation = parentEid.GetShadowSourceLocationIdentifier();
+        // The new parent is an empty element of the named type; its prefix, if any, is declared.
+        var parentXaml = $"<{message.ParentName} />";
+        var namespaces = message.ParentName.XamlPrefix is { } prefix ? new Dictionary<string, string> { [prefix] = message.ParentName.XamlNamespace! } : null;
 
         // The shadow location and the file name both come from the wrapped element's identifier.
         // The returned identifier is that element's, not the new parent's.
-        await this.ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddParentToElement(identifierFileLocation, parentEid.FileName ?? string.Empty, message.XamlToAdd, message.Namespaces), revertIdentifier);
+        await this.ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddParentToElement(identifierFileLocation, parentEid.FileName ?? string.Empty, parentXaml, namespaces), revertIdentifier);
 
         return (ChangeInfo.AddedNewElement, parentEid, null);
     }
@@ -249,19 +252,19 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
     /// </summary>
     private async Task<(ChangeInfo info, ElementIdentifierWithPath? identifier, BaseRevertibleMessage? revertMessage)> ApplyAddPropertyElementMessage(AddPropertyElementMessage message, string revertIdentifier)
     {
-        var parentEid = message.ParentElementIdentifier;
+        var parentEid = message.Container;
         if (parentEid is not null && parentEid.HasFileLocation())
         {
             if (TryGetElement(parentEid, out var parentElement))
             {
                 var parentElementType = parentElement.GetType();
-                var templateHolder = ViewHelper.EvaluateViewPropertyName(parentElement, message.PropertyName)?.GetValue(parentElement);
+                var templateHolder = ViewHelper.EvaluateViewPropertyName(parentElement, message.Property)?.GetValue(parentElement);
                 if (templateHolder == null)
                 {
                     // With no current value, an uninitialized instance of the property type stands
                     // in, so an identifier and shadow location can still be derived. Its
                     // constructor is never run.
-                    if (ViewHelper.FindProperty(parentElementType, message.PropertyName) is { } source)
+                    if (ViewHelper.FindProperty(parentElementType, message.Property) is { } source)
                     {
                         templateHolder = RuntimeHelpers.GetUninitializedObject(source.PropertyType);
                     }
@@ -273,16 +276,18 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
                     // The document is named from the hash of the unstripped text, unlike the other
                     // additions, which hash the stripped text.
-                    var document = new CodeDocument(XamlParser.XamlWithoutWhitespace(message.XamlToAdd).AsMemory(), "element-addition.xaml", message.XamlToAdd.GetHashCode().ToString());
+                    var xamlToAdd = $"<{message.ElementName} />";
+                    var namespaces = _shadowDom.CreateQuerier().FindRequiredNamespaces(parentEid.GetShadowSourceLocationIdentifier());
+                    var document = new CodeDocument(XamlParser.XamlWithoutWhitespace(xamlToAdd).AsMemory(), "element-addition.xaml", xamlToAdd.GetHashCode().ToString());
                     if (XamlParser.TryParseIntoTree(document, out var tree))
                     {
-                        var (addedElementFileLocation, newElement, _, shouldUpdateGridRowColumn, shouldUpdateProperty) = await CreateItemAndChildren(templateHolder, parentEid.FileName ?? string.Empty, 0, tree, message.Namespaces, message.PropertyName);
+                        var (addedElementFileLocation, newElement, _, shouldUpdateGridRowColumn, shouldUpdateProperty) = await CreateItemAndChildren(templateHolder, parentEid.FileName ?? string.Empty, 0, tree, namespaces, message.Property);
 
                         if (newElement is not null)
                         {
                             var newElementIdentifier = newElement.ToElementIdentifier();
 
-                            var action = XamlChange.AddXaml(shadowFragment.GetShadowSourceLocationIdentifier()!, addedElementFileLocation!, 0, message.PropertyName, shouldUpdateGridRowColumn ?? true, shouldUpdateProperty ?? false, namespaces: message.Namespaces.WithoutDesignTimeNamespaces());
+                            var action = XamlChange.AddXaml(shadowFragment.GetShadowSourceLocationIdentifier()!, addedElementFileLocation!, 0, message.Property, shouldUpdateGridRowColumn ?? true, shouldUpdateProperty ?? false, namespaces: namespaces.WithoutDesignTimeNamespaces());
 
                             await this.ChangeXamlAndSendXamlUpdatedMessage(action, revertIdentifier);
 

@@ -136,12 +136,13 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	{
 		ChangeInfo invalidateManagedType = 0;
 
-		if (!TryGetElement(message.NewContainer.Id, out var newContainer))
+		// This generation moves every element to one target: the first (the tree sends the same one for each).
+		if (message.TargetElements is not [var target, ..] || !TryGetElement(target.Id, out var newContainer))
 		{
 			return (invalidateManagedType, null, null);
 		}
 
-		var newContainerSelection = newContainer.SelectionFromPath(message.NewContainer.Path, this, _objectDescriptor);
+		var newContainerSelection = newContainer.SelectionFromPath(target.Path, this, _objectDescriptor);
 		DependencyObject? newContainerElement = newContainerSelection?.Element;
 
 		// The target path must end in an index selection; a path that ends on a property or

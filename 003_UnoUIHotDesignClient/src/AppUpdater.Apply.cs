@@ -32,29 +32,15 @@ namespace Uno.UI.HotDesign.Client
 			AddPropertyElementMessage message,
 			string? revertIdentifier)
 		{
-			if (message.ElementIdentifier.Id is { } target && target.HasFileLocation() &&
-			    message.ElementIdentifier?.Path?[^1]?.Property is { } parentPropertyName &&
-			    message.TypeToAdd?.ValueType?.Namespace is { } ns && message.TypeToAdd?.ValueType?.Name is { } typeName)
+			// The target is the container's property element, as a one-step path.
+			var elementIdentifier = new ElementIdentifierWithPath(message.Container, [message.Property]);
+			if (elementIdentifier.Id is { } target && target.HasFileLocation() &&
+			    elementIdentifier.Path[^1].Property is { } parentPropertyName)
 			{
-				// Types from the Microsoft.UI.Xaml namespaces get no prefix and no namespace URI,
-				// so they are written as bare element names; every other namespace gets a
-				// generated prefix that must be declared in the namespace map.
-				var (prefix, namespaceUri) = ns switch
-				{
-					{ } when ns.StartsWith("Microsoft.UI.Xaml", StringComparison.Ordinal) => (string.Empty, string.Empty),
-					_ => (NamespaceHelper.GeneratePrefix(ns), NamespaceHelper.GetNamespaceUri(ns))
-				};
-
-
-				var xamlSnippet = prefix == string.Empty
-					? $"<{typeName} />"
-					: $"<{prefix}:{typeName} />";
-
-				var namespaces = new Dictionary<string, string>(StringComparer.Ordinal);
-				if (prefix != string.Empty)
-				{
-					namespaces[prefix] = namespaceUri;
-				}
+				// The element name carries its prefix, if any; the namespaces are those the file
+				// declares there.
+				var xamlSnippet = $"<{message.ElementName} />";
+				var namespaces = new Dictionary<string, string>(_shadowDom.CreateQuerier().FindRequiredNamespaces(target.GetShadowSourceLocationIdentifier()), StringComparer.Ordinal);
 
 				if (TryGetElement(target, out var owner))
 				{
@@ -62,7 +48,7 @@ namespace Uno.UI.HotDesign.Client
 					var identifier = target;
 					var xamlOwner = owner;
 					// If we have a complete property path, try to find the actual target element
-					if (message.ElementIdentifier.Path is { Count: > 1 } path)
+					if (elementIdentifier.Path is { Count: > 1 } path)
 					{
 						// Extract all but the last item from the path
 						var pathToResolve = path.Take(path.Count - 1).ToList();
@@ -82,7 +68,7 @@ namespace Uno.UI.HotDesign.Client
 						{
 							if (this.Log().IsEnabled(LogLevel.Trace))
 							{
-								this.Log().LogTrace($"Unable to find element with id '{message.ElementIdentifier}' - not a DependencyObject");
+								this.Log().LogTrace($"Unable to find element with id '{elementIdentifier}' - not a DependencyObject");
 							}
 
 							return (ChangeInfo.NoChange, null, null);
@@ -119,7 +105,7 @@ namespace Uno.UI.HotDesign.Client
 							// The new id extends the message's path with the element that owns the
 							// property, plus the insertion index. The delete message built from
 							// this id is what undoes the addition.
-							newElementId = message.ElementIdentifier + new ElementSelectionPath(
+							newElementId = elementIdentifier + new ElementSelectionPath(
 								xamlOwner.ToElementIdentifier(),
 								property: null,
 								index);
@@ -151,12 +137,12 @@ namespace Uno.UI.HotDesign.Client
 
 						if (this.Log().IsEnabled(LogLevel.Trace))
 						{
-							this.Log().LogTrace($"Unable to find element with id '{message.ElementIdentifier}'");
+							this.Log().LogTrace($"Unable to find element with id '{elementIdentifier}'");
 						}
 					}
 					else if (this.Log().IsEnabled(LogLevel.Trace))
 					{
-						this.Log().LogTrace($"Unable to find element with id '{message.ElementIdentifier}'");
+						this.Log().LogTrace($"Unable to find element with id '{elementIdentifier}'");
 					}
 				}
 			}
@@ -275,14 +261,16 @@ namespace Uno.UI.HotDesign.Client
 			ChangeMultiplePropertiesMessage message,
 			string? revertIdentifier)
 		{
-			if (TryGetElement(message.ElementIdentifier.Id, out var owner))
+			// Each change names its own element; a single value is applied as its plain value.
+			if (message.Changes.Length > 0)
 			{
 				var info = ChangeInfo.NoChange;
 				var xamlChanges = new List<XamlChange>();
 
-				foreach (PropertySelection prop in message.Properties)
+				foreach (var change in message.Changes)
 				{
-					if (message.ElementIdentifier.ResolveToProperty(this, owner, prop.Property, out var target))
+					var prop = (Property: change.PropertyName, Value: change.NewValue is SinglePropertyValue single ? single.UntypedValue : change.NewValue);
+					if (TryGetElement(change.ElementIdentifier.Id, out var owner) && change.ElementIdentifier.ResolveToProperty(this, owner, prop.Property, out var target))
 					{
 						// Only primitive CLR values and strings are applied to the live object.
 						// Richer values are written to markup only, or rejected.
@@ -323,7 +311,7 @@ namespace Uno.UI.HotDesign.Client
 							// property name replaces the literal value. The log text shows the
 							// StaticResource reference, but the markup below still receives the
 							// raw string.
-							if (owner is FrameworkElement fe && !message.IsRuntime)
+							if (owner is FrameworkElement fe)
 							{
 								if (PropertyResolver.TryFindParentResource(fe, target!.Name, valueType, out var resource))
 								{
@@ -343,17 +331,13 @@ namespace Uno.UI.HotDesign.Client
 							// live UI only.
 							if (prop.Value is string stringValue)
 							{
-								xamlChanges.Add(XamlChange.SetProperty(message.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, stringValue, message.Namespaces, PropertyType.Normal));
+								xamlChanges.Add(XamlChange.SetProperty(change.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, stringValue, null, PropertyType.Normal));
 							}
 						}
-						else if (prop.Value is IXamlElement xamlElement)
-						{
-							// The element was changed, it should be handled by the XamlUpdateHandler
-						}
-						else if (prop.Value is StringValue sv)
+						else if (prop.Value is PropertyValueBase sv)
 						{
 							// We can't update at runtime in that scenario, we need to rely on the XAML update
-							xamlChanges.Add(XamlChange.SetProperty(message.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, sv.Value, message.Namespaces, PropertyType.Normal));
+							xamlChanges.Add(XamlChange.SetProperty(change.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, sv.ToXamlValue().Value, sv.ToXamlValue().Namespaces, PropertyType.Normal));
 						}
 						else
 						{

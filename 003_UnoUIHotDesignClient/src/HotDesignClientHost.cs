@@ -569,7 +569,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		var templatePropertyName = templateEditor?.TemplatePropertyName;
 		if (templatePropertyName is not null)
 		{
-			BrokerRegistration?.Send(new DataContextIndexResponseMessage(templateEditor!.ParentIdentifier, templatePropertyName, templateEditor.DataPropertyName, templateEditor.DataIndex, templateEditor.MaxDataIndex));
+			BrokerRegistration?.SendMessage(new DataContextIndexResponseMessage(templateEditor!.ParentIdentifier, templatePropertyName, templateEditor.DataPropertyName, templateEditor.DataIndex, templateEditor.MaxDataIndex));
 		}
 	}
 

@@ -683,13 +683,12 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			{
 				await ProcessSelectElementsMessage(new SelectElementsMessage(true, newId));
 
-				var pn = apem.ElementIdentifier.GetPropertyName();
+				var pn = apem.Property;
 
-				// The notice names the property only when the target identifier carries a property
-				// name.
+				// The notice names the property only when the message carries a property name.
 				if (pn != null)
 				{
-					_broker.SendUserInformationMessage(PredefinedMessages.AddPropertyElementSuccess, new[] { apem.TypeToAdd.DisplayName, newId.Id.ElementTypeName, pn.Name });
+					_broker.SendUserInformationMessage(PredefinedMessages.AddPropertyElementSuccess, new[] { apem.ElementName, newId.Id.ElementTypeName, pn.Name });
 				}
 				else
 				{

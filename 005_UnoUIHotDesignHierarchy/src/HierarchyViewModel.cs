@@ -235,9 +235,8 @@ namespace Uno.UI.HotDesign.Hierarchy
 		{
 			if (args.ClickedItem is SupportedTypeInfo info)
 			{
-				// Addresses the property as a single-segment path on the owning element.
-				var targetId = new ElementIdentifierWithPath(info.ElementId, [info.PropertyName]);
-				BrokerRegistration.SendMessage(new AddPropertyElementMessage(targetId, info.TypeToAdd));
+				// Adds an empty element of the type to the property element of the owning element.
+				BrokerRegistration.SendMessage(new AddPropertyElementMessage(info.ElementId, info.TypeToAdd.ValueType.Name, info.PropertyName));
 			}
 		}
 
@@ -750,8 +749,8 @@ namespace Uno.UI.HotDesign.Hierarchy
 				dropTargetElementId += new ElementSelectionPath(null, null, index);
 			}
 
-			// Build and send the message
-			var message = new MoveElementsMessage(validItems.ToArray(), dropTargetElementId);
+			// Build and send the message: every item goes to the same target.
+			var message = new MoveElementsMessage(validItems.ToArray(), validItems.Select(_ => dropTargetElementId).ToArray());
 			BrokerRegistration.SendMessage(message);
 		}
 

@@ -578,7 +578,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 				var doc = new CodeDocument(designItem.Xaml.AsMemory(), "toolbox-item.xaml", designItem.Xaml.GetHashCode().ToString());
 				// A parse failure is only logged. root then stays null and the design-time
 				// property copy below is skipped, but the XAML is still loaded.
-				if (!XamlParser.TryParseIntoTree(doc, out var root, out var error, namespaces: designItem.XamlNamespaces))
+				if (!XamlParser.TryParseIntoTree(doc, out var root, out var error, namespaceAliases: designItem.XamlNamespaces))
 				{
 					if (this.Log().IsEnabled(LogLevel.Warning))
 					{

@@ -76,6 +76,7 @@ internal record ToolboxItem
 	public static ToolboxItem FromType<T>(
 		ToolboxCategory category,
 		string? displayName = null,
+		string? useCase = null,
 		[StringSyntax(StringSyntaxAttribute.Xml)] string? xaml = null,
 		IReadOnlyDictionary<string, string>? xamlNamespaces = null,
 		bool isTemplate = false,
@@ -90,6 +91,7 @@ internal record ToolboxItem
 			type: typeof(T),
 			category: category,
 			displayName: displayName,
+			useCase: useCase,
 			xaml: xaml,
 			xamlNamespaces: xamlNamespaces,
 			isTemplate: isTemplate,
@@ -105,6 +107,7 @@ internal record ToolboxItem
 		Type type,
 		ToolboxCategory category,
 		string? displayName = null,
+		string? useCase = null,
 		string? xaml = null,
 		IReadOnlyDictionary<string, string>? xamlNamespaces = null,
 		bool isTemplate = false,
@@ -124,7 +127,8 @@ internal record ToolboxItem
 		return new()
 		{
 			Category = category,
-			RawDisplayName = displayName,
+			// A variant of a control (a use case such as "Leading Icon") is shown by that name.
+			RawDisplayName = displayName ?? useCase,
 			Xaml = xaml,
 			SerializableType = TypeOnlyPropertyValue.Create(type, null),
 			XamlNamespaces = finalNamespaces,
