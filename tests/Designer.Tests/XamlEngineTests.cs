@@ -1,3 +1,4 @@
+using Uno.UI.HotDesign.Client.Core.XamlProvider;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
@@ -129,6 +130,31 @@ public class XamlEngineTests
 			[XamlChange.SetProperty($"p.xaml:{border.line}:{border.column}", new PropertyName("Padding"), "4", null, PropertyType.Normal),
 			 XamlChange.DeleteProperty("p.xaml:99:1", new PropertyName("Width"), PropertyType.Normal)], out error));
 		Assert.Equal(before, files.Text("p.xaml"));
+	}
+
+	[Fact]
+	public void Annotated_files_find_elements_by_their_original_location_after_edits()
+	{
+		var annotated = new ShadowIdsAnnotatedXamlProvider(new OneFile("p.xaml", Page("    <Button />")));
+		Assert.True(annotated.TryGetDocumentForPath("p.xaml", out var document));
+		Assert.Contains("<Button Sxid=\"p.xaml:3:6\" />", document.ToString());
+		var files = new MemoryFiles().Add("p.xaml", document.ToString());
+		var dom = new ShadowXamlDom(files);
+
+		Assert.True(dom.CreateMutation().Add("p.xaml:2:4", "<CheckBox />", 0, string.Empty, "(?<T>.*)Template$", false).isSuccess);
+		Assert.NotEqual((3, 6), FindLocation(files, "p.xaml", "<Button"));
+		var (deleted, error, deletedXaml) = dom.CreateMutation().Update(new ElementIdentifier(0, "Button", "p.xaml", 3, 6));
+		Assert.True(deleted, error);
+		Assert.StartsWith("<Button", deletedXaml);
+		Assert.DoesNotContain("<Button", files.Text("p.xaml"));
+	}
+
+	private sealed class OneFile(string path, string xaml) : IXamlProvider
+	{
+		public bool FileExists(string file, out string? hash) => (hash = file == path ? "1" : null) is not null;
+
+		public bool TryGetDocumentForPath(string file, [System.Diagnostics.CodeAnalysis.NotNullWhen(true)] out CodeDocument? document)
+			=> (document = file == path ? new CodeDocument(xaml.AsMemory(), path, "1") : null) is not null;
 	}
 
 	private static (int line, int column) FindLocation(MemoryFiles files, string path, string tag)

@@ -40,9 +40,35 @@ internal sealed record ElementIdentifier(
 		return new ElementIdentifier(0, elementType.Name, file, line, position, shadowLocation);
 	}
 
+	/// <summary>
+	/// The identifier of a live object: its hash code and type, and where the designer's shadow
+	/// details say it stands (a shadow id in <c>path:line:column</c> form gives its file location too).
+	/// </summary>
+	public static ElementIdentifier FromDependencyObject(object element)
+	{
+		var shadow = element.GetShadowDetails();
+		if (shadow.Length == 0)
+		{
+			return new ElementIdentifier(element.GetHashCode(), element.GetType().Name);
+		}
+
+		var (file, line, position) = XamlFileLocationHelper.Parse(shadow);
+		return new ElementIdentifier(element.GetHashCode(), element.GetType().Name, file, line, position, shadow);
+	}
+
 	/// <summary>Drops the <c>:line:column</c> suffix of a file location identifier, leaving the file path.</summary>
 	public static string StripLocationDataFromFileName(string fileLocationIdentifier)
 		=> XamlFileLocationHelper.Parse(fileLocationIdentifier).file ?? fileLocationIdentifier;
+
+	/// <summary>
+	/// True when both name the same element of the same type, by any key both carry: the hash code,
+	/// the shadow id or the file location (the other keys may differ, for example after a reload).
+	/// </summary>
+	public bool IsSimpleMatch(ElementIdentifier other)
+		=> ElementTypeName == other.ElementTypeName
+			&& ((HashCode != 0 && HashCode == other.HashCode)
+				|| (!string.IsNullOrEmpty(ShadowIdentifier) && ShadowIdentifier == other.ShadowIdentifier)
+				|| (HasFileLocation() && GetFileLocationIdentifier() == other.GetFileLocationIdentifier()));
 
 	public bool HasFileLocation() => FileName is { Length: > 0 } && SourceLine > -1;
 

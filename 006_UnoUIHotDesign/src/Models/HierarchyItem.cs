@@ -6,9 +6,10 @@ namespace Uno.UI.HotDesign.Models;
 
 /// <summary>
 /// A node of the element tree the app sends to the tree tool: an element, a property that holds
-/// elements, or the root of an edited template.
+/// elements, or the root of an edited template. The app's own nodes also hold the live element
+/// (a derived record); only these members cross the wire.
 /// </summary>
-internal sealed record HierarchyItem(
+internal record HierarchyItem(
 	HierarchyItemType ItemType,
 	string Name,
 	string ElementTypeName,
@@ -26,7 +27,7 @@ internal sealed record HierarchyItem(
 	/// <summary>True for a user control whose own XAML can be edited in place.</summary>
 	public bool CanEditAsUserControl { get; init; }
 
-	public bool Equals(HierarchyItem? other)
+	public virtual bool Equals(HierarchyItem? other)
 		=> other is not null
 			&& ItemType == other.ItemType
 			&& Name == other.Name

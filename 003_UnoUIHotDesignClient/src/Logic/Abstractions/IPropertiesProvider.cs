@@ -1,7 +1,6 @@
 using System;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
-using Windows.UI.Popups;
 
 namespace Uno.UI.HotDesign.Client.Logic.Abstractions;
 

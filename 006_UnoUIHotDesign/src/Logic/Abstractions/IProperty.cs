@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Models.BindingExpressions;
 
@@ -73,4 +75,11 @@ internal interface IPropertyMetadata
 
 	/// <summary>Limits the editors apply (minimum, maximum...); null when none.</summary>
 	CustomRule[]? CustomRules { get; }
+
+	bool IsDataTemplate => typeof(DataTemplate).IsAssignableFrom(Type);
+
+	bool IsDataTemplateSelector => typeof(DataTemplateSelector).IsAssignableFrom(Type);
+
+	/// <summary>True when the property holds a data template or a template selector (the template editors apply).</summary>
+	bool IsDataTemplateOrSelector => IsDataTemplate || IsDataTemplateSelector;
 }

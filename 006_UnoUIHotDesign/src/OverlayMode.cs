@@ -1,0 +1,26 @@
+using System;
+
+namespace Uno.UI.HotDesign;
+
+/// <summary>
+/// What the designer's current editor shows. The in-place modes edit an element over the editor
+/// below them and share the <see cref="InPlace"/> flag.
+/// </summary>
+[Flags]
+internal enum OverlayMode
+{
+	None = 0,
+
+	/// <summary>The app itself.</summary>
+	Default = 1,
+
+	/// <summary>A data template, shown with data.</summary>
+	Template = 2,
+
+	/// <summary>A story (a control or resource shown on its own).</summary>
+	Story = 4,
+
+	InPlace = 8,
+	InPlaceUserControl = InPlace | 16,
+	InPlacePopup = InPlace | 32,
+}
