@@ -136,12 +136,13 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	{
 		ChangeInfo invalidateManagedType = 0;
 
-		if (!TryGetElement(message.NewContainer.Id, out var newContainer))
+		// This generation moves every element to one target: the first (the tree sends the same one for each).
+		if (message.TargetElements is not [var target, ..] || !TryGetElement(target.Id, out var newContainer))
 		{
 			return (invalidateManagedType, null, null);
 		}
 
-		var newContainerSelection = newContainer.SelectionFromPath(message.NewContainer.Path, this, _objectDescriptor);
+		var newContainerSelection = newContainer.SelectionFromPath(target.Path, this, _objectDescriptor);
 		DependencyObject? newContainerElement = newContainerSelection?.Element;
 
 		// The target path must end in an index selection; a path that ends on a property or
@@ -202,7 +203,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 						targetInsertIndex, originalParentElement, originalIndexSelection.Identifier,
 						originalContainerProperty, revertIdentifier))
 				{
-					_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.InformationMoveCompletedSuccessfully, dependencyObject.GetType().Name, newContainerElement.GetType().Name, newContainerProperty?.Metadata.Name.Name ?? string.Empty, targetInsertIndex);
+					_messageBrokerRegistration.SendUserInformationMessage(PredefinedMessages.MoveElementsSuccess, dependencyObject.GetType().Name, newContainerElement.GetType().Name, newContainerProperty?.Metadata.Name.Name ?? string.Empty, targetInsertIndex);
 					invalidateManagedType |= ChangeInfo.Xaml | ChangeInfo.Invalidate;
 				}
 				else

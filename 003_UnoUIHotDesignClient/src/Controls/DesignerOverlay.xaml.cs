@@ -363,7 +363,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 							// app.
 							if (result != ChangeInfo.NoChange)
 							{
-								ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.ElementMoved, moveMessage.ElementToMove.ElementTypeName);
+								ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.MoveElementInXamlSuccess, moveMessage.ElementToMove.ElementTypeName);
 							}
 						}
 						catch (Exception ex)
@@ -578,7 +578,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 				var doc = new CodeDocument(designItem.Xaml.AsMemory(), "toolbox-item.xaml", designItem.Xaml.GetHashCode().ToString());
 				// A parse failure is only logged. root then stays null and the design-time
 				// property copy below is skipped, but the XAML is still loaded.
-				if (!XamlParser.TryParseIntoTree(doc, out var root, out var error, namespaces: designItem.XamlNamespaces))
+				if (!XamlParser.TryParseIntoTree(doc, out var root, out var error, namespaceAliases: designItem.XamlNamespaces))
 				{
 					if (this.Log().IsEnabled(LogLevel.Warning))
 					{
@@ -668,7 +668,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 
 				// Errors are reported to the user with the drag origin so the kind of drag that
 				// failed is visible.
-				ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.DragAndDropError, ViewModel.DragState.Origin, ex.Message);
+				ViewModel.Broker.SendUserInformationMessage(PredefinedMessages.UnableToPositionDroppedElement, ViewModel.DragState.Origin, ex.Message);
 			}
 			finally
 			{
