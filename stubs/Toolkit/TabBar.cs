@@ -24,6 +24,7 @@ public partial class TabBar : Selector
 	public static DependencyProperty LayoutModeProperty { get; } = DependencyProperty.Register(nameof(LayoutMode), typeof(TabBarLayoutMode), typeof(TabBar), new PropertyMetadata(TabBarLayoutMode.Auto));
 	public static DependencyProperty ItemWidthProperty { get; } = DependencyProperty.Register(nameof(ItemWidth), typeof(double), typeof(TabBar), new PropertyMetadata(double.NaN));
 	public static DependencyProperty ItemHeightProperty { get; } = DependencyProperty.Register(nameof(ItemHeight), typeof(double), typeof(TabBar), new PropertyMetadata(double.NaN));
+	public static DependencyProperty SelectionIndicatorSizeProperty { get; } = DependencyProperty.Register(nameof(SelectionIndicatorSize), typeof(double), typeof(TabBar), new PropertyMetadata(double.NaN));
 
 	private bool _restoring;
 
@@ -38,6 +39,7 @@ public partial class TabBar : Selector
 	public TabBarLayoutMode LayoutMode { get => (TabBarLayoutMode)GetValue(LayoutModeProperty)!; set => SetValue(LayoutModeProperty, value); }
 	public double ItemWidth { get => (double)GetValue(ItemWidthProperty)!; set => SetValue(ItemWidthProperty, value); }
 	public double ItemHeight { get => (double)GetValue(ItemHeightProperty)!; set => SetValue(ItemHeightProperty, value); }
+	public double SelectionIndicatorSize { get => (double)GetValue(SelectionIndicatorSizeProperty)!; set => SetValue(SelectionIndicatorSizeProperty, value); }
 
 	/// <summary>Items are their own containers; each takes the bar's item style unless it has a style of its own.</summary>
 	protected override bool IsItemItsOwnContainerOverride(object? item)

@@ -877,6 +877,12 @@ public partial class VisualStateManager : DependencyObject
 {
     private static readonly ConditionalWeakTable<DependencyObject, VisualStateGroupCollection> s_groups = new();
 
+    public static DependencyProperty CustomVisualStateManagerProperty { get; } = DependencyProperty.RegisterAttached("CustomVisualStateManager", typeof(VisualStateManager), typeof(VisualStateManager), null);
+
+    public static VisualStateManager? GetCustomVisualStateManager(FrameworkElement obj) => (VisualStateManager?)obj.GetValue(CustomVisualStateManagerProperty);
+
+    public static void SetCustomVisualStateManager(FrameworkElement obj, VisualStateManager? value) => obj.SetValue(CustomVisualStateManagerProperty, value);
+
     public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj) => GetGroups(obj);
 
     public static void SetVisualStateGroups(DependencyObject obj, IList<VisualStateGroup> value)
@@ -917,6 +923,7 @@ public sealed partial class VisualStateGroup : DependencyObject
 
     public string Name { get; set; } = "";
     public IList<VisualState> States { get; }
+    public IList<VisualTransition> Transitions { get; } = new List<VisualTransition>();
     public VisualState? CurrentState { get; private set; }
 
     internal void GoTo(VisualState? state, DependencyObject scope)
@@ -954,12 +961,22 @@ public sealed partial class VisualState : DependencyObject
     public VisualState()
     {
         Setters = new SetterBaseCollection();
+        AddChild(Setters); // its setters' bindings ({TemplateBinding}) reach the templated control through the state
         StateTriggers = new DependencyObjectCollection<StateTriggerBase>(this);
     }
 
     public string Name { get; set; } = "";
     public SetterBaseCollection Setters { get; }
     public IList<StateTriggerBase> StateTriggers { get; }
+    public Storyboard? Storyboard { get; set; }
+}
+
+/// <summary>The storyboard played between two states; storyboards finish at once, so only the state reached shows.</summary>
+[ContentProperty(Name = nameof(Storyboard))]
+public sealed partial class VisualTransition : DependencyObject
+{
+    public string? From { get; set; }
+    public string? To { get; set; }
     public Storyboard? Storyboard { get; set; }
 }
 

@@ -130,10 +130,14 @@ public static partial class XamlSupport
             return Numbers(s) is [var x, var y] ? new Windows.Foundation.Point(x, y) : throw new FormatException(s);
         if (type == typeof(TimeSpan))
             return TimeSpan.Parse(s, CultureInfo.InvariantCulture);
+        if (type == typeof(Microsoft.UI.Xaml.Media.Animation.KeyTime))
+            return Microsoft.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(TimeSpan.Parse(s, CultureInfo.InvariantCulture));
         if (type == typeof(Duration))
             return s == "Automatic" ? Duration.Automatic : s == "Forever" ? Duration.Forever : new Duration(TimeSpan.Parse(s, CultureInfo.InvariantCulture));
         if (type == typeof(PropertyPath))
             return new PropertyPath(s);
+        if (type == typeof(TargetPropertyPath)) // "Name.Property": the element of that name, then its property
+            return new TargetPropertyPath(s[..s.IndexOf('.')], new PropertyPath(s[(s.IndexOf('.') + 1)..]));
         if (type == typeof(Microsoft.UI.Xaml.Input.InputScope))
             return new Microsoft.UI.Xaml.Input.InputScope { Names = { new Microsoft.UI.Xaml.Input.InputScopeName(Enum.Parse<Microsoft.UI.Xaml.Input.InputScopeNameValue>(s, true)) } };
         if (type == typeof(Transform) || type == typeof(Microsoft.UI.Xaml.Media.Animation.TransitionCollection))

@@ -68,6 +68,30 @@ public class FeedViewTests
     }
 
     [Fact]
+    public void The_feed_view_styles_of_the_libraries_xaml_build_their_templates_and_show_the_feeds_state()
+    {
+        var styles = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Extensions.Reactive.UI/Uno.Extensions.Reactive.UI/View/FeedView.xaml") };
+        var errorStyle = (Style)styles["DefaultFeedViewErrorStyle"]!;
+        var feed = new TestFeed(FeedMessage.Loaded("Smith"));
+        var view = Screen.Show(new FeedView
+        {
+            Style = (Style)styles[typeof(FeedView)]!,
+            Source = feed,
+            ValueTemplate = Template("Deals:"),
+            NoneTemplate = Template("You're all caught up!"),
+            ErrorTemplate = (DataTemplate)((Setter)errorStyle.Setters.Single()).Value!,
+        });
+        Assert.Equal("Deals: Smith", Screen.Text(view));
+
+        feed.Send(FeedMessage.Loaded(Array.Empty<string>()));
+        Assert.Equal("You're all caught up!", Screen.Text(view));
+
+        // This template shows the error over the value.
+        feed.Send(FeedMessage.Loaded("Jones").Failed(new InvalidOperationException()));
+        Assert.Equal("Deals: Jones An error occurred.", Screen.Text(view));
+    }
+
+    [Fact]
     public void A_refresh_runs_the_command_given_to_it_or_else_reads_the_feed_again()
     {
         var feed = new TestFeed(FeedMessage.Loaded("Smith"));

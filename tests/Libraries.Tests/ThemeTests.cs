@@ -63,4 +63,19 @@ public class ThemeTests
         Assert.Same(primary, theme["PrimaryBrush"]);
         Assert.Same(surface, theme["SurfaceBrush"]);
     }
+
+    [Fact]
+    public void The_tab_bar_style_of_the_libraries_xaml_builds_its_template_and_its_states_set_its_parts()
+    {
+        var styles = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Toolkit.WinUI.Material/Material/Content/Controls/Tabbar/TabBar.xaml") };
+        var bar = Screen.Show(new TabBar { Style = (Style)styles["TabBarStyle"]!, SelectionIndicatorSize = 4, Items = { new TabBarItem { Content = "Home" } } });
+        Assert.Equal("Home", Screen.Text(bar));
+
+        Assert.True(VisualStateManager.GoToState(bar, "Vertical", false));
+        Assert.True(VisualStateManager.GoToState(bar, "Below", false));
+        var below = Assert.IsType<TabBarSelectionIndicatorPresenter>(bar.FindName("BelowSelectionIndicatorPresenter"));
+        Assert.Equal(4, below.Width);
+        Assert.Equal(Visibility.Visible, below.Visibility);
+        Assert.Equal(Visibility.Collapsed, ((UIElement)bar.FindName("AboveSelectionIndicatorPresenter")!).Visibility);
+    }
 }
