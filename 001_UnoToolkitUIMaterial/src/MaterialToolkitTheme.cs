@@ -30,6 +30,9 @@ namespace Uno.Toolkit.UI.Material
 			{
 				_colorOverrideSource = value;
 				_colorOverride = Replace(_colorOverride, value);
+				// The theme's brushes, built with its own colours when its dictionaries were merged, take the app's.
+				if (_colorOverride != null)
+					Uno.Material.MaterialColors.OverrideColors(_colorOverride);
 			}
 		}
 

@@ -3,7 +3,8 @@
 // Uno.Material.WinUI.GlobalStaticResources registers): colour roles and their brushes, font families,
 // the type scale and the control styles its callers look up, as plain values. A brush or style is
 // built when first looked up, from the colour and font keys as the application's resources give them
-// at that time, so an app's colour and font overrides take effect.
+// at that time, so an app's colour and font overrides take effect; brushes built before an app's colour
+// dictionary is merged take its colours through MaterialColors.OverrideColors.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -37,6 +38,9 @@ namespace Uno.Material
 			("Hover", 0.08), ("Focused", 0.12), ("Pressed", 0.12), ("Selected", 0.08), ("Dragged", 0.16), ("Low", 0.32), ("Medium", 0.64), ("Disabled", 0.38),
 		];
 
+		// The brushes built so far and the colour key each paints in.
+		private static readonly List<(SolidColorBrush Brush, string ColorKey)> s_brushes = new();
+
 		public MaterialColors()
 		{
 			foreach (var (role, argb) in s_roles)
@@ -45,11 +49,29 @@ namespace Uno.Material
 				foreach (var prefix in (string[])["", "Material"])
 				{
 					this[$"{prefix}{role}Color"] = color;
-					this[$"{prefix}{role}Brush"] = new Deferred(() => new SolidColorBrush(ThemeValues.Color($"{role}Color", color)));
+					this[$"{prefix}{role}Brush"] = new Deferred(() => Brush($"{role}Color", color, 1));
 					foreach (var (state, opacity) in s_states)
-						this[$"{prefix}{role}{state}Brush"] = new Deferred(() => new SolidColorBrush(ThemeValues.Color($"{role}Color", color)) { Opacity = opacity });
+						this[$"{prefix}{role}{state}Brush"] = new Deferred(() => Brush($"{role}Color", color, opacity));
 				}
 			}
+		}
+
+		/// <summary>Paints the brushes built so far in the colours <paramref name="overrides"/> gives their keys:
+		/// an app's colour dictionary merged after the theme's brushes were first looked up.</summary>
+		public static void OverrideColors(ResourceDictionary overrides)
+		{
+			lock (s_brushes)
+				foreach (var (brush, key) in s_brushes)
+					if (overrides.TryGetValue(key, out var value) && value is Color color)
+						brush.Color = color;
+		}
+
+		private static SolidColorBrush Brush(string colorKey, Color fallback, double opacity)
+		{
+			var brush = new SolidColorBrush(ThemeValues.Color(colorKey, fallback)) { Opacity = opacity };
+			lock (s_brushes)
+				s_brushes.Add((brush, colorKey));
+			return brush;
 		}
 	}
 

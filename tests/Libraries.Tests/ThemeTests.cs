@@ -51,16 +51,17 @@ public class ThemeTests
     }
 
     [Fact]
-    public void The_apps_colour_dictionary_wins_over_the_themes_colours()
+    public void The_apps_colour_dictionary_wins_over_the_themes_colours_and_its_brushes_take_them()
     {
         var surface = App.Current.Resources["SurfaceBrush"];
-        var primary = new SolidColorBrush(Windows.UI.Color.FromArgb(255, 0, 90, 156));
+        var primary = Windows.UI.Color.FromArgb(255, 0, 90, 156);
         ResourceResolver.RegisterResourceDictionaryBySource("ms-appx:///Styles/TestColorPaletteOverride.xaml", null,
-            () => new ResourceDictionary { ["PrimaryBrush"] = primary });
+            () => new ResourceDictionary { ["PrimaryColor"] = primary });
 
         var theme = new MaterialToolkitTheme { ColorOverrideSource = "ms-appx:///Styles/TestColorPaletteOverride.xaml" };
 
-        Assert.Same(primary, theme["PrimaryBrush"]);
+        Assert.Equal(primary, theme["PrimaryColor"]);
+        Assert.Equal(primary, Assert.IsType<SolidColorBrush>(theme["PrimaryBrush"]).Color);
         Assert.Same(surface, theme["SurfaceBrush"]);
     }
 
