@@ -123,6 +123,8 @@ public partial class Selector : ItemsControl
             _syncing = false;
         }
         MarkContainers();
+        if (ItemsSource is Microsoft.UI.Xaml.Data.ICollectionView view && !XamlSupport.SameValue(view.CurrentItem, item))
+            view.MoveCurrentTo(item);
         if (!XamlSupport.SameValue(oldItem, item))
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(oldItem != null ? [oldItem] : [], item != null ? [item] : []) { OriginalSource = this });
     }

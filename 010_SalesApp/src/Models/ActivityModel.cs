@@ -3,4 +3,4 @@ namespace SalesApp.Models;
 /// <summary>
 /// Record equality: entries with equal Type and Timestamp compare equal.
 /// </summary>
-public record ActivityModel(TimelineType Type, DateTime Timestamp);
+public partial record ActivityModel(TimelineType Type, DateTime Timestamp);

@@ -39,10 +39,10 @@ namespace SalesApp.Models
 		private readonly Bindable<string> _comments;
 		private readonly Bindable<string> _fullName;
 		/// <summary>
-		/// Passes isReadOnly: true to the base, yet each field below still writes back through its
+		/// Passes isTwoWayBindable: true to the base, so each field below writes back through its
 		/// own setter delegate.
 		/// </summary>
-		public BindableCustomerViewModel(BindablePropertyInfo<global::SalesApp.Models.CustomerModel> property) : base(property, isReadOnly: true)
+		public BindableCustomerViewModel(BindablePropertyInfo<global::SalesApp.Models.CustomerModel> property) : base(property, isTwoWayBindable: true)
 		{
 			// Each field reads through ?. so a missing record shows as null, and writes through a
 			// with expression, so every edit produces a new CustomerModel copy rather than

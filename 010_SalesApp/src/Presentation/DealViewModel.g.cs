@@ -10,13 +10,8 @@ namespace SalesApp.Presentation
 	/// <summary>
 	/// Bindable ViewModel for the <see cref="SalesApp.Presentation.DealModel"/> class.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_3", "3")]
-	[global::Uno.Extensions.Reactive.Bindings.BindableAttribute(typeof(DealModel))]
 	public partial class DealViewModel : global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected object? __reactiveModel;
-
 		/// <inheritdoc />
 		protected sealed override void __Reactive_UpdateModel(object? updatedModel)
 		{

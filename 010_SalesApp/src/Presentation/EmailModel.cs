@@ -177,9 +177,9 @@ public partial record EmailModel(
 
                 // Show success toast
                 Messenger.Send(new ToastModel(
-                    title: "Email Sent",
-                    message: $"Email to {request.ToAddress} has been sent successfully.",
-                    durationSeconds: 3
+                    Message: "Email Sent",
+                    SubMessage: $"Email to {request.ToAddress} has been sent successfully.",
+                    DurationInSeconds: 3
                 ));
 
                 // Navigate back immediately without delay
@@ -190,9 +190,9 @@ public partial record EmailModel(
         catch (Exception e)
         {
             Messenger.Send(new ToastModel(
-                title: "Error",
-                message: "Failed to send email. Please try again.",
-                durationSeconds: 3
+                Message: "Error",
+                SubMessage: "Failed to send email. Please try again.",
+                DurationInSeconds: 3
             ));
             var request = await EmailRequest;
 

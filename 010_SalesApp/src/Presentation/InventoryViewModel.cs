@@ -302,7 +302,7 @@ namespace SalesApp.Presentation
 		}
 
 		/// <inheritdoc />
-		protected override (global::System.Type type, string name, global::System.Object value)[] __Reactive_GetModelArguments()
+		protected override (global::System.Type Type, string Name, global::System.Object Value)[] __Reactive_GetModelArguments()
 		{
 			// The saved arguments take priority. When rebind is off the array is null and the base
 			// result is used.

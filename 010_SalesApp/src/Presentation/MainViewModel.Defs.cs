@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using Uno.Extensions.Internal;
 using Uno.Extensions.Reactive.Bindings;
 using Uno.Extensions.Reactive.Core;
 using System.ComponentModel;

@@ -90,7 +90,7 @@ namespace SalesApp.Presentation
             }
         }
 
-        protected override (Type type, string name, object? value)[]? __Reactive_GetModelArguments() => __reactiveModelArgs ?? base.__Reactive_GetModelArguments();
+        protected override (Type Type, string Name, object? Value)[]? __Reactive_GetModelArguments() => __reactiveModelArgs ?? base.__Reactive_GetModelArguments();
 
         protected sealed override void __Reactive_UpdateModel(object updatedModel)
         {

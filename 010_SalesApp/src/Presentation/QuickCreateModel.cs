@@ -8,7 +8,7 @@ using Microsoft.Extensions.Logging;
 
 namespace SalesApp.Presentation;
 
-public record QuickCreateModel
+public partial record QuickCreateModel
 {
     private readonly INavigator _navigator;
     private readonly ILeadService _leadService;
@@ -104,7 +104,7 @@ public record QuickCreateModel
     public async ValueTask Cancel(CancellationToken cancelToken)
     {
         // Navigates back first and clears the form afterwards, so a later visit starts empty.
-        await _navigator.NavigateBackAsync(this, cancelToken: cancelToken);
+        await _navigator.NavigateBackAsync(this, cancellationToken: cancelToken);
         await Reset();
     }
 

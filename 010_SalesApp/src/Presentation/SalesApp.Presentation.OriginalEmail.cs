@@ -7,7 +7,7 @@ namespace SalesApp.Presentation
    /// <summary>
    /// Represents the original email being replied to or forwarded.
    /// </summary>
-   public record OriginalEmail(global::System.Guid Id, string Subject, string? Body = null) : global::Uno.Extensions.Equality.IKeyEquatable<global::SalesApp.Presentation.OriginalEmail>
+   public record OriginalEmail(global::System.Guid Id, string Subject, string? Body = null) : global::Uno.Extensions.Equality.IKeyEquatable<global::SalesApp.Presentation.OriginalEmail>, IKeyed<Guid>
    {
       [global::System.CodeDom.Compiler.GeneratedCode("KeyEqualityGenerationTool", "1")]
       Guid IKeyed<Guid>.Key => Id;

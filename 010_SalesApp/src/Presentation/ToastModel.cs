@@ -2,7 +2,6 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions.Navigation.UI;
 using Uno.Extensions.Reactive;
 using Uno.Toolkit.UI;
-using Uno.UI.Toolkit;
 using Uno.Extensions.Reactive.Bindings;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml;

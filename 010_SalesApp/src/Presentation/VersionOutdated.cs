@@ -1,5 +1,4 @@
 using Microsoft.UI.Xaml;
-using Uno.Extensions.Http;
 using SalesApp.Messages;
 using SalesApp.Services;
 

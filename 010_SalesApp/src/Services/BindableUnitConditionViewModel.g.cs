@@ -4,13 +4,6 @@ using System.Collections.Immutable;
 using System.ComponentModel;
 using Uno.Extensions.Reactive.Bindings;
 using Uno.Extensions.Reactive.Bindings.Collections;
-using Uno.Extensions.Reactive.Bindings.Collections.Infrastructure;
-using Uno.Extensions.Reactive.Bindings.Infrastructure;
-using Uno.Extensions.Reactive.Bindings.Infrastructure.Tasks;
-using Uno.Extensions.Reactive.Bindings.Internal;
-using Uno.Extensions.Reactive.Bindings.Projection;
-using Uno.Extensions.Reactive.Bindings.State;
-using Uno.Extensions.Reactive.Exceptions;
 using Uno.Extensions.Reactive.Operators;
 using Uno.Extensions.Reactive.Threading;
 #pragma warning restore 0105 // Warning CS0105 ("The using directive for '...' appeared previously in this namespace")

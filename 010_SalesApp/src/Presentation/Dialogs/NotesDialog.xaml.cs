@@ -1,7 +1,6 @@
 using System.Threading;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using SalesApp.Shared.Models;
 
 namespace SalesApp.Presentation.Dialogs
 {
