@@ -24,6 +24,8 @@ public class AppViewTests
     [
         nameof(LoginPage), nameof(InventoryPage), nameof(QuickCreatePage), nameof(WebViewPage), nameof(NotificationsPage),
         nameof(DealPage), nameof(HtmlEditorControl), nameof(ToastDialog), nameof(DeleteDueBillDialog), nameof(Shell), nameof(MainPage),
+        nameof(EmailPage), nameof(NavigationShell), nameof(HeaderBar), nameof(LinkUnitsDialog), nameof(DealLostDialog), nameof(NotesDialog),
+        nameof(ReachablePopupDialog), nameof(SubmitToTubDialog), nameof(UploadDueBillDialog),
     ];
 
     [Theory]
@@ -41,9 +43,18 @@ public class AppViewTests
             nameof(HtmlEditorControl) => new HtmlEditorControl(),
             nameof(ToastDialog) => new ToastDialog("Saved", "The note was saved.", TimeSpan.FromMilliseconds(50)) { IsOpen = true },
             nameof(DeleteDueBillDialog) => new DeleteDueBillDialog(),
-            // Their code-behind is not in the build yet (see README): the generated part loads the XAML.
-            nameof(Shell) => Initialized(new Shell(), s => s.InitializeComponent()),
-            _ => Initialized(new MainPage(), p => p.InitializeComponent()),
+            nameof(MainPage) => new MainPage(),
+            nameof(EmailPage) => new EmailPage(),
+            nameof(NavigationShell) => new NavigationShell(),
+            nameof(HeaderBar) => new HeaderBar(),
+            nameof(LinkUnitsDialog) => new LinkUnitsDialog(),
+            nameof(DealLostDialog) => new DealLostDialog(),
+            nameof(NotesDialog) => new NotesDialog(),
+            nameof(ReachablePopupDialog) => new ReachablePopupDialog(),
+            nameof(SubmitToTubDialog) => new SubmitToTubDialog(),
+            nameof(UploadDueBillDialog) => new UploadDueBillDialog(null!),
+            // Its code-behind is not in the build yet (see README): the generated part loads the XAML.
+            _ => Initialized(new Shell(), s => s.InitializeComponent()),
         };
         Assert.NotEmpty(Screen.Descendants(Screen.Show(built)).Skip(1));
     }
@@ -101,7 +112,7 @@ public class AppViewTests
     [Fact]
     public void Main_page_filter_chips_name_each_filter()
     {
-        var page = Initialized(new MainPage(), p => p.InitializeComponent());
+        var page = new MainPage();
         var chip = ((DataTemplate)page.Resources["FilterButtonTemplate"]!).LoadContent()!;
         chip.SetValue(FrameworkElement.DataContextProperty, "Open");
         Assert.Equal("Open Opps", Screen.Text(Screen.Show(chip)));

@@ -19,8 +19,8 @@ namespace SalesApp.Presentation
         private async void OnToEmailSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // Skips cleared selections, where AddedItems is empty, and events raised before the
-            // EmailModel DataContext is set.
-            if (DataContext is EmailModel model && e.AddedItems.Count > 0)
+            // EmailModel's view model is set as DataContext.
+            if (DataContext is EmailViewModel { Model: var model } && e.AddedItems.Count > 0)
             {
                 if (e.AddedItems[0] is string email)
                 {

@@ -18,11 +18,11 @@ public sealed partial class MainPage : Page
     /// </summary>
     private async void OnDealRowTapped(object sender, TappedRoutedEventArgs e)
     {
-        // The row's DataContext is the tapped deal, while the page's DataContext is the model; a
-        // tap does nothing unless both types match.
+        // The row's DataContext is the tapped deal, while the page's DataContext is the model's
+        // bindable view model; a tap does nothing unless both types match.
         if (sender is FrameworkElement fe 
             && fe.DataContext is DealSearchModel deal
-            && DataContext is MainModel model)
+            && DataContext is MainViewModel { Model: var model })
         {
             await model.NavigateToDeal(deal);
         }

@@ -2,7 +2,8 @@
 // generated bindable view models wrap a value in so that a view binds to it and to each of its
 // members. A property info says how to read and write one value and tells when it changed; a
 // bindable reads and writes through it and tells the view when it changed, for itself ("Value")
-// and for each member it made a property info of.
+// and for each member it made a property info of. Shown by a feed view, a bindable is the data of
+// its value template (so the template's bindings reach its members), or none without a value.
 using System.Collections;
 using System.Collections.Immutable;
 using System.Collections.Specialized;
@@ -31,7 +32,7 @@ public sealed class BindablePropertyInfo<T>
 	internal void OnChanged(Action handler) => _onChanged(handler);
 }
 
-public class Bindable<T> : INotifyPropertyChanged
+public class Bindable<T> : INotifyPropertyChanged, IFeed
 {
 	private readonly BindablePropertyInfo<T> _property;
 	private readonly bool _isTwoWayBindable;
@@ -53,6 +54,14 @@ public class Bindable<T> : INotifyPropertyChanged
 	}
 
 	public event PropertyChangedEventHandler? PropertyChanged;
+
+	public IDisposable Subscribe(Action<FeedMessage> onMessage)
+	{
+		Action changed = () => onMessage(GetValue() is null ? FeedMessage.Loaded(null) : new FeedMessage(FeedDataKind.Some, this));
+		changed();
+		_changed += changed;
+		return new Sources.Unsubscriber(() => _changed -= changed);
+	}
 
 	public T Value
 	{

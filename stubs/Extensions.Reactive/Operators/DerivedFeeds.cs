@@ -80,7 +80,8 @@ internal sealed class CombineFeed<T>(IFeed[] sources, Func<object?[], T> combine
 
 /// <summary>
 /// A value loaded asynchronously from each new value of the source (from nothing when there is no
-/// source); a new source value drops the load still running.
+/// source); a new source value drops the load still running. It is loading while its own load or
+/// its source is.
 /// </summary>
 internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, CancellationToken, ValueTask<T>> load)
 	: DerivedFeed<T>(source is null ? [] : [source])
@@ -88,6 +89,7 @@ internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, Cancell
 	private static readonly object NoInput = new();
 	private CancellationTokenSource? _loading;
 	private object? _input = NoInput;
+	private bool _sourceLoading;
 
 	protected override void Start()
 	{
@@ -106,6 +108,7 @@ internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, Cancell
 	protected override void OnSources(FeedMessage[] messages)
 	{
 		var message = messages[0];
+		_sourceLoading = message.IsLoading;
 		if (message.Data is null)
 		{
 			Interlocked.Exchange(ref _loading, null)?.Cancel();
@@ -117,6 +120,8 @@ internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, Cancell
 			_input = message.Data;
 			Load(ValueOf<TSource>(message)!);
 		}
+		else
+			Publish(current => current with { IsLoading = _sourceLoading || _loading != null });
 	}
 
 	private void Load(TSource input)
@@ -129,12 +134,13 @@ internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, Cancell
 			try
 			{
 				var value = await load(input, loading.Token);
-				if (!loading.IsCancellationRequested)
-					Publish(Loaded(value));
+				if (Interlocked.CompareExchange(ref _loading, null, loading) == loading)
+					Publish(Loaded(value) with { IsLoading = _sourceLoading });
 			}
-			catch (Exception error) when (!loading.IsCancellationRequested)
+			catch (Exception error)
 			{
-				Publish(current => current.Failed(error));
+				if (Interlocked.CompareExchange(ref _loading, null, loading) == loading)
+					Publish(current => current.Failed(error) with { IsLoading = _sourceLoading });
 			}
 		});
 	}

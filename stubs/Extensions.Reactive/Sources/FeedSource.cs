@@ -131,9 +131,10 @@ internal class StateSource<T> : FeedSource, IState<T>, IAsyncDisposable
 				if (!loading.IsCancellationRequested)
 					Publish(Loaded(value));
 			}
-			catch (Exception error) when (!loading.IsCancellationRequested)
+			catch (Exception error)
 			{
-				Publish(current => current.Failed(error));
+				if (!loading.IsCancellationRequested)
+					Publish(current => current.Failed(error));
 			}
 		});
 	}
