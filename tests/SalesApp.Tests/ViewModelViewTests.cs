@@ -1,0 +1,114 @@
+using Microsoft.Extensions.Logging;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using SalesApp.Models;
+using SalesApp.Presentation;
+using SalesApp.Presentation.Controls;
+using SalesApp.Services;
+
+namespace SalesApp.Tests;
+
+/// <summary>The app's views from their XAML, bound to their models' bindable view models over the CRM stand-in.</summary>
+public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
+{
+    private readonly Navigator _navigator = new();
+    private readonly CommunityToolkit.Mvvm.Messaging.StrongReferenceMessenger _messenger = new();
+
+    static ViewModelViewTests()
+    {
+        if (Application.Current is not App)
+            new App().InitializeComponent();
+    }
+
+    [Fact]
+    public async Task Main_page_lists_the_deals_it_searches_and_opens_the_tapped_one()
+    {
+        var page = Screen.Show(new MainPage { DataContext = new MainViewModel(crm.Get<IDealService>(), _navigator) });
+        await Until(() => Screen.Text(page).Contains("Lena Ortiz"));
+
+        Screen.Descendants(page).OfType<TextBox>().Single().Text = "cooper";
+        await Until(() => !Screen.Text(page).Contains("Lena Ortiz") && Screen.Text(page).Contains("Jane Cooper"));
+        Screen.Tap(Screen.Descendants(page).OfType<Grid>().First(g => g.DataContext is DealSearchModel));
+
+        await Until(() => _navigator.Requests.Count == 1);
+        Assert.Equal((typeof(DealModel), Data.JaneCooper), (_navigator.Requests[0].ViewModel, ((DealSearchModel)_navigator.Requests[0].Data!).Id));
+    }
+
+    [Fact]
+    public async Task Deal_page_shows_the_deal_its_view_model_loads()
+    {
+        var viewModel = new DealViewModel(new DealSearchModel(Data.MarcusReed, "Marcus Reed", DealStage.Working, DateTime.Now, null!, null), _messenger,
+            crm.Get<IDealService>(), crm.Get<IActivityService>(), crm.Get<IUserContext>(), crm.Get<IUserService>(), _navigator, new InlineDispatcher(),
+            crm.Get<ILogger<DealModel>>(), new InventoryModel(crm.Get<IInventoryService>(), _messenger));
+        var page = Screen.Show(new DealPage { DataContext = viewModel });
+
+        await Until(() => Screen.Text(page).StartsWith("Marcus Reed"));
+    }
+
+    [Fact]
+    public async Task Quick_create_shows_the_form_errors_and_creates_the_lead_once_filled_in()
+    {
+        var viewModel = new QuickCreateViewModel(_navigator, crm.Get<ILeadService>(), crm.Get<IMetadataService>(), _messenger, crm.Get<ILogger<QuickCreateModel>>());
+        var page = Screen.Show(new QuickCreatePage { DataContext = viewModel });
+        TextBox Box(string placeholder) => Screen.Descendants(page).OfType<TextBox>().Single(b => b.PlaceholderText == placeholder);
+
+        Screen.Click(Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Create Lead"));
+        await Until(() => Screen.Text(page).Contains("First name is required."));
+        Assert.Contains("Lead source is required.", Screen.Text(page));
+
+        Box("First Name *").Text = "Ava";
+        Box("Last Name *").Text = "Stone";
+        Box("Email *").Text = "ava@example.com";
+        var combos = Screen.Descendants(page).OfType<ComboBox>().ToList();
+        await Until(() => combos.All(c => c.Items.Count > 1));
+        combos[0].SelectedIndex = 1;
+        combos[1].SelectedIndex = 0;
+        Screen.Click(Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Create Lead"));
+
+        await Until(() => crm.Server.Store.Records("lead").Any(l => (string?)l["emailaddress1"] == "ava@example.com"));
+        var lead = crm.Server.Store.Records("lead").Single(l => (string?)l["emailaddress1"] == "ava@example.com");
+        Assert.Equal(("Stone", 2, 100000000), ((string)lead["lastname"]!, (int)lead["leadsourcecode"]!, (int)lead["telririo_dealership"]!));
+    }
+
+    [Fact]
+    public async Task Email_page_offers_the_customer_addresses_and_sends()
+    {
+        var deal = await crm.Get<IDealService>().GetDeal(Data.JaneCooper, CancellationToken.None);
+        var viewModel = new EmailViewModel(crm.Get<IActivityService>(), new InventoryModel(crm.Get<IInventoryService>(), _messenger), new EmailNavigationData(deal),
+            new InlineDispatcher(), _navigator, crm.Get<ILogger<EmailModel>>(), _messenger);
+        var page = Screen.Show(new EmailPage { DataContext = viewModel });
+        var to = Screen.Descendants(page).OfType<ComboBox>().Single();
+
+        await Until(() => to.Items.Count == 2);
+        Assert.Equal("jane.cooper@example.com", to.SelectedItem);
+        to.SelectedIndex = 1;
+        await Until(() => viewModel.EmailRequest.ToAddress == "jcooper@work.example.com");
+        Screen.Descendants(page).OfType<TextBox>().Single().Text = "Brochure";
+        viewModel.EmailRequest.Body = "<p>Here it is.</p>";
+        var send = Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Send");
+        await Until(() => send.IsEnabled);
+        Screen.Click(send);
+
+        await Until(() => crm.Server.Store.Records("email").Any(e => (string?)e["subject"] == "Brochure"));
+    }
+
+    [Fact]
+    public void Navigation_shell_shows_the_unread_count_on_its_header()
+    {
+        var shell = Screen.Show(new NavigationShell { DataContext = new { Notifications = new { Value = new NavigationShellModel.NotificationBadge(3) } } });
+
+        Assert.Equal(3, Screen.Descendants(shell).OfType<HeaderBar>().Single().NotificationCount);
+        Assert.Equal(3, Screen.Descendants(shell).OfType<InfoBadge>().Single().Value);
+    }
+
+    private static async Task Until(Func<bool> probe)
+    {
+        for (var i = 0; i < 250; i++)
+        {
+            if (probe())
+                return;
+            await Task.Delay(20);
+        }
+        throw new TimeoutException();
+    }
+}
