@@ -84,9 +84,9 @@ public partial class MenuFlyoutItem : MenuFlyoutItemBase
 {
     public static DependencyProperty TextProperty { get; } = DependencyProperty.Register(nameof(Text), typeof(string), typeof(MenuFlyoutItem), new PropertyMetadata(""));
     public static DependencyProperty CommandProperty { get; } = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(MenuFlyoutItem),
-        new PropertyMetadata(null, (d, e) => ((MenuFlyoutItem)d).OnCommandChanged(e.OldValue as ICommand, e.NewValue as ICommand)));
+        new PropertyMetadata(null, (d, _) => ((MenuFlyoutItem)d).OnCommandChanged()));
     public static DependencyProperty CommandParameterProperty { get; } = DependencyProperty.Register(nameof(CommandParameter), typeof(object), typeof(MenuFlyoutItem),
-        new PropertyMetadata(null, (d, _) => ((MenuFlyoutItem)d).UpdateCanExecute()));
+        new PropertyMetadata(null, (d, _) => ((MenuFlyoutItem)d).OnCommandChanged()));
     public static DependencyProperty IconProperty { get; } = DependencyProperty.Register(nameof(Icon), typeof(IconElement), typeof(MenuFlyoutItem), null);
 
     public string Text { get => (string)GetValue(TextProperty)!; set => SetValue(TextProperty, value); }
@@ -96,24 +96,11 @@ public partial class MenuFlyoutItem : MenuFlyoutItemBase
 
     public event RoutedEventHandler? Click;
 
-    internal bool CanExecute { get; private set; } = true;
+    private readonly CommandSource _command = new();
 
-    private void OnCommandChanged(ICommand? oldCommand, ICommand? newCommand)
-    {
-        if (oldCommand != null)
-            oldCommand.CanExecuteChanged -= OnCanExecuteChanged;
-        if (newCommand != null)
-            newCommand.CanExecuteChanged += OnCanExecuteChanged;
-        UpdateCanExecute();
-    }
+    internal bool CanExecute => _command.CanExecute;
 
-    private void OnCanExecuteChanged(object? sender, EventArgs e) => Screen.RunOnUIThread(UpdateCanExecute);
-
-    private void UpdateCanExecute()
-    {
-        CanExecute = Command?.CanExecute(CommandParameter) ?? true;
-        Screen.Invalidate();
-    }
+    private void OnCommandChanged() => _command.Update(Command, CommandParameter);
 
     internal virtual void PerformClick()
     {
@@ -124,8 +111,7 @@ public partial class MenuFlyoutItem : MenuFlyoutItemBase
                 break;
             }
         Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
-        if (Command is { } command && command.CanExecute(CommandParameter))
-            command.Execute(CommandParameter);
+        _command.Execute();
     }
 
     internal override string? ScreenText => Text;

@@ -12,23 +12,49 @@ public enum FlyoutPlacementMode { Top, Bottom, Left, Right, Full, TopEdgeAligned
 public partial class ButtonBase : ContentControl
 {
     public static DependencyProperty CommandProperty { get; } = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(ButtonBase),
-        new PropertyMetadata(null, (d, e) => ((ButtonBase)d).OnCommandChanged(e.OldValue as ICommand, e.NewValue as ICommand)));
+        new PropertyMetadata(null, (d, _) => ((ButtonBase)d).OnCommandChanged()));
     public static DependencyProperty CommandParameterProperty { get; } = DependencyProperty.Register(nameof(CommandParameter), typeof(object), typeof(ButtonBase),
-        new PropertyMetadata(null, (d, _) => ((ButtonBase)d).UpdateCanExecute()));
+        new PropertyMetadata(null, (d, _) => ((ButtonBase)d).OnCommandChanged()));
 
     public ICommand? Command { get => (ICommand?)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
     public object? CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
 
     public event RoutedEventHandler? Click;
 
+    private readonly CommandSource _command = new();
+
+    internal bool CanExecute => _command.CanExecute;
+
+    private void OnCommandChanged() => _command.Update(Command, CommandParameter);
+
+    protected virtual void OnClick()
+    {
+        Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+        _command.Execute();
+    }
+
+    internal virtual void PerformClick() => OnClick();
+}
+
+/// <summary>The command of a button or menu item: whether it can execute (followed as it changes), and running it.</summary>
+internal sealed class CommandSource
+{
+    private ICommand? _command;
+    private object? _parameter;
+
     internal bool CanExecute { get; private set; } = true;
 
-    private void OnCommandChanged(ICommand? oldCommand, ICommand? newCommand)
+    internal void Update(ICommand? command, object? parameter)
     {
-        if (oldCommand != null)
-            oldCommand.CanExecuteChanged -= OnCanExecuteChanged;
-        if (newCommand != null)
-            newCommand.CanExecuteChanged += OnCanExecuteChanged;
+        if (command != _command)
+        {
+            if (_command != null)
+                _command.CanExecuteChanged -= OnCanExecuteChanged;
+            if (command != null)
+                command.CanExecuteChanged += OnCanExecuteChanged;
+            _command = command;
+        }
+        _parameter = parameter;
         UpdateCanExecute();
     }
 
@@ -36,18 +62,15 @@ public partial class ButtonBase : ContentControl
 
     private void UpdateCanExecute()
     {
-        CanExecute = Command?.CanExecute(CommandParameter) ?? true;
+        CanExecute = _command?.CanExecute(_parameter) ?? true;
         Screen.Invalidate();
     }
 
-    protected virtual void OnClick()
+    internal void Execute()
     {
-        Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
-        if (Command is { } command && command.CanExecute(CommandParameter))
-            command.Execute(CommandParameter);
+        if (_command is { } command && command.CanExecute(_parameter))
+            command.Execute(_parameter);
     }
-
-    internal virtual void PerformClick() => OnClick();
 }
 
 public partial class ToggleButton : ButtonBase
