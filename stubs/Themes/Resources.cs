@@ -148,8 +148,7 @@ namespace Uno.Material.WinUI
 	{
 		internal const string DictionaryUri = "ms-appx:///Uno.Material.WinUI/Generated/mergedpages.v2.xaml";
 
-		private static ResourceDictionary? s_dictionary;
-		private static bool s_registered;
+		private static readonly LibraryDictionary s_dictionary = new(DictionaryUri, ThemeValues.Context, Build);
 
 		public static void Initialize()
 		{
@@ -159,13 +158,7 @@ namespace Uno.Material.WinUI
 		{
 		}
 
-		public static void RegisterResourceDictionariesBySource()
-		{
-			if (s_registered)
-				return;
-			s_registered = true;
-			ResourceResolver.RegisterResourceDictionaryBySource(DictionaryUri, ThemeValues.Context, () => s_dictionary ??= Build());
-		}
+		public static void RegisterResourceDictionariesBySource() => s_dictionary.Register();
 
 		private static ResourceDictionary Build()
 		{

@@ -6,8 +6,8 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI;
 using Microsoft.UI.Xaml.Media;
-using Uno.UI;
 using Uno.UI.Xaml;
+using UIStandIn;
 
 namespace Uno.Toolkit.UI;
 
@@ -15,9 +15,7 @@ public static class GlobalStaticResources
 {
 	internal const string DictionaryUri = "ms-appx:///Uno.Toolkit.WinUI/Generated/mergedpages.xaml";
 
-	private static readonly XamlParseContext s_parseContext = new() { AssemblyName = "Uno.Toolkit.WinUI" };
-	private static ResourceDictionary? s_dictionary;
-	private static bool s_registered;
+	private static readonly LibraryDictionary s_dictionary = new(DictionaryUri, new XamlParseContext { AssemblyName = "Uno.Toolkit.WinUI" }, Build);
 
 	public static void Initialize()
 	{
@@ -27,13 +25,7 @@ public static class GlobalStaticResources
 	{
 	}
 
-	public static void RegisterResourceDictionariesBySource()
-	{
-		if (s_registered)
-			return;
-		s_registered = true;
-		ResourceResolver.RegisterResourceDictionaryBySource(DictionaryUri, s_parseContext, () => s_dictionary ??= Build());
-	}
+	public static void RegisterResourceDictionariesBySource() => s_dictionary.Register();
 
 	private static ResourceDictionary Build() => new()
 	{

@@ -6,6 +6,8 @@ using System.Globalization;
 using System.Reflection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
+using Uno.UI;
+using Uno.UI.Xaml;
 
 namespace UIStandIn;
 
@@ -34,6 +36,21 @@ public static partial class XamlHooks
     }
 
     internal static Style? GetDefaultStyle(Type key) => s_defaultStyles.TryGetValue(key, out var factory) ? factory() : null;
+}
+
+/// <summary>A stand-in library's dictionary: registered by its address once, built on its first lookup.</summary>
+public sealed class LibraryDictionary(string uri, XamlParseContext context, Func<ResourceDictionary> build)
+{
+    private ResourceDictionary? _dictionary;
+    private bool _registered;
+
+    public void Register()
+    {
+        if (_registered)
+            return;
+        _registered = true;
+        ResourceResolver.RegisterResourceDictionaryBySource(uri, context, () => _dictionary ??= build());
+    }
 }
 
 /// <summary>A resource value built when it is first looked up.</summary>
