@@ -9,6 +9,7 @@ public sealed class App : ICollectionFixture<App>
 {
     private static readonly Lazy<Application> s_current = new(() =>
     {
+        Uno.Extensions.Reactive.UI.ModuleInitializer.Initialize(); // as the app's module initializer does
         var app = new Application();
         app.Resources.MergedDictionaries.Add(new MaterialToolkitTheme());
         return app;
