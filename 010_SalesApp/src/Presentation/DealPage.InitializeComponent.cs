@@ -111,7 +111,7 @@ namespace SalesApp.Presentation
 			var saveAsDefault = new CheckBox { Content = "Save as default" };
 			BindSavePhoneAsDefault(saveAsDefault);
 			phoneSelector.Children.Add(saveAsDefault);
-			phoneSelector.Children.Add(Text(tree.__BuildTree_22_104, "The preferred phone is used for calls and texts."));
+			phoneSelector.Children.Add(Text(tree.__BuildTree_22_104, ""));
 			contact.Children.Add(phoneSelector);
 			var save = new Button { Content = "Save", HorizontalAlignment = HorizontalAlignment.Stretch };
 			tree.__BuildTree_27_106(save);
@@ -182,16 +182,16 @@ namespace SalesApp.Presentation
 			yield return waiting;
 
 			yield return Step(ConfigureStep1Panel, ConfigureStep1Title, "Step 1: Contact the customer", ConfigureStep1Description,
-				"Call, text or e-mail the customer, then record whether they were reachable.", ConfigureStep1Button, "Was the customer reachable?");
+				ConfigureStep1Button, "Was the customer reachable?");
 			yield return Step(ConfigureStep2Panel, ConfigureStep2Title, "Step 2: Submit to the tub", ConfigureStep2Description,
-				"Calendar a unit and push the deal to SalesPoint.", ConfigureStep2Button, "Push to SalesPoint");
+				ConfigureStep2Button, "Push to SalesPoint");
 
 			var inTub = new StackPanel { Spacing = 4 };
 			var tubStatus = new TextBlock { Text = "In Tub" };
 			ConfigureTubStatusText(tubStatus);
 			var preTub = new TextBlock { Text = "Pre-Tub" };
 			ConfigureTubStatusInvertedText(preTub);
-			var inTubDescription = new TextBlock { Text = "The deal is with SalesPoint.", TextWrapping = TextWrapping.Wrap };
+			var inTubDescription = new TextBlock { TextWrapping = TextWrapping.Wrap };
 			ConfigureInTubDescription(inTubDescription);
 			inTub.Children.Add(tubStatus);
 			inTub.Children.Add(preTub);
@@ -206,7 +206,7 @@ namespace SalesApp.Presentation
 			var cappedText = new StackPanel();
 			var cappedTitle = new TextBlock { Text = "Capped" };
 			ConfigureCappedTitle(cappedTitle);
-			var cappedDescription = new TextBlock { Text = "The deal is closed.", TextWrapping = TextWrapping.Wrap };
+			var cappedDescription = new TextBlock { TextWrapping = TextWrapping.Wrap };
 			ConfigureCappedDescription(cappedDescription);
 			cappedText.Children.Add(cappedTitle);
 			cappedText.Children.Add(cappedDescription);
@@ -233,12 +233,12 @@ namespace SalesApp.Presentation
 		}
 
 		private static Border Step(Action<StackPanel> configurePanel, Action<TextBlock> configureTitle, string title,
-			Action<TextBlock> configureDescription, string description, Action<Button> configureButton, string action)
+			Action<TextBlock> configureDescription, Action<Button> configureButton, string action)
 		{
 			var panel = new StackPanel { Spacing = 8, Padding = new Thickness(12), BorderThickness = new Thickness(1) };
 			var titleText = new TextBlock { Text = title };
 			configureTitle(titleText);
-			var descriptionText = new TextBlock { Text = description, TextWrapping = TextWrapping.Wrap };
+			var descriptionText = new TextBlock { TextWrapping = TextWrapping.Wrap };
 			configureDescription(descriptionText);
 			var button = new Button { Content = action };
 			configureButton(button);
@@ -292,7 +292,7 @@ namespace SalesApp.Presentation
 			dueBill.Header = header;
 
 			var content = new StackPanel { Spacing = 8 };
-			content.Children.Add(Text(parts.feg, "Upload the signed due bill once the deal is in the tub."));
+			content.Children.Add(Text(parts.feg, ""));
 			content.Children.Add(IconButton(parts.fej, Icon(parts.feh), Text(parts.fei, "Upload Due Bill")));
 			var document = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8 };
 			document.Children.Add(Icon(parts.fek));
