@@ -184,9 +184,6 @@ internal sealed record ElementIdentifierWithPath
 	[JsonIgnore]
 	public ElementIdentifier? SelectionIdentifier => Path.Count > 0 ? Path[^1].ElementIdentifier : Id;
 
-	/// <summary>The property the path ends on, or null for an empty path.</summary>
-	public PropertyName? GetPropertyName() => Path.Count > 0 ? Path[^1].Property : null;
-
 	public static implicit operator ElementIdentifierWithPath(ElementIdentifier id) => new(id);
 
 	public static explicit operator ElementIdentifier(ElementIdentifierWithPath idWithPath) => idWithPath.Id;
