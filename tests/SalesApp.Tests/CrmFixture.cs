@@ -16,8 +16,6 @@ namespace SalesApp.Tests;
 /// </summary>
 public sealed class CrmFixture : IAsyncLifetime
 {
-    private static readonly object InitializeLock = new();
-
     public RunningCrmServer Server { get; private set; } = null!;
     public ServiceProvider Services { get; private set; } = null!;
     public RecordingAuthenticationManager AuthenticationManager { get; } = new();
@@ -43,12 +41,9 @@ public sealed class CrmFixture : IAsyncLifetime
         services.Configure<EntraConfig>(configuration.GetSection(nameof(EntraConfig)));
         services.Configure<PowerBIConfig>(configuration.GetSection(nameof(PowerBIConfig)));
         services.Configure<CacheConfig>(configuration.GetSection(nameof(CacheConfig)));
-        // As App.cs.cs's ConfigureServices, once for all test classes (they run at the same time).
-        lock (InitializeLock)
-        {
-            if (TimelineType.Email is null)
-                TimelineType.Initialize(configuration.GetSection(nameof(TimelineTypesConfig)).Get<TimelineTypesConfig>() ?? new());
-        }
+        // As App.cs.cs's ConfigureServices, once for all test classes.
+        if (TimelineType.Email is null)
+            TimelineType.Initialize(configuration.GetSection(nameof(TimelineTypesConfig)).Get<TimelineTypesConfig>() ?? new());
         services.AddDynamicsService<IMetadataService, MetadataService>(true);
         services.AddDynamicsService<IActivityService, ActivityService>(false);
         services.AddDynamicsService<ILeadService, LeadService>(false);

@@ -63,6 +63,8 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
         await Until(() => combos.All(c => c.Items.Count > 1));
         combos[0].SelectedIndex = 1;
         combos[1].SelectedIndex = 0;
+        // The choices reach the form in the background, as a person's would before the next click.
+        await Until(() => viewModel.Form.Value is { LeadSource: not null, Dealership: not null });
         Screen.Click(Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Create Lead"));
 
         await Until(() => crm.Server.Store.Records("lead").Any(l => (string?)l["emailaddress1"] == "ava@example.com"));
