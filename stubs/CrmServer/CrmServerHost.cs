@@ -15,11 +15,10 @@ using Microsoft.Extensions.Logging;
 namespace CrmServer;
 
 /// <summary>A stand-in started in process, on <see cref="Url"/> (which ends with a slash).</summary>
-public sealed class RunningCrmServer(WebApplication app, CrmStore store, SignInService signIn) : IAsyncDisposable
+public sealed class RunningCrmServer(WebApplication app, CrmStore store) : IAsyncDisposable
 {
     public string Url { get; } = app.Urls.First().TrimEnd('/') + "/";
     public CrmStore Store { get; } = store;
-    public SignInService SignIn { get; } = signIn;
 
     public async ValueTask DisposeAsync()
     {
@@ -34,26 +33,22 @@ public static partial class CrmServerHost
     private static readonly Guid BusinessUnitId = Guid.Parse("b0000000-0000-4000-8000-000000000001");
     private static readonly Guid OrganizationId = Guid.Parse("0a000000-0000-4000-8000-000000000001");
 
-    /// <summary>
-    /// Starts the stand-in in process on the address (port 0 takes a free port), with the data
-    /// file's data and tokens that last the given time (an hour when null).
-    /// </summary>
-    public static async Task<RunningCrmServer> StartAsync(string url = "http://127.0.0.1:0", TimeSpan? tokenLifetime = null)
+    /// <summary>Starts the stand-in in process on a free port of this machine, with the data file's data.</summary>
+    public static async Task<RunningCrmServer> StartAsync()
     {
         var store = CrmStore.Load();
-        var signIn = new SignInService(tokenLifetime ?? TimeSpan.FromHours(1));
-        var app = Create(["--urls", url], store, signIn);
+        var app = Create(["--urls", "http://127.0.0.1:0"], store);
         await app.StartAsync();
-        return new RunningCrmServer(app, store, signIn);
+        return new RunningCrmServer(app, store);
     }
 
-    /// <summary>The stand-in's web app; the command line gives its address (--urls) and TokenLifetimeSeconds.</summary>
-    public static WebApplication Create(string[] args, CrmStore? store = null, SignInService? signIn = null)
+    /// <summary>The stand-in's web app; the command line gives its address (--urls) and TokenLifetimeSeconds (an hour by default).</summary>
+    public static WebApplication Create(string[] args, CrmStore? store = null)
     {
         var builder = WebApplication.CreateSlimBuilder(args);
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         store ??= CrmStore.Load();
-        signIn ??= new SignInService(TimeSpan.FromSeconds(builder.Configuration.GetValue("TokenLifetimeSeconds", 3600)));
+        var signIn = new SignInService(TimeSpan.FromSeconds(builder.Configuration.GetValue("TokenLifetimeSeconds", 3600)));
         var app = builder.Build();
         app.MapPost("/oauth2/token", context => IssueToken(context, store, signIn));
         app.MapPost("/oauth2/logout", context =>
