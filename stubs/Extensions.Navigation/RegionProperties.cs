@@ -17,11 +17,8 @@ public static class Region
     public static DependencyProperty NameProperty { get; } =
         DependencyProperty.RegisterAttached("Name", typeof(string), typeof(Region), null);
 
-    public static bool GetAttached(DependencyObject element) => (bool)element.GetValue(AttachedProperty)!;
     public static void SetAttached(DependencyObject element, bool value) => element.SetValue(AttachedProperty, value);
-    public static string? GetNavigator(DependencyObject element) => (string?)element.GetValue(NavigatorProperty);
     public static void SetNavigator(DependencyObject element, string? value) => element.SetValue(NavigatorProperty, value);
-    public static string? GetName(DependencyObject element) => (string?)element.GetValue(NameProperty);
     public static void SetName(DependencyObject element, string? value) => element.SetValue(NameProperty, value);
 }
 
@@ -30,6 +27,5 @@ public static class Navigation
     public static DependencyProperty RequestProperty { get; } =
         DependencyProperty.RegisterAttached("Request", typeof(string), typeof(Navigation), null);
 
-    public static string? GetRequest(DependencyObject element) => (string?)element.GetValue(RequestProperty);
     public static void SetRequest(DependencyObject element, string? value) => element.SetValue(RequestProperty, value);
 }

@@ -27,9 +27,7 @@ namespace Uno.Themes
 		public static DependencyProperty ElevationProperty { get; } = DependencyProperty.RegisterAttached("Elevation", typeof(double), typeof(ControlExtensions), new PropertyMetadata(0.0));
 		public static DependencyProperty AlternateContentProperty { get; } = DependencyProperty.RegisterAttached("AlternateContent", typeof(object), typeof(ControlExtensions), null);
 
-		public static double GetElevation(DependencyObject element) => (double)element.GetValue(ElevationProperty)!;
 		public static void SetElevation(DependencyObject element, double value) => element.SetValue(ElevationProperty, value);
-		public static object? GetAlternateContent(DependencyObject element) => element.GetValue(AlternateContentProperty);
 		public static void SetAlternateContent(DependencyObject element, object? value) => element.SetValue(AlternateContentProperty, value);
 	}
 

@@ -11,7 +11,6 @@ public static class CommandBarExtensions
 {
 	public static DependencyProperty MainCommandProperty { get; } = DependencyProperty.RegisterAttached("MainCommand", typeof(AppBarButton), typeof(CommandBarExtensions), null);
 
-	public static AppBarButton? GetMainCommand(DependencyObject element) => (AppBarButton?)element.GetValue(MainCommandProperty);
 	public static void SetMainCommand(DependencyObject element, AppBarButton? value) => element.SetValue(MainCommandProperty, value);
 }
 
@@ -28,7 +27,6 @@ public static class TabBarItemExtensions
 {
 	public static DependencyProperty OnClickBehaviorsProperty { get; } = DependencyProperty.RegisterAttached("OnClickBehaviors", typeof(TabBarItemOnClickBehaviors), typeof(TabBarItemExtensions), new PropertyMetadata(TabBarItemOnClickBehaviors.None));
 
-	public static TabBarItemOnClickBehaviors GetOnClickBehaviors(DependencyObject element) => (TabBarItemOnClickBehaviors)element.GetValue(OnClickBehaviorsProperty)!;
 	public static void SetOnClickBehaviors(DependencyObject element, TabBarItemOnClickBehaviors value) => element.SetValue(OnClickBehaviorsProperty, value);
 }
 
@@ -50,11 +48,8 @@ public static class ItemsRepeaterExtensions
 	public static void SetSelectionMode(DependencyObject element, ItemsSelectionMode value) => element.SetValue(SelectionModeProperty, value);
 	public static object? GetSelectedItem(DependencyObject element) => element.GetValue(SelectedItemProperty);
 	public static void SetSelectedItem(DependencyObject element, object? value) => element.SetValue(SelectedItemProperty, value);
-	public static bool GetSupportsIncrementalLoading(DependencyObject element) => (bool)element.GetValue(SupportsIncrementalLoadingProperty)!;
 	public static void SetSupportsIncrementalLoading(DependencyObject element, bool value) => element.SetValue(SupportsIncrementalLoadingProperty, value);
-	public static double GetIncrementalLoadingThreshold(DependencyObject element) => (double)element.GetValue(IncrementalLoadingThresholdProperty)!;
 	public static void SetIncrementalLoadingThreshold(DependencyObject element, double value) => element.SetValue(IncrementalLoadingThresholdProperty, value);
-	public static double GetDataFetchSize(DependencyObject element) => (double)element.GetValue(DataFetchSizeProperty)!;
 	public static void SetDataFetchSize(DependencyObject element, double value) => element.SetValue(DataFetchSizeProperty, value);
 
 	/// <summary>A repeater that selects listens to taps on its items' elements.</summary>

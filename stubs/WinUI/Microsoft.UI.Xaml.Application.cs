@@ -90,9 +90,6 @@ public sealed partial class XamlRoot
     internal XamlRoot(Window window) => _window = window;
 
     public UIElement? Content => _window.Content;
-    public Size Size => default;
-    public double RasterizationScale => 1;
-    public bool IsHostVisible => _window.IsActive;
 }
 
 public sealed partial class Window

@@ -11,10 +11,8 @@ public sealed partial class AutomationProperties
     public static DependencyProperty AccessibilityViewProperty { get; } = DependencyProperty.RegisterAttached("AccessibilityView", typeof(AccessibilityView), typeof(AutomationProperties), new PropertyMetadata(AccessibilityView.Content));
     public static DependencyProperty LandmarkTypeProperty { get; } = DependencyProperty.RegisterAttached("LandmarkType", typeof(AutomationLandmarkType), typeof(AutomationProperties), null);
 
-    public static string GetAutomationId(DependencyObject element) => (string)element.GetValue(AutomationIdProperty)!;
     public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);
     public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty)!;
     public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
-    public static AccessibilityView GetAccessibilityView(DependencyObject element) => (AccessibilityView)element.GetValue(AccessibilityViewProperty)!;
     public static void SetAccessibilityView(DependencyObject element, AccessibilityView value) => element.SetValue(AccessibilityViewProperty, value);
 }

@@ -176,10 +176,8 @@ public partial class ContentDialog : ContentControl
     public static DependencyProperty PrimaryButtonStyleProperty { get; } = DependencyProperty.Register(nameof(PrimaryButtonStyle), typeof(Style), typeof(ContentDialog), null);
     public static DependencyProperty SecondaryButtonStyleProperty { get; } = DependencyProperty.Register(nameof(SecondaryButtonStyle), typeof(Style), typeof(ContentDialog), null);
     public static DependencyProperty CloseButtonStyleProperty { get; } = DependencyProperty.Register(nameof(CloseButtonStyle), typeof(Style), typeof(ContentDialog), null);
-    public static DependencyProperty DefaultButtonProperty { get; } = DependencyProperty.Register(nameof(DefaultButton), typeof(ContentDialogButton), typeof(ContentDialog), null);
     public static DependencyProperty IsPrimaryButtonEnabledProperty { get; } = DependencyProperty.Register(nameof(IsPrimaryButtonEnabled), typeof(bool), typeof(ContentDialog), new PropertyMetadata(true));
     public static DependencyProperty IsSecondaryButtonEnabledProperty { get; } = DependencyProperty.Register(nameof(IsSecondaryButtonEnabled), typeof(bool), typeof(ContentDialog), new PropertyMetadata(true));
-    public static DependencyProperty FullSizeDesiredProperty { get; } = DependencyProperty.Register(nameof(FullSizeDesired), typeof(bool), typeof(ContentDialog), new PropertyMetadata(false));
 
     private TaskCompletionSource<ContentDialogResult>? _showing;
     private ContentHost? _title;
@@ -199,10 +197,8 @@ public partial class ContentDialog : ContentControl
     public Style? PrimaryButtonStyle { get => (Style?)GetValue(PrimaryButtonStyleProperty); set => SetValue(PrimaryButtonStyleProperty, value); }
     public Style? SecondaryButtonStyle { get => (Style?)GetValue(SecondaryButtonStyleProperty); set => SetValue(SecondaryButtonStyleProperty, value); }
     public Style? CloseButtonStyle { get => (Style?)GetValue(CloseButtonStyleProperty); set => SetValue(CloseButtonStyleProperty, value); }
-    public ContentDialogButton DefaultButton { get => (ContentDialogButton)GetValue(DefaultButtonProperty)!; set => SetValue(DefaultButtonProperty, value); }
     public bool IsPrimaryButtonEnabled { get => (bool)GetValue(IsPrimaryButtonEnabledProperty)!; set => SetValue(IsPrimaryButtonEnabledProperty, value); }
     public bool IsSecondaryButtonEnabled { get => (bool)GetValue(IsSecondaryButtonEnabledProperty)!; set => SetValue(IsSecondaryButtonEnabledProperty, value); }
-    public bool FullSizeDesired { get => (bool)GetValue(FullSizeDesiredProperty)!; set => SetValue(FullSizeDesiredProperty, value); }
 
     public event TypedEventHandler<ContentDialog, ContentDialogButtonClickEventArgs>? PrimaryButtonClick;
     public event TypedEventHandler<ContentDialog, ContentDialogButtonClickEventArgs>? SecondaryButtonClick;

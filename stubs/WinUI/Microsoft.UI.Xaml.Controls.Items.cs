@@ -98,7 +98,6 @@ public partial class ItemsControl : Control
     public Panel? ItemsPanelRoot => _panel;
 
     public DependencyObject? ContainerFromIndex(int index) => index >= 0 && index < _containers.Count ? _containers[index] : null;
-    public DependencyObject? ContainerFromItem(object? item) => ContainerFromIndex(Items.IndexOf(item));
     public int IndexFromContainer(DependencyObject container) => _containers.IndexOf(container);
     public object? ItemFromContainer(DependencyObject container) => IndexFromContainer(container) is var i and >= 0 ? Items[i] : null;
 
@@ -316,7 +315,6 @@ public partial class ItemsRepeater : FrameworkElement
     public object? ItemTemplate { get => GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
     public Layout? Layout { get => (Layout?)GetValue(LayoutProperty); set => SetValue(LayoutProperty, value); }
 
-    public int GetElementIndex(UIElement element) => _elements.IndexOf(element);
     public UIElement? TryGetElement(int index) => index >= 0 && index < _elements.Count ? _elements[index] : null;
 
     private void OnItemsSourceChanged(object? source)
@@ -420,13 +418,11 @@ public partial class RefreshContainer : ContentControl
 public sealed partial class AutoSuggestBoxTextChangedEventArgs : DependencyObject
 {
     public AutoSuggestionBoxTextChangeReason Reason { get; set; }
-    public bool CheckCurrent() => true;
 }
 
 public sealed partial class AutoSuggestBoxQuerySubmittedEventArgs : DependencyObject
 {
     public string QueryText { get; internal set; } = "";
-    public object? ChosenSuggestion { get; internal set; }
 }
 
 public partial class AutoSuggestBox : ItemsControl

@@ -300,7 +300,5 @@ public partial class FlyoutBase : DependencyObject
         Closed?.Invoke(this, EventArgs.Empty);
     }
 
-    public static FlyoutBase? GetAttachedFlyout(FrameworkElement element) => (FlyoutBase?)element.GetValue(AttachedFlyoutProperty);
     public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase? value) => element.SetValue(AttachedFlyoutProperty, value);
-    public static void ShowAttachedFlyout(FrameworkElement flyoutOwner) => GetAttachedFlyout(flyoutOwner)?.ShowAt(flyoutOwner);
 }

@@ -329,7 +329,6 @@ public partial class Frame : ContentControl
     private object? _parameter;
 
     public IList<PageStackEntry> BackStack { get; } = new List<PageStackEntry>();
-    public int BackStackDepth => BackStack.Count;
     public bool CanGoBack => BackStack.Count > 0;
     public Type? CurrentSourcePageType { get; private set; }
     public Type? SourcePageType { get => CurrentSourcePageType; set => Navigate(value!); }
@@ -456,13 +455,9 @@ public partial class Grid : Panel
     public double RowSpacing { get => (double)GetValue(RowSpacingProperty)!; set => SetValue(RowSpacingProperty, value); }
     public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty)!; set => SetValue(ColumnSpacingProperty, value); }
 
-    public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty)!;
     public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
-    public static int GetColumn(FrameworkElement element) => (int)element.GetValue(ColumnProperty)!;
     public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
-    public static int GetRowSpan(FrameworkElement element) => (int)element.GetValue(RowSpanProperty)!;
     public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
-    public static int GetColumnSpan(FrameworkElement element) => (int)element.GetValue(ColumnSpanProperty)!;
     public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
 
     /// <summary>Read in rows, then columns, as on a screen.</summary>
@@ -489,11 +484,8 @@ public partial class Canvas : Panel
     public static DependencyProperty TopProperty { get; } = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
     public static DependencyProperty ZIndexProperty { get; } = DependencyProperty.RegisterAttached("ZIndex", typeof(int), typeof(Canvas), new PropertyMetadata(0));
 
-    public static double GetLeft(UIElement element) => (double)element.GetValue(LeftProperty)!;
     public static void SetLeft(UIElement element, double length) => element.SetValue(LeftProperty, length);
-    public static double GetTop(UIElement element) => (double)element.GetValue(TopProperty)!;
     public static void SetTop(UIElement element, double length) => element.SetValue(TopProperty, length);
-    public static int GetZIndex(UIElement element) => (int)element.GetValue(ZIndexProperty)!;
     public static void SetZIndex(UIElement element, int value) => element.SetValue(ZIndexProperty, value);
 }
 
@@ -538,21 +530,9 @@ public partial class ScrollViewer : ContentControl
     public ScrollMode HorizontalScrollMode { get => (ScrollMode)GetValue(HorizontalScrollModeProperty)!; set => SetValue(HorizontalScrollModeProperty, value); }
     public ScrollMode VerticalScrollMode { get => (ScrollMode)GetValue(VerticalScrollModeProperty)!; set => SetValue(VerticalScrollModeProperty, value); }
     public bool BringIntoViewOnFocusChange { get => (bool)GetValue(BringIntoViewOnFocusChangeProperty)!; set => SetValue(BringIntoViewOnFocusChangeProperty, value); }
-    public double HorizontalOffset { get; private set; }
-    public double VerticalOffset { get; private set; }
 
-    public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
-    {
-        HorizontalOffset = horizontalOffset ?? HorizontalOffset;
-        VerticalOffset = verticalOffset ?? VerticalOffset;
-        return true;
-    }
-
-    public static ScrollBarVisibility GetHorizontalScrollBarVisibility(DependencyObject element) => (ScrollBarVisibility)element.GetValue(HorizontalScrollBarVisibilityProperty)!;
     public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(HorizontalScrollBarVisibilityProperty, value);
-    public static ScrollBarVisibility GetVerticalScrollBarVisibility(DependencyObject element) => (ScrollBarVisibility)element.GetValue(VerticalScrollBarVisibilityProperty)!;
     public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(VerticalScrollBarVisibilityProperty, value);
-    public static bool GetBringIntoViewOnFocusChange(DependencyObject element) => (bool)element.GetValue(BringIntoViewOnFocusChangeProperty)!;
     public static void SetBringIntoViewOnFocusChange(DependencyObject element, bool value) => element.SetValue(BringIntoViewOnFocusChangeProperty, value);
 }
 
@@ -560,7 +540,6 @@ public static partial class ToolTipService
 {
     public static DependencyProperty ToolTipProperty { get; } = DependencyProperty.RegisterAttached("ToolTip", typeof(object), typeof(ToolTipService), null);
 
-    public static object? GetToolTip(DependencyObject element) => element.GetValue(ToolTipProperty);
     public static void SetToolTip(DependencyObject element, object? value) => element.SetValue(ToolTipProperty, value);
 }
 
@@ -575,7 +554,6 @@ public sealed partial class TextBlock : FrameworkElement
     public static DependencyProperty TextAlignmentProperty { get; } = DependencyProperty.Register(nameof(TextAlignment), typeof(TextAlignment), typeof(TextBlock), new PropertyMetadata(TextAlignment.Left));
     public static DependencyProperty HorizontalTextAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalTextAlignment), typeof(TextAlignment), typeof(TextBlock), new PropertyMetadata(TextAlignment.Left));
     public static DependencyProperty MaxLinesProperty { get; } = DependencyProperty.Register(nameof(MaxLines), typeof(int), typeof(TextBlock), new PropertyMetadata(0));
-    public static DependencyProperty IsTextSelectionEnabledProperty { get; } = DependencyProperty.Register(nameof(IsTextSelectionEnabled), typeof(bool), typeof(TextBlock), new PropertyMetadata(false));
 
     public TextBlock() => Inlines = new InlineCollection(this);
 
@@ -586,7 +564,6 @@ public sealed partial class TextBlock : FrameworkElement
     public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty)!; set => SetValue(TextAlignmentProperty, value); }
     public TextAlignment HorizontalTextAlignment { get => (TextAlignment)GetValue(HorizontalTextAlignmentProperty)!; set => SetValue(HorizontalTextAlignmentProperty, value); }
     public int MaxLines { get => (int)GetValue(MaxLinesProperty)!; set => SetValue(MaxLinesProperty, value); }
-    public bool IsTextSelectionEnabled { get => (bool)GetValue(IsTextSelectionEnabledProperty)!; set => SetValue(IsTextSelectionEnabledProperty, value); }
 
     internal override string? ScreenText
     {
@@ -627,13 +604,8 @@ public partial class TextBox : Control
     public InputScope? InputScope { get => (InputScope?)GetValue(InputScopeProperty); set => SetValue(InputScopeProperty, value); }
     public CandidateWindowAlignment DesiredCandidateWindowAlignment { get => (CandidateWindowAlignment)GetValue(DesiredCandidateWindowAlignmentProperty)!; set => SetValue(DesiredCandidateWindowAlignmentProperty, value); }
     public int SelectionStart { get; set; }
-    public int SelectionLength { get; set; }
 
     public event TextChangedEventHandler? TextChanged;
-
-    public void Select(int start, int length) => (SelectionStart, SelectionLength) = (start, length);
-
-    public void SelectAll() => Select(0, Text.Length);
 
     internal override bool ShowsTemplate => false;
     internal override string? ScreenText => Text;
@@ -691,14 +663,10 @@ public sealed partial class Image : FrameworkElement
 public partial class ProgressBar : RangeBase
 {
     public static DependencyProperty IsIndeterminateProperty { get; } = DependencyProperty.Register(nameof(IsIndeterminate), typeof(bool), typeof(ProgressBar), new PropertyMetadata(false));
-    public static DependencyProperty ShowErrorProperty { get; } = DependencyProperty.Register(nameof(ShowError), typeof(bool), typeof(ProgressBar), new PropertyMetadata(false));
-    public static DependencyProperty ShowPausedProperty { get; } = DependencyProperty.Register(nameof(ShowPaused), typeof(bool), typeof(ProgressBar), new PropertyMetadata(false));
 
     public ProgressBar() => Maximum = 100;
 
     public bool IsIndeterminate { get => (bool)GetValue(IsIndeterminateProperty)!; set => SetValue(IsIndeterminateProperty, value); }
-    public bool ShowError { get => (bool)GetValue(ShowErrorProperty)!; set => SetValue(ShowErrorProperty, value); }
-    public bool ShowPaused { get => (bool)GetValue(ShowPausedProperty)!; set => SetValue(ShowPausedProperty, value); }
 
     internal override string? ScreenText => IsIndeterminate ? "busy" : $"{Value}/{Maximum}";
 }
@@ -732,11 +700,9 @@ public partial class PersonPicture : Control
 {
     public static DependencyProperty DisplayNameProperty { get; } = DependencyProperty.Register(nameof(DisplayName), typeof(string), typeof(PersonPicture), new PropertyMetadata(""));
     public static DependencyProperty InitialsProperty { get; } = DependencyProperty.Register(nameof(Initials), typeof(string), typeof(PersonPicture), new PropertyMetadata(""));
-    public static DependencyProperty ProfilePictureProperty { get; } = DependencyProperty.Register(nameof(ProfilePicture), typeof(ImageSource), typeof(PersonPicture), null);
 
     public string DisplayName { get => (string)GetValue(DisplayNameProperty)!; set => SetValue(DisplayNameProperty, value); }
     public string Initials { get => (string)GetValue(InitialsProperty)!; set => SetValue(InitialsProperty, value); }
-    public ImageSource? ProfilePicture { get => (ImageSource?)GetValue(ProfilePictureProperty); set => SetValue(ProfilePictureProperty, value); }
 
     internal override bool ShowsTemplate => false;
     internal override string? ScreenText => DisplayName.Length > 0 ? DisplayName : Initials.Length > 0 ? Initials : null;
@@ -746,7 +712,7 @@ public interface IAnimatedVisualSource
 {
 }
 
-/// <summary>Plays an animation; with no renderer it only records that it plays.</summary>
+/// <summary>Shows an animation; with no renderer it only holds its source.</summary>
 public sealed partial class AnimatedVisualPlayer : FrameworkElement
 {
     public static DependencyProperty SourceProperty { get; } = DependencyProperty.Register(nameof(Source), typeof(IAnimatedVisualSource), typeof(AnimatedVisualPlayer), null);
@@ -754,15 +720,6 @@ public sealed partial class AnimatedVisualPlayer : FrameworkElement
 
     public IAnimatedVisualSource? Source { get => (IAnimatedVisualSource?)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
     public bool AutoPlay { get => (bool)GetValue(AutoPlayProperty)!; set => SetValue(AutoPlayProperty, value); }
-    public bool IsPlaying { get; private set; }
-
-    public Task PlayAsync(double fromProgress, double toProgress, bool looped)
-    {
-        IsPlaying = looped;
-        return Task.CompletedTask;
-    }
-
-    public void Stop() => IsPlaying = false;
 }
 
 /// <summary>The framework's own control resources; empty here (keys fall back where callers look them up).</summary>

@@ -31,7 +31,6 @@ public partial class Timeline : DependencyObject
 {
     public Duration Duration { get; set; }
     public TimeSpan? BeginTime { get; set; }
-    public bool AutoReverse { get; set; }
 
     public event EventHandler<object>? Completed;
 
@@ -98,10 +97,6 @@ public sealed partial class Storyboard : Timeline
         foreach (var (target, dp) in _applied)
             target.SetLayerValue(dp, AnimatedLayer, DependencyProperty.UnsetValue);
         _applied.Clear();
-    }
-
-    public void SkipToFill()
-    {
     }
 
     /// <summary>"Opacity", "(UIElement.Opacity)", "(UIElement.RenderTransform).(TranslateTransform.X)"...</summary>

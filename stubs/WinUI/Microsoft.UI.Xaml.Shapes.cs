@@ -8,12 +8,10 @@ public partial class Shape : FrameworkElement
 {
     public static DependencyProperty FillProperty { get; } = DependencyProperty.Register(nameof(Fill), typeof(Brush), typeof(Shape), null);
     public static DependencyProperty StrokeProperty { get; } = DependencyProperty.Register(nameof(Stroke), typeof(Brush), typeof(Shape), null);
-    public static DependencyProperty StrokeThicknessProperty { get; } = DependencyProperty.Register(nameof(StrokeThickness), typeof(double), typeof(Shape), new PropertyMetadata(1.0));
     public static DependencyProperty StretchProperty { get; } = DependencyProperty.Register(nameof(Stretch), typeof(Stretch), typeof(Shape), new PropertyMetadata(Stretch.None));
 
     public Brush? Fill { get => (Brush?)GetValue(FillProperty); set => SetValue(FillProperty, value); }
     public Brush? Stroke { get => (Brush?)GetValue(StrokeProperty); set => SetValue(StrokeProperty, value); }
-    public double StrokeThickness { get => (double)GetValue(StrokeThicknessProperty)!; set => SetValue(StrokeThicknessProperty, value); }
     public Stretch Stretch { get => (Stretch)GetValue(StretchProperty)!; set => SetValue(StretchProperty, value); }
 }
 

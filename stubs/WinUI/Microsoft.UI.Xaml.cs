@@ -81,8 +81,6 @@ public sealed partial class DependencyProperty
     internal PropertyMetadata Metadata { get; }
     internal object? DefaultValue { get; }
 
-    public PropertyMetadata GetMetadata(Type forType) => Metadata;
-
     public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata? typeMetadata)
         => Add(new DependencyProperty(name, propertyType, ownerType, typeMetadata, attached: false));
 
@@ -1072,9 +1070,6 @@ public partial struct GridLength : IEquatable<GridLength>
 
     public double Value { get; }
     public GridUnitType GridUnitType { get; }
-    public bool IsAuto => GridUnitType == GridUnitType.Auto;
-    public bool IsStar => GridUnitType == GridUnitType.Star;
-    public bool IsAbsolute => GridUnitType == GridUnitType.Pixel;
     public static GridLength Auto => new(1, GridUnitType.Auto);
 
     internal static GridLength Parse(string s)

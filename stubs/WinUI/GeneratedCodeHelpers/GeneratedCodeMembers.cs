@@ -45,12 +45,9 @@ namespace Microsoft.UI.Xaml.Input
 
 namespace Microsoft.UI.Xaml.Controls
 {
-	/// <summary>Chooses an item container's style by item.</summary>
+	/// <summary>Chooses an item container's style by item (none is asked for here).</summary>
 	public partial class StyleSelector
 	{
-		public Style? SelectStyle(object? item, DependencyObject? container) => SelectStyleCore(item, container);
-
-		protected virtual Style? SelectStyleCore(object? item, DependencyObject? container) => null;
 	}
 
 	public partial class ItemsControl
@@ -70,9 +67,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public static DependencyProperty IsHorizontalRailEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsHorizontalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
 		public static DependencyProperty IsVerticalRailEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsVerticalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
 
-		public static bool GetIsHorizontalRailEnabled(DependencyObject element) => (bool)element.GetValue(IsHorizontalRailEnabledProperty)!;
 		public static void SetIsHorizontalRailEnabled(DependencyObject element, bool value) => element.SetValue(IsHorizontalRailEnabledProperty, value);
-		public static bool GetIsVerticalRailEnabled(DependencyObject element) => (bool)element.GetValue(IsVerticalRailEnabledProperty)!;
 		public static void SetIsVerticalRailEnabled(DependencyObject element, bool value) => element.SetValue(IsVerticalRailEnabledProperty, value);
 	}
 
@@ -82,8 +77,6 @@ namespace Microsoft.UI.Xaml.Controls
 
 		/// <summary>Marks the element of a template that takes focus for the control.</summary>
 		public static void SetIsTemplateFocusTarget(FrameworkElement element, bool value) => element.SetValue(IsTemplateFocusTargetProperty, value);
-
-		public static bool GetIsTemplateFocusTarget(FrameworkElement element) => (bool)element.GetValue(IsTemplateFocusTargetProperty)!;
 	}
 
 	public partial class ContentPresenter
@@ -96,11 +89,9 @@ namespace Microsoft.UI.Xaml.Controls
 
 namespace Microsoft.UI.Xaml.Media.Animation
 {
-	/// <summary>The curve of a spline key frame.</summary>
+	/// <summary>The curve of a spline key frame (a theme resource; animations finish at once here).</summary>
 	public sealed partial class KeySpline : DependencyObject
 	{
-		public Windows.Foundation.Point ControlPoint1 { get; set; }
-		public Windows.Foundation.Point ControlPoint2 { get; set; }
 	}
 
 	public partial struct KeyTime

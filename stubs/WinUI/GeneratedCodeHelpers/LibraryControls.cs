@@ -21,11 +21,8 @@ namespace Microsoft.UI.Xaml.Controls
 		public bool IsOpen { get => (bool)GetValue(IsOpenProperty)!; set => SetValue(IsOpenProperty, value); }
 	}
 
-	/// <summary>An app bar with primary and secondary (overflow) commands.</summary>
 	public partial class CommandBar : AppBar
 	{
-		public IList<DependencyObject> PrimaryCommands { get; } = new List<DependencyObject>();
-		public IList<DependencyObject> SecondaryCommands { get; } = new List<DependencyObject>();
 	}
 
 	/// <summary>A command bar's button: an icon and a label.</summary>
@@ -90,18 +87,16 @@ namespace Microsoft.UI.Xaml.Media
 		public double CenterY { get => (double)GetValue(CenterYProperty)!; set => SetValue(CenterYProperty, value); }
 	}
 
-	/// <summary>Scale, skew, rotation and translation in one transform.</summary>
+	/// <summary>Scale and translation in one transform.</summary>
 	public sealed partial class CompositeTransform : Transform
 	{
 		public static DependencyProperty ScaleXProperty { get; } = DependencyProperty.Register(nameof(ScaleX), typeof(double), typeof(CompositeTransform), new PropertyMetadata(1.0));
 		public static DependencyProperty ScaleYProperty { get; } = DependencyProperty.Register(nameof(ScaleY), typeof(double), typeof(CompositeTransform), new PropertyMetadata(1.0));
-		public static DependencyProperty RotationProperty { get; } = DependencyProperty.Register(nameof(Rotation), typeof(double), typeof(CompositeTransform), new PropertyMetadata(0.0));
 		public static DependencyProperty TranslateXProperty { get; } = DependencyProperty.Register(nameof(TranslateX), typeof(double), typeof(CompositeTransform), new PropertyMetadata(0.0));
 		public static DependencyProperty TranslateYProperty { get; } = DependencyProperty.Register(nameof(TranslateY), typeof(double), typeof(CompositeTransform), new PropertyMetadata(0.0));
 
 		public double ScaleX { get => (double)GetValue(ScaleXProperty)!; set => SetValue(ScaleXProperty, value); }
 		public double ScaleY { get => (double)GetValue(ScaleYProperty)!; set => SetValue(ScaleYProperty, value); }
-		public double Rotation { get => (double)GetValue(RotationProperty)!; set => SetValue(RotationProperty, value); }
 		public double TranslateX { get => (double)GetValue(TranslateXProperty)!; set => SetValue(TranslateXProperty, value); }
 		public double TranslateY { get => (double)GetValue(TranslateYProperty)!; set => SetValue(TranslateYProperty, value); }
 	}

@@ -21,17 +21,12 @@ namespace Uno.UI
 
 	public static class FrameworkElementHelper
 	{
-		private static readonly ConditionalWeakTable<object, string> s_baseUris = new();
 		private static readonly ConditionalWeakTable<object, List<object>> s_references = new();
 
-		/// <summary>The address of the file an element was built from; relative addresses in it read against it.</summary>
+		/// <summary>The address of the file an element was built from: nothing reads it back here.</summary>
 		public static void SetBaseUri(object element, string? uri)
 		{
-			if (uri != null)
-				s_baseUris.AddOrUpdate(element, uri);
 		}
-
-		public static string? GetBaseUri(object element) => s_baseUris.TryGetValue(element, out var uri) ? uri : null;
 
 		/// <summary>Keeps <paramref name="reference"/> (a builder and its handlers) alive as long as <paramref name="owner"/>.</summary>
 		public static void AddObjectReference(object owner, object reference)

@@ -5,11 +5,11 @@
 namespace Microsoft.UI.Xaml
 {
 	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-	public sealed class XamlResourceAttribute(string xmlns, string path, string type) : Attribute
+	public sealed class XamlResourceAttribute : Attribute
 	{
-		public string Xmlns { get; } = xmlns;
-		public string Path { get; } = path;
-		public string Type { get; } = type;
+		public XamlResourceAttribute(string xmlns, string path, string type)
+		{
+		}
 	}
 }
 

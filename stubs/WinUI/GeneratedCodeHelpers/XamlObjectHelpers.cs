@@ -80,8 +80,6 @@ namespace Microsoft.UI.Xaml
 				element.Name = name;
 		}
 
-		public void UnregisterName(string name) => _names.Remove(name);
-
 		public object? FindName(string name) => _names.TryGetValue(name, out var element) ? element : null;
 	}
 
@@ -91,14 +89,7 @@ namespace Microsoft.UI.Xaml
 	{
 		private Func<UIElement?>? _builder;
 
-		public ElementStub()
-		{
-		}
-
 		public ElementStub(Func<UIElement?> builder) => _builder = builder;
-
-		/// <summary>What to build; set by generated code when it is not given to the constructor.</summary>
-		public Func<UIElement?>? ContentBuilder { get => _builder; set => _builder = value; }
 
 		/// <summary>The element built in the placeholder's place, once built.</summary>
 		public UIElement? Materialized { get; private set; }
