@@ -1,37 +1,24 @@
 // The members the reactive library's generator adds to each model it makes a bindable view model
-// for: the link back to that view model (kept beside the model, so a record's equality and its
-// copies do not carry it) and disposal with it (the model's states).
-using System.Runtime.CompilerServices;
+// for: the link back to that view model (which the view model sets; nothing here reads it, so it is
+// not kept) and disposal with it (the model's states).
 using Uno.Extensions.Reactive.Core;
 
 namespace SalesApp.Presentation
 {
 	internal static class BindableModels
 	{
-		private static readonly ConditionalWeakTable<object, object> ViewModels = new();
-
-		internal static object? ViewModelOf(object model) => ViewModels.TryGetValue(model, out var viewModel) ? viewModel : null;
-
-		internal static void Link(object model, object? viewModel)
-		{
-			if (viewModel is null)
-				ViewModels.Remove(model);
-			else
-				ViewModels.AddOrUpdate(model, viewModel);
-		}
-
 		internal static ValueTask DisposeAsync(object model) => SourceContext.GetOrCreate(model).DisposeAsync();
 	}
 
 	partial record MainModel
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record DealModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync()
 		{
 			Dispose();
@@ -41,25 +28,25 @@ namespace SalesApp.Presentation
 
 	partial record NotificationsModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record QuickCreateModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record InventoryModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record WebViewModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 }
@@ -70,31 +57,31 @@ namespace SalesApp.Models
 
 	partial record ActivityModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record TimelineModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record InterestedUnitModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record NotificationModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 
 	partial record UnitModel : IAsyncDisposable
 	{
-		public object? __reactiveBindableViewModel { get => BindableModels.ViewModelOf(this); set => BindableModels.Link(this, value); }
+		public object? __reactiveBindableViewModel { set { } }
 		public ValueTask DisposeAsync() => BindableModels.DisposeAsync(this);
 	}
 }
