@@ -10,24 +10,13 @@ using System.Text;
 using System.Xml.Linq;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.Text;
+using static UIStandIn.XamlNamespaces;
 
 namespace XamlGenerator
 {
     [Generator(LanguageNames.CSharp)]
     public sealed class XamlClassGenerator : IIncrementalGenerator
     {
-        internal const string XamlNamespace = "http://schemas.microsoft.com/winfx/2006/xaml";
-        internal const string PresentationNamespace = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
-
-        /// <summary>CLR namespaces the default (presentation) XML namespace stands for, searched in order.</summary>
-        internal static readonly string[] PresentationClrNamespaces =
-        {
-            "Microsoft.UI.Xaml.Controls", "Microsoft.UI.Xaml", "Microsoft.UI.Xaml.Controls.Primitives",
-            "Microsoft.UI.Xaml.Media", "Microsoft.UI.Xaml.Shapes", "Microsoft.UI.Xaml.Documents",
-            "Microsoft.UI.Xaml.Media.Animation", "Microsoft.UI.Xaml.Media.Imaging", "Microsoft.UI.Xaml.Data",
-            "Microsoft.UI.Xaml.Input", "Windows.UI",
-        };
-
         static readonly HashSet<string> TemplateElements = new HashSet<string> { "DataTemplate", "ControlTemplate", "ItemsPanelTemplate" };
 
         static readonly DiagnosticDescriptor BadXaml = new DiagnosticDescriptor(
@@ -135,17 +124,7 @@ namespace XamlGenerator
             var local = name.LocalName;
             if (local.Contains("."))
                 return null; // a property element
-            IEnumerable<string> namespaces;
-            var xmlns = name.NamespaceName;
-            if (xmlns == PresentationNamespace)
-                namespaces = PresentationClrNamespaces;
-            else if (xmlns.StartsWith("using:"))
-                namespaces = new[] { xmlns.Substring(6) };
-            else if (xmlns.StartsWith("clr-namespace:"))
-                namespaces = new[] { xmlns.Substring(14).Split(';')[0] };
-            else
-                return null;
-            foreach (var ns in namespaces)
+            foreach (var ns in ClrNamespacesOf(name.NamespaceName))
             {
                 if (compilation.GetTypeByMetadataName(ns + "." + local) != null)
                     return "global::" + ns + "." + local;
