@@ -104,6 +104,7 @@ public class DueBillViewerTests
     [Fact]
     public async Task Viewer_downloads_the_document_and_shows_it_under_its_name()
     {
+        await Screen.ToUIThread();
         var server = new Server(HttpStatusCode.OK, [1, 2, 3]);
         var dialog = Screen.Show(new Presentation.Dialogs.DueBillViewerDialog("http://crm.test/opportunities(1)/telririo_duebill/$value", "bill.pdf", new HttpClient(server)));
         var viewer = await Until(() => Screen.Descendants(dialog).OfType<WebView2>().SingleOrDefault(v => v.Source != null));
@@ -117,6 +118,7 @@ public class DueBillViewerTests
     [Fact]
     public async Task Viewer_says_so_when_the_document_cannot_be_had()
     {
+        await Screen.ToUIThread();
         var dialog = Screen.Show(new Presentation.Dialogs.DueBillViewerDialog("http://crm.test/x", "bill.pdf", new HttpClient(new Server(HttpStatusCode.NotFound, []))));
         await Until(() => Screen.Text(dialog).Contains("could not be loaded") ? dialog : null);
     }

@@ -1,4 +1,6 @@
+using System.Collections.Concurrent;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Input;
 
@@ -34,6 +36,43 @@ internal static class Screen
         foreach (var child in children.ToList())
             foreach (var descendant in Descendants(child))
                 yield return descendant;
+    }
+
+    /// <summary>
+    /// Awaited first by a test whose views are fed in the background: the rest of the test runs on one
+    /// thread that stands for the UI thread, so what the view models made there tell the views runs
+    /// there too, in order, between the test's steps (the test framework's context would run each on a
+    /// pool thread, at the same time as the test and the others).
+    /// </summary>
+    public static UIThread ToUIThread() => default;
+
+    public readonly struct UIThread : INotifyCompletion
+    {
+        private static readonly Context Loop = new();
+
+        public UIThread GetAwaiter() => this;
+
+        public bool IsCompleted => SynchronizationContext.Current == Loop;
+
+        public void OnCompleted(Action continuation) => Loop.Post(_ => continuation(), null);
+
+        public void GetResult()
+        {
+        }
+
+        private sealed class Context : SynchronizationContext
+        {
+            private readonly BlockingCollection<Action> _work = [];
+
+            public Context() => new Thread(() =>
+            {
+                SetSynchronizationContext(this);
+                foreach (var work in _work.GetConsumingEnumerable())
+                    work();
+            }) { IsBackground = true, Name = "UI thread" }.Start();
+
+            public override void Post(SendOrPostCallback d, object? state) => _work.Add(() => d(state));
+        }
     }
 
     public static void Tap(UIElement element)

@@ -23,6 +23,7 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
     [Fact]
     public async Task Main_page_lists_the_deals_it_searches_and_opens_the_tapped_one()
     {
+        await Screen.ToUIThread();
         var page = Screen.Show(new MainPage { DataContext = new MainViewModel(crm.Get<IDealService>(), _navigator) });
         await Until(() => Screen.Text(page).Contains("Lena Ortiz"));
 
@@ -37,6 +38,7 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
     [Fact]
     public async Task Deal_page_shows_the_deal_its_view_model_loads()
     {
+        await Screen.ToUIThread();
         var viewModel = new DealViewModel(new DealSearchModel(Data.MarcusReed, "Marcus Reed", DealStage.Working, DateTime.Now, null!, null), _messenger,
             crm.Get<IDealService>(), crm.Get<IActivityService>(), crm.Get<IUserContext>(), crm.Get<IUserService>(), _navigator, new InlineDispatcher(),
             crm.Get<ILogger<DealModel>>(), new InventoryModel(crm.Get<IInventoryService>(), _messenger));
@@ -48,6 +50,7 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
     [Fact]
     public async Task Quick_create_shows_the_form_errors_and_creates_the_lead_once_filled_in()
     {
+        await Screen.ToUIThread();
         var viewModel = new QuickCreateViewModel(_navigator, crm.Get<ILeadService>(), crm.Get<IMetadataService>(), _messenger, crm.Get<ILogger<QuickCreateModel>>());
         var page = Screen.Show(new QuickCreatePage { DataContext = viewModel });
         TextBox Box(string placeholder) => Screen.Descendants(page).OfType<TextBox>().Single(b => b.PlaceholderText == placeholder);
@@ -75,6 +78,7 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
     [Fact]
     public async Task Email_page_offers_the_customer_addresses_and_sends()
     {
+        await Screen.ToUIThread();
         var deal = await crm.Get<IDealService>().GetDeal(Data.JaneCooper, CancellationToken.None);
         var viewModel = new EmailViewModel(crm.Get<IActivityService>(), new InventoryModel(crm.Get<IInventoryService>(), _messenger), new EmailNavigationData(deal),
             new InlineDispatcher(), _navigator, crm.Get<ILogger<EmailModel>>(), _messenger);
