@@ -80,7 +80,7 @@ public class MessageTests
 	{
 		public List<(string, int)> Processed { get; } = [];
 
-		protected override TimeSpan? GetThrottleTime((string Key, int N) item) => item.Key == "now" ? null : TimeSpan.FromMilliseconds(200);
+		protected override TimeSpan? GetThrottleTime((string Key, int N) item) => item.Key == "now" ? null : TimeSpan.FromMilliseconds(1000);
 
 		protected override bool AreThrottledItemsEquivalent((string Key, int N) existingItem, (string Key, int N) newItem) => existingItem.Key == newItem.Key;
 
