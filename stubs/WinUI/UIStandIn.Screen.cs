@@ -2,7 +2,8 @@
 // The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
 // is printed as indented text, one line per element that shows something. Commands are read from
 // standard input, one a line: click <name or shown text>, type <name> <text>,
-// select <name> <index>, dump, quit. At the end of input the program quits.
+// select <name> <index>, dump, quit. At the end of input the program quits. While a device asks
+// (the file picker, the camera), the screen shows its question and the next line is the answer.
 using System.Collections.Concurrent;
 using System.Text;
 using Microsoft.UI.Dispatching;
@@ -20,6 +21,7 @@ internal static class Screen
     private static readonly ConcurrentQueue<string?> s_input = new();
     private static volatile bool s_dirty;
     private static bool s_quit;
+    private static (string Question, TaskCompletionSource<string> Answer)? s_asking;
 
     internal static void Invalidate() => s_dirty = true;
 
@@ -53,6 +55,27 @@ internal static class Screen
     /// <summary>A line from a device the program drove (a launched address, a phone call).</summary>
     internal static void Report(string line) => Console.Out.WriteLine("! " + line);
 
+    /// <summary>A device's question (a picker, a camera): the screen shows it, and the next input line answers it.</summary>
+    internal static Task<string> Ask(string question)
+    {
+        s_asking = (question, new TaskCompletionSource<string>());
+        Invalidate();
+        return s_asking.Value.Answer.Task;
+    }
+
+    /// <summary>An input line: the answer to the open question, else a command.</summary>
+    internal static void Input(string line)
+    {
+        if (s_asking is not { } asking)
+        {
+            Command(line.Trim());
+            return;
+        }
+        s_asking = null;
+        Invalidate();
+        asking.Answer.SetResult(line.Trim());
+    }
+
     /// <summary>The UI loop: runs queued work; once idle, prints the screen if it changed, then takes the next command.</summary>
     internal static void Run(Action start)
     {
@@ -78,7 +101,7 @@ internal static class Screen
             {
                 if (line == null)
                     break;
-                Execute(() => Command(line.Trim()));
+                Execute(() => Input(line));
                 idle = 0;
             }
         }
@@ -123,6 +146,8 @@ internal static class Screen
         output.WriteLine("----");
         foreach (var root in Roots())
             Print(output, root, 0);
+        if (s_asking is { } asking)
+            output.WriteLine(asking.Question);
         output.Flush();
     }
 
@@ -209,7 +234,7 @@ internal static class Screen
         return space < 0 ? (s, "") : (s[..space], s[(space + 1)..].Trim());
     }
 
-    private static void Say(string message)
+    internal static void Say(string message)
     {
         Console.Out.WriteLine("? " + message);
         Console.Out.Flush();

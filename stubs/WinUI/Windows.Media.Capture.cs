@@ -1,5 +1,6 @@
-// Stands in for the platform's camera capture (Windows.Media.Capture): headless, there is no
-// camera, so every capture ends as a cancelled one (no file); the screen device says so.
+// Stands in for the platform's camera capture (Windows.Media.Capture): there is no camera, so the
+// input device takes its place, as for the file picker: the next input line is the path of a
+// photo on this machine (an empty line cancels: no file).
 namespace Windows.Media.Capture;
 
 public enum CameraCaptureUIMode { PhotoOrVideo, Photo, Video }
@@ -7,8 +8,5 @@ public enum CameraCaptureUIMode { PhotoOrVideo, Photo, Video }
 public sealed class CameraCaptureUI
 {
     public Task<Windows.Storage.StorageFile?> CaptureFileAsync(CameraCaptureUIMode mode)
-    {
-        UIStandIn.Screen.Report("take a photo: no camera here");
-        return Task.FromResult<Windows.Storage.StorageFile?>(null);
-    }
+        => Windows.Storage.Pickers.FileOpenPicker.AskForFile(nameof(CameraCaptureUI), $"take a {mode.ToString().ToLowerInvariant()}");
 }

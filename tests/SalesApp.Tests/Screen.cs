@@ -15,11 +15,17 @@ namespace SalesApp.Tests;
 /// </summary>
 internal static class Screen
 {
-    private static readonly MethodInfo TextOfMethod = typeof(UIElement).Assembly.GetType("UIStandIn.Screen")!
-        .GetMethod("TextOf", BindingFlags.NonPublic | BindingFlags.Static)!;
+    private static readonly Type Device = typeof(UIElement).Assembly.GetType("UIStandIn.Screen")!;
+    private static readonly MethodInfo TextOfMethod = Device.GetMethod("TextOf", BindingFlags.NonPublic | BindingFlags.Static)!;
 
     /// <summary>The text the screen shows for the element and what it holds, in order.</summary>
     public static string Text(UIElement element) => (string)TextOfMethod.Invoke(null, [element])!;
+
+    /// <summary>A line typed on the input device: the answer to an open file picker or camera, else a command (click, type...).</summary>
+    public static void Input(string line) => Device.GetMethod("Input", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [line]);
+
+    /// <summary>The elements the window and its dialogs show, topmost layer first.</summary>
+    public static IEnumerable<UIElement> Shown() => (IEnumerable<UIElement>)Device.GetMethod("Shown", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [])!;
 
     /// <summary>Puts the element on an active window, so that it takes its styles and builds its templates.</summary>
     public static T Show<T>(T element) where T : UIElement

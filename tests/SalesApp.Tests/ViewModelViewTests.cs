@@ -5,6 +5,7 @@ using SalesApp.Models;
 using SalesApp.Presentation;
 using SalesApp.Presentation.Controls;
 using SalesApp.Services;
+using Uno.Extensions.Reactive;
 
 namespace SalesApp.Tests;
 
@@ -90,13 +91,38 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
         to.SelectedIndex = 1;
         await Until(() => viewModel.EmailRequest.ToAddress == "jcooper@work.example.com");
         Screen.Descendants(page).OfType<TextBox>().Single().Text = "Brochure";
-        viewModel.EmailRequest.Body = "<p>Here it is.</p>";
+        // The body is typed into the editor's browser control, which hands it on as its page's message.
+        Screen.Input("type Editor <p>Here it is.</p>");
         var send = Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Send");
         await Until(() => send.IsEnabled);
         Screen.Click(send);
 
-        await Until(() => crm.Server.Store.Records("email").Any(e => (string?)e["subject"] == "Brochure"));
+        await Until(() => crm.Server.Store.Records("email").Any(e => (string?)e["subject"] == "Brochure" && ((string)e["description"]!).StartsWith("<p>Here it is.</p>")));
     }
+
+    [Fact]
+    public async Task The_due_bill_dialog_uploads_the_file_whose_path_is_typed_into_the_picker()
+    {
+        await Screen.ToUIThread();
+        var path = Path.Combine(Path.GetTempPath(), $"{Guid.NewGuid():N}", "bill.pdf");
+        Directory.CreateDirectory(Path.GetDirectoryName(path)!);
+        await File.WriteAllBytesAsync(path, [37, 80, 68, 70]);
+        var model = DealModel(Data.MarcusReed);
+        await model.Deal;
+        var uploading = model.UploadDueBillDocument();
+
+        Screen.Input("click SelectFileButton");
+        Screen.Input(path);
+        Screen.Input("click UploadButton");
+        await uploading.AsTask().WaitAsync(TimeSpan.FromSeconds(5));
+
+        Assert.Equal("bill.pdf", (await crm.Get<IDealService>().GetDeal(Data.MarcusReed, CancellationToken.None)).Tub.DueBillFileName);
+    }
+
+    private DealModel DealModel(Guid deal)
+        => new(new DealSearchModel(deal, "", DealStage.Working, DateTime.Now, null!, null), _messenger, crm.Get<IDealService>(), crm.Get<IActivityService>(),
+            crm.Get<IUserContext>(), crm.Get<IUserService>(), _navigator, new InlineDispatcher(), crm.Get<ILogger<DealModel>>(),
+            new InventoryModel(crm.Get<IInventoryService>(), _messenger));
 
     [Fact]
     public void Navigation_shell_shows_the_unread_count_on_its_header()

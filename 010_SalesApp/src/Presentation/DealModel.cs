@@ -519,7 +519,7 @@ public partial record DealModel : IDisposable
         var dialog = new LinkUnitsDialog();
         var result = await _dispatcher.ShowDialog(dialog, linkUnitsPopupModel);
         // Cancelling returns null, the same value as confirming with no unit picked.
-        if (result.Item2 != ContentDialogResult.Primary)
+        if (result.Item2 != ContentDialogResult.Secondary)
             return null;
 
         var pick = selectionHandler.SelectedUnit;
@@ -840,14 +840,14 @@ public partial record DealModel : IDisposable
         var result = await _dispatcher.ShowDialog(() => new LinkUnitsDialog { DataContext = linkUnitsPopupModel });
 
         // Handle dialog result
-        if (result.Item2 == ContentDialogResult.Primary)
+        if (result.Item2 == ContentDialogResult.Secondary)
         {
             var selectedUnits = await SelectedUnits;
             await AssociateUnitsWithDeal(selectedUnits, cancellationToken);
         }
         else
         {
-            // Any result other than Primary rolls the selection back to the snapshot.
+            // Any result other than Secondary (the submit button) rolls the selection back to the snapshot.
             await SelectedUnits.UpdateAsync(_ => originalSelection, cancellationToken);
         }
     }
