@@ -101,6 +101,24 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
     }
 
     [Fact]
+    public async Task The_unit_dialog_tags_the_units_added_in_it_on_its_submit_button()
+    {
+        await Screen.ToUIThread();
+        var model = DealModel(Data.LenaOrtiz);
+        await model.Deal;
+        var tagging = model.OpenLinkUnitsDialog();
+        await Until(() => Screen.Shown().OfType<UnitControl>().Count() > 2);
+
+        Screen.Input("click Add");
+        Screen.Input("click Add");
+        Screen.Input("click Tag to Deal");
+        await tagging.AsTask().WaitAsync(TimeSpan.FromSeconds(5));
+
+        var deal = await crm.Get<IDealService>().GetDeal(Data.LenaOrtiz, CancellationToken.None);
+        Assert.Equal(2, deal.InterestedUnits.Count);
+    }
+
+    [Fact]
     public async Task The_due_bill_dialog_uploads_the_file_whose_path_is_typed_into_the_picker()
     {
         await Screen.ToUIThread();
