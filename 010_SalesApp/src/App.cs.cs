@@ -223,7 +223,7 @@ public partial class App : Application
 
         // Navigating to Shell builds the host and shows the first route; Host stays null until
         // this await completes, so nothing may read it earlier in launch.
-        Host = await builder.NavigateAsync<Shell>();
+        Host = await builder.NavigateAsync<Shell>(initialNavigate: StartupService);
     }
 
     /// <summary>
@@ -236,6 +236,7 @@ public partial class App : Application
         views.Register(
             new ViewMap(ViewModel: typeof(ShellModel)),
             new ViewMap<LoginPage, LoginModel>(),
+            new ViewMap<NavigationShell, NavigationShellModel>(),
             new ViewMap<MainPage, MainModel>(),
             new ViewMap<InventoryPage, InventoryModel>(),
             new ViewMap<NotificationsPage, NotificationsModel>(),
@@ -249,29 +250,38 @@ public partial class App : Application
             new RouteMap("", View: views.FindByViewModel<ShellModel>(), Nested: new RouteMap[]
             {
                 new RouteMap("Login", View: views.FindByViewModel<LoginModel>(), IsDefault:true),
-                new RouteMap("Home", View: views.FindByViewModel<MainModel>()),
-                new RouteMap("Inventory", View: views.FindByViewModel<InventoryModel>()),
-                new RouteMap("Notifications", View: views.FindByViewModel<NotificationsModel>()),
-                new RouteMap("Email", View: views.FindByViewModel<EmailModel>()),
-                new RouteMap("QuickCreate", View: views.FindByViewModel<QuickCreateModel>()),
-                new RouteMap("Deal", View: views.FindByViewModel<DealModel>()),
-                new RouteMap("PowerBIWebView", View: views.FindByViewModel<WebViewModel>()),
+                // The signed-in app: the tab routes show inside the navigation shell.
+                new RouteMap("NavigationShell", View: views.FindByViewModel<NavigationShellModel>(), Nested: new RouteMap[]
+                {
+                    new RouteMap("Home", View: views.FindByViewModel<MainModel>(), IsDefault:true),
+                    new RouteMap("Inventory", View: views.FindByViewModel<InventoryModel>()),
+                    new RouteMap("Notifications", View: views.FindByViewModel<NotificationsModel>()),
+                    new RouteMap("Email", View: views.FindByViewModel<EmailModel>()),
+                    new RouteMap("QuickCreate", View: views.FindByViewModel<QuickCreateModel>()),
+                    new RouteMap("Deal", View: views.FindByViewModel<DealModel>()),
+                    new RouteMap("PowerBIWebView", View: views.FindByViewModel<WebViewModel>()),
+                }),
             })
         );
     }
 
     /// <summary>
     /// This method shows the toast service being initialised before sign-in is attempted. When
-    /// SignInAsync returns true, it navigates to login with the back stack cleared.
+    /// SignInAsync returns false, it navigates to login with the back stack cleared; once signed
+    /// in, it asks once whether this version may still run and tells the shell when it may not.
     /// </summary>
     async Task StartupService(IServiceProvider services, INavigator navigator)
     {
         services.GetRequiredService<IToastService>().Initialize();
-        if(await services.GetRequiredService<IAuthenticationManager>()
+        if(!await services.GetRequiredService<IAuthenticationManager>()
             .SignInAsync(this, navigator, CancellationToken.None))
         {
             await navigator.NavigateViewModelAsync<LoginModel>(this, qualifier: Qualifiers.ClearBackStack);
-        }           
+            return;
+        }
+        var versions = services.GetRequiredService<IVersionService>();
+        if (!await versions.IsUpToDate())
+            services.GetRequiredService<IMessenger>().Send(new VersionOutdated(await versions.GetLocalVersion(), await versions.GetServerVersion()));
     }
 
     /// <summary>

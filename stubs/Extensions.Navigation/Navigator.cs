@@ -1,7 +1,7 @@
 // Stands in for the navigation library's navigator (Uno.Extensions.Navigation): the interface the
 // app's services are handed and the navigation calls they make on it (AuthenticationManager,
-// AuthRetryPolicy). Every call becomes one NavigationRequest handed to the navigator, so a fuller
-// navigator only has to implement NavigateAsync.
+// AuthRetryPolicy). Every call becomes one NavigationRequest handed to the navigator, which only has
+// to implement NavigateAsync (Navigation.cs: a region's navigator).
 namespace Uno.Extensions.Navigation;
 
 /// <summary>Navigates a region of the app.</summary>
@@ -10,11 +10,11 @@ public interface INavigator
     Task<NavigationResponse?> NavigateAsync(NavigationRequest request);
 }
 
-/// <summary>What to navigate to: a view model type, with a qualifier and optional data.</summary>
-public record NavigationRequest(object Sender, Type? ViewModel, string Qualifier, object? Data, CancellationToken Cancellation);
+/// <summary>What to navigate to: a view model type, a route by name or what shows the data; with a qualifier and optional data.</summary>
+public record NavigationRequest(object Sender, Type? ViewModel, string Qualifier, object? Data, CancellationToken Cancellation, string? Route = null);
 
-/// <summary>The outcome of a navigation.</summary>
-public record NavigationResponse(bool Success);
+/// <summary>The outcome of a navigation, and what a dialog hands back (the button chosen).</summary>
+public record NavigationResponse(bool Success, object? Result = null);
 
 /// <summary>How a navigation treats the back stack.</summary>
 public static class Qualifiers

@@ -1,7 +1,7 @@
 // Stands in for the navigation library's navigator calls the app's models and views make
 // (Uno.Extensions.Navigation): going back, navigating by data, for a result, showing a message
-// dialog, and an element's navigator. Each becomes one NavigationRequest handed to the navigator;
-// what they lead to (routes, regions, dialogs) comes with the navigation itself.
+// dialog, and an element's navigator. Each becomes one NavigationRequest handed to the navigator,
+// which leads it to a route, a region or a dialog (Navigation.cs).
 using Microsoft.UI.Xaml;
 
 namespace Uno.Extensions.Navigation;
@@ -34,6 +34,12 @@ public static class NavigatorCalls
     public static Task<NavigationResponse?> ShowMessageDialogAsync<TResult>(this INavigator navigator, object sender, string? content = null, string? title = null)
         => navigator.NavigateAsync(new NavigationRequest(sender, null, Dialog, new MessageDialogData(title, content), default));
 
-    /// <summary>The navigator of the region <paramref name="element"/> is in: regions come with the navigation, so until then it is in none.</summary>
-    public static INavigator? Navigator(this FrameworkElement element) => null;
+    /// <summary>The navigator of the view <paramref name="element"/> is in (that of the region showing it), if any.</summary>
+    public static INavigator? Navigator(this FrameworkElement element)
+    {
+        for (DependencyObject? node = element; node != null; node = (node as FrameworkElement)?.Parent)
+            if (node.GetValue(NavigationService.NavigatorProperty) is INavigator navigator)
+                return navigator;
+        return null;
+    }
 }

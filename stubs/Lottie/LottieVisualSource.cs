@@ -1,5 +1,6 @@
 // Stand-in for the animation library's LottieVisualSource: the animation file an AnimatedVisualPlayer
-// plays, named by UriSource. There is no renderer here, so the source only keeps the file it names.
+// plays, named by UriSource. There is no renderer here, so the source only keeps the file it names
+// (which is what it reads as, for the screen).
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -15,4 +16,6 @@ public sealed class LottieVisualSource : DependencyObject, IAnimatedVisualSource
         get => (Uri?)GetValue(UriSourceProperty);
         set => SetValue(UriSourceProperty, value);
     }
+
+    public override string? ToString() => UriSource?.ToString();
 }

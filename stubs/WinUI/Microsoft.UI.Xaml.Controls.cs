@@ -712,7 +712,7 @@ public interface IAnimatedVisualSource
 {
 }
 
-/// <summary>Shows an animation; with no renderer it only holds its source.</summary>
+/// <summary>Shows an animation; with no renderer it only holds its source (and the screen names it).</summary>
 public sealed partial class AnimatedVisualPlayer : FrameworkElement
 {
     public static DependencyProperty SourceProperty { get; } = DependencyProperty.Register(nameof(Source), typeof(IAnimatedVisualSource), typeof(AnimatedVisualPlayer), null);
@@ -720,6 +720,9 @@ public sealed partial class AnimatedVisualPlayer : FrameworkElement
 
     public IAnimatedVisualSource? Source { get => (IAnimatedVisualSource?)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
     public bool AutoPlay { get => (bool)GetValue(AutoPlayProperty)!; set => SetValue(AutoPlayProperty, value); }
+
+    /// <summary>The screen shows the animation by what its source names.</summary>
+    internal override string? ScreenText => Source?.ToString();
 }
 
 /// <summary>The framework's own control resources; empty here (keys fall back where callers look them up).</summary>

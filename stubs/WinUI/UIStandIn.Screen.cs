@@ -164,7 +164,7 @@ internal static class Screen
 
     private static bool IsClickable(UIElement element)
         => element is ButtonBase or MenuFlyoutItem or Expander || element.HasTappedHandlers
-            || (element is SelectorItem && ItemsControl.ItemsControlFromItemContainer(element) is ListViewBase);
+            || (element is SelectorItem && ItemsControl.ItemsControlFromItemContainer(element) is Selector);
 
     // ---- the input device ----
 
@@ -182,7 +182,8 @@ internal static class Screen
                 s_quit = true;
                 break;
             case "click":
-                if (Find(rest, _ => true) is { } element)
+                // What can be clicked first: a caption that only reads the same stays out of the way.
+                if ((Find(rest, e => ClickTarget(e) != null, quiet: true) ?? Find(rest, _ => true)) is { } element)
                     Click(element, rest);
                 break;
             case "type":
@@ -226,22 +227,28 @@ internal static class Screen
     private static bool Matches(UIElement element, string nameOrText, StringComparison comparison = StringComparison.Ordinal)
         => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison);
 
-    private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter)
+    private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter, bool quiet = false)
     {
         var shown = Shown().Where(filter).ToArray();
         var found = shown.FirstOrDefault(e => Matches(e, nameOrText)) ?? shown.FirstOrDefault(e => Matches(e, nameOrText, StringComparison.OrdinalIgnoreCase));
-        if (found == null)
+        if (found == null && !quiet)
             Say($"nothing shown is named or reads '{nameOrText}'");
         return found;
+    }
+
+    /// <summary>The nearest clickable element at or above the one given.</summary>
+    private static UIElement? ClickTarget(UIElement element)
+    {
+        for (DependencyObject? node = element; node != null; node = node.InheritanceParent)
+            if (node is UIElement candidate && IsClickable(candidate))
+                return candidate;
+        return null;
     }
 
     /// <summary>Clicks the nearest clickable element at or above the one found: its Click and Command, a toggle, a selection, or Tapped.</summary>
     private static void Click(UIElement element, string what)
     {
-        UIElement? target = null;
-        for (DependencyObject? node = element; node != null && target == null; node = node.InheritanceParent)
-            if (node is UIElement candidate && IsClickable(candidate))
-                target = candidate;
+        var target = ClickTarget(element);
         if (target == null)
         {
             Say($"'{what}' can't be clicked");

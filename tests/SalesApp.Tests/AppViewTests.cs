@@ -16,7 +16,7 @@ public class AppViewTests
     public AppViewTests()
     {
         if (Application.Current is not App)
-            new App().InitializeComponent();
+            new App();
         TimelineType.Initialize(new TimelineTypesConfig());
     }
 

@@ -76,7 +76,7 @@ public class DialogTests
     public async Task ShowDialog_waits_for_the_dialog_and_hands_back_what_was_chosen()
     {
         if (Application.Current is not App)
-            new App().InitializeComponent();
+            new App();
         Presentation.Dialogs.DeleteDueBillDialog? shown = null;
         var showing = SalesApp.Extensions.DispatcherExtensions.ShowDialog(new InlineDispatcher(), () => shown = new Presentation.Dialogs.DeleteDueBillDialog());
         Assert.False(showing.IsCompleted);

@@ -17,7 +17,7 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
     static ViewModelViewTests()
     {
         if (Application.Current is not App)
-            new App().InitializeComponent();
+            new App();
     }
 
     [Fact]
