@@ -1,5 +1,5 @@
 // Stand-in for the app framework's dispatcher abstraction (Uno.Extensions.IDispatcher): what the
-// app's models call to run UI work on the UI thread. Its implementation comes with the app's start.
+// app's models call to run UI work on the UI thread. The hosting stand-in implements it (UIDispatcher).
 namespace Uno.Extensions;
 
 public interface IDispatcher

@@ -15,11 +15,14 @@ namespace SalesApp.Tests;
 /// </summary>
 internal static class Screen
 {
-    private static readonly MethodInfo TextOfMethod = typeof(UIElement).Assembly.GetType("UIStandIn.Screen")!
-        .GetMethod("TextOf", BindingFlags.NonPublic | BindingFlags.Static)!;
+    private static readonly Type ScreenType = typeof(UIElement).Assembly.GetType("UIStandIn.Screen")!;
+    private static readonly MethodInfo TextOfMethod = ScreenType.GetMethod("TextOf", BindingFlags.NonPublic | BindingFlags.Static)!;
 
     /// <summary>The text the screen shows for the element and what it holds, in order.</summary>
     public static string Text(UIElement element) => (string)TextOfMethod.Invoke(null, [element])!;
+
+    /// <summary>What the screen shows over the window (dialogs, flyouts, popups), in the order they opened.</summary>
+    public static List<UIElement> Overlays() => ((List<UIElement>)ScreenType.GetField("s_overlays", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!).ToList();
 
     /// <summary>Puts the element on an active window, so that it takes its styles and builds its templates.</summary>
     public static T Show<T>(T element) where T : UIElement
