@@ -1,5 +1,5 @@
 // Stands in for the navigation library (Uno.Extensions.Navigation): UseNavigation registers the app's
-// routes (their view models become services of the host) and NavigateAsync<TShell> shows the shell,
+// routes (their view models that take no navigation data become services of the host) and NavigateAsync<TShell> shows the shell,
 // makes its content control the root region and runs the initial navigation. A region shows one of
 // the nested routes of the route its view shows: the root region those of the top route (whose view
 // model becomes the shell's data context), a view's region (a content control, or a panel with
@@ -214,7 +214,7 @@ namespace Uno.Extensions
 {
     public static class NavigationHostExtensions
     {
-        /// <summary>Registers the app's views and routes; their view models become services of the host.</summary>
+        /// <summary>Registers the app's views and routes; the view models made without navigation data become services of the host.</summary>
         public static IHostBuilder UseNavigation(this IHostBuilder host, Action<IViewRegistry, IRouteRegistry> viewRouteBuilder)
             => host.ConfigureServices(services =>
             {
@@ -222,7 +222,7 @@ namespace Uno.Extensions
                 viewRouteBuilder(routes, routes);
                 services.AddSingleton(routes).AddSingleton<NavigationService>()
                     .AddSingleton(sp => sp.GetRequiredService<NavigationService>().Root?.Navigator ?? throw new InvalidOperationException("No region is shown yet."));
-                foreach (var viewModel in routes.Views.Select(v => v.ViewModel).OfType<Type>().Distinct())
+                foreach (var viewModel in routes.Views.Where(v => v.Data is null).Select(v => v.ViewModel).OfType<Type>().Distinct())
                     services.AddTransient(viewModel);
             });
 

@@ -1,6 +1,6 @@
 // Stands in for the navigation library's toolkit part (Uno.Extensions.Navigation.Toolkit):
 // UseToolkitNavigation makes a tab bar with Region.Attached part of the region its view holds:
-// selecting an item with a Region.Name navigates the region to that route, and each navigation of
+// choosing an item with a Region.Name (its Click) navigates the region to that route, and each navigation of
 // the region selects the item of the route it shows (none when no item has its name).
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
@@ -24,11 +24,12 @@ namespace Uno.Extensions.Navigation.Toolkit
             foreach (var tabBar in NavigationService.Tree(view).OfType<TabBar>().Where(RegionProperties.GetAttached))
             {
                 var following = false;
-                tabBar.SelectionChanged += (_, e) =>
-                {
-                    if (!following && e.AddedItems.FirstOrDefault() is DependencyObject item && RegionProperties.GetName(item) is { } route)
-                        _ = region.Navigator.NavigateAsync(new NavigationRequest(tabBar, null, Qualifiers.None, null, default, route));
-                };
+                foreach (var item in tabBar.Items.OfType<TabBarItem>())
+                    item.Click += (_, _) =>
+                    {
+                        if (!following && RegionProperties.GetName(item) is { } route)
+                            _ = region.Navigator.NavigateAsync(new NavigationRequest(tabBar, null, Qualifiers.None, null, default, route));
+                    };
                 region.Navigated += route =>
                 {
                     following = true;
