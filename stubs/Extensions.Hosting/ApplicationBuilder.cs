@@ -22,17 +22,15 @@ namespace Uno.Extensions.Hosting
     /// <summary>Collects the host's configuration for an application, and the window it shows.</summary>
     public interface IApplicationBuilder
     {
-        Application App { get; }
         Window Window { get; }
         IApplicationBuilder Configure(Func<IHostBuilder, IHostBuilder> configureHost);
         IHost Build();
     }
 
-    internal sealed class ApplicationBuilder(Application app, string[] args) : IApplicationBuilder
+    internal sealed class ApplicationBuilder(string[] args) : IApplicationBuilder
     {
         private readonly List<Func<IHostBuilder, IHostBuilder>> _configure = [];
 
-        public Application App { get; } = app;
         public Window Window { get; } = new();
 
         public IApplicationBuilder Configure(Func<IHostBuilder, IHostBuilder> configureHost)
@@ -89,6 +87,6 @@ namespace Uno.Extensions
     {
         /// <summary>The builder of the application's host; the launch arguments are its command line.</summary>
         public static IApplicationBuilder CreateBuilder(this Application app, LaunchActivatedEventArgs? args)
-            => new ApplicationBuilder(app, (args?.Arguments ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries));
+            => new ApplicationBuilder((args?.Arguments ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries));
     }
 }

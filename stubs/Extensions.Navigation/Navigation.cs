@@ -76,7 +76,7 @@ namespace Uno.Extensions.Navigation
                     return new NavigationResponse(false);
                 var view = route == target
                     ? region.Show(route, request.Data, request.Qualifier is Qualifiers.Root or Qualifiers.ClearBackStack)
-                    : region.Current?.Route == route ? region.Current.Value.View : region.Show(route, null, false);
+                    : region.Show(route, null, false);
                 region = route.Nested.Count > 0 ? RegionOf(view, route) : null;
             }
             if (region is { Current: null } && region.Owner?.Default is { } first)

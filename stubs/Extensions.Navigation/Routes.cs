@@ -24,8 +24,10 @@ public interface IRouteRegistry
 }
 
 /// <summary>A registered route, with the route it is nested in.</summary>
-internal sealed record RouteNode(RouteMap Map, RouteNode? Parent)
+internal sealed class RouteNode(RouteMap map, RouteNode? parent)
 {
+    public RouteMap Map { get; } = map;
+    public RouteNode? Parent { get; } = parent;
     public List<RouteNode> Nested { get; } = [];
     public string Path => Map.Path;
     public ViewMap? View => Map.View;
