@@ -18,6 +18,7 @@ internal static class Screen
 {
     private const int PollMilliseconds = 20, SettleMilliseconds = 100, MaxWaitMilliseconds = 2000;
     private static readonly List<UIElement> s_overlays = new();
+    private static readonly Dictionary<UIElement, Window?> s_overlayWindows = new();
     private static readonly ConcurrentQueue<string?> s_input = new();
     private static volatile bool s_dirty;
     private static bool s_quit;
@@ -30,13 +31,14 @@ internal static class Screen
     {
         s_overlays.Remove(overlay);
         s_overlays.Add(overlay);
+        s_overlayWindows[overlay] = Window.Current;
         overlay.SetLiveRoot(true);
         Invalidate();
     }
 
     internal static void Close(UIElement overlay)
     {
-        if (s_overlays.Remove(overlay))
+        if (s_overlays.Remove(overlay) && s_overlayWindows.Remove(overlay))
             overlay.SetLiveRoot(false);
         Invalidate();
     }
@@ -131,12 +133,14 @@ internal static class Screen
 
     // ---- the screen ----
 
+    /// <summary>The window's content and what shows over it, each overlay on the window current when it opened.</summary>
     private static IEnumerable<UIElement> Roots()
     {
-        var dialog = s_overlays.FindLastIndex(o => o is ContentDialog);
+        var overlays = s_overlays.Where(o => s_overlayWindows[o] == Window.Current).ToList();
+        var dialog = overlays.FindLastIndex(o => o is ContentDialog);
         if (dialog >= 0)
-            return s_overlays.Skip(dialog);
-        return (Window.Current?.Content is { } content ? new[] { content } : []).Concat(s_overlays);
+            return overlays.Skip(dialog);
+        return (Window.Current?.Content is { } content ? new[] { content } : []).Concat(overlays);
     }
 
     private static void Print()

@@ -27,6 +27,8 @@ public sealed class StartTests : IAsyncLifetime
     public async Task DisposeAsync()
     {
         _app?.Host?.Dispose();
+        // The app has ended: the next tests get one that was never launched (StageChip reads the current app's host).
+        _ = new App();
         Environment.SetEnvironmentVariable("AppConfig__DynamicsUrl", null);
         Environment.SetEnvironmentVariable("EntraConfig__Authority", null);
         await _crm.DisposeAsync();
