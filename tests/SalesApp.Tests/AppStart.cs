@@ -1,0 +1,52 @@
+using System.Reflection;
+using CrmServer;
+using Microsoft.UI.Xaml;
+
+namespace SalesApp.Tests;
+
+/// <summary>
+/// A test that starts the app as App.OnLaunched runs it (its host, settings, services and routes), against
+/// the CRM stand-in in process: the settings' addresses are pointed at it as a user would, by environment
+/// variables. Each test starts its own CRM (its own data) and its own app.
+/// </summary>
+public abstract class AppStart : IAsyncLifetime
+{
+    protected RunningCrmServer Crm { get; private set; } = null!;
+    private App? _app;
+
+    public virtual async Task InitializeAsync()
+    {
+        Crm = await CrmServerHost.StartAsync();
+        Environment.SetEnvironmentVariable("AppConfig__DynamicsUrl", Crm.Url);
+        Environment.SetEnvironmentVariable("EntraConfig__Authority", Crm.Url + "oauth2/");
+    }
+
+    public async Task DisposeAsync()
+    {
+        _app?.Host?.Dispose();
+        // The app has ended: the next tests get one that was never launched (StageChip reads the current app's host).
+        _ = new App();
+        Environment.SetEnvironmentVariable("AppConfig__DynamicsUrl", null);
+        Environment.SetEnvironmentVariable("EntraConfig__Authority", null);
+        await Crm.DisposeAsync();
+    }
+
+    /// <summary>Starts the app on the test's UI thread (await <see cref="Screen.ToUIThread"/> first); its window.</summary>
+    protected Window Launch()
+    {
+        _app = new App();
+        typeof(App).GetMethod("OnLaunched", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(_app, [null]);
+        return Window.Current!;
+    }
+
+    protected static async Task Until(Func<bool> probe)
+    {
+        for (var i = 0; i < 500; i++)
+        {
+            if (probe())
+                return;
+            await Task.Delay(20);
+        }
+        throw new TimeoutException();
+    }
+}
