@@ -2,8 +2,10 @@
 // The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
 // is printed as indented text, one line per element that shows something. Commands are read from
 // standard input, one a line: click <name or shown text>, type <name> <text>,
-// select <name> <index>, dump, quit. At the end of input the program quits. While a device asks
-// (the file picker, the camera), the screen shows its question and the next line is the answer.
+// select <name> <index>, dump, quit (a box or list without a name goes by its placeholder, a box
+// also by the caption before it).
+// At the end of input the program quits. While a device asks (the file picker, the camera), the
+// screen shows its question and the next line is the answer.
 using System.Collections.Concurrent;
 using System.Text;
 using Microsoft.UI.Dispatching;
@@ -217,11 +219,12 @@ internal static class Screen
                 break;
             case "type":
                 var (name, text) = Split(rest);
-                if (!Shown().Any(e => Matches(e, name) && e.AcceptText(text)))
+                if (!Shown().Any(e => Matches(e, name) && e.AcceptText(text)) && !TypeByLabel(rest))
                     Say($"nothing named '{name}' takes text");
                 break;
             case "select":
-                var (target, index) = Split(rest);
+                var at = rest.LastIndexOf(' ');
+                var (target, index) = at < 0 ? (rest, "") : (rest[..at], rest[(at + 1)..]);
                 if (!int.TryParse(index, out var i))
                     Say("select <name> <index>");
                 else if (Find(target, e => e is Selector) is Selector selector)
@@ -254,7 +257,29 @@ internal static class Screen
     }
 
     private static bool Matches(UIElement element, string nameOrText, StringComparison comparison = StringComparison.Ordinal)
-        => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison);
+        => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison)
+            || string.Equals(Placeholder(element), nameOrText, comparison);
+
+    /// <summary>
+    /// Types into a box without a name, found by its placeholder or else by the caption shown just
+    /// before it (spaces and all): the text follows the label.
+    /// </summary>
+    private static bool TypeByLabel(string line)
+    {
+        static string? After(string line, string? label)
+            => string.IsNullOrEmpty(label) ? null : line == label ? "" : line.StartsWith(label + " ", StringComparison.Ordinal) ? line[(label.Length + 1)..] : null;
+        var shown = Shown().ToList();
+        if (shown.FirstOrDefault(e => After(line, Placeholder(e)) != null) is { } box)
+            return box.AcceptText(After(line, Placeholder(box))!);
+        for (var i = 0; i < shown.Count; i++)
+            if (After(line, shown[i].ScreenText?.Trim()) is { } text && shown.Skip(i + 1).FirstOrDefault(e => e is TextBox or AutoSuggestBox) is { } next)
+                return next.AcceptText(text);
+        return false;
+    }
+
+    /// <summary>The placeholder a box or list shows while empty, by which one without a name is found.</summary>
+    private static string? Placeholder(UIElement element)
+        => element switch { TextBox box => box.PlaceholderText, ComboBox list => list.PlaceholderText, AutoSuggestBox box => box.PlaceholderText, _ => null };
 
     private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter, bool quiet = false)
     {
@@ -265,11 +290,14 @@ internal static class Screen
         return found;
     }
 
-    /// <summary>The nearest clickable element at or above the one given.</summary>
+    /// <summary>
+    /// The nearest clickable element at or above the one given, inside its flyout (not the button
+    /// that opened it); an expander is clicked on its header, not its content.
+    /// </summary>
     private static UIElement? ClickTarget(UIElement element)
     {
-        for (DependencyObject? node = element; node != null; node = node.InheritanceParent)
-            if (node is UIElement candidate && IsClickable(candidate))
+        for (DependencyObject? node = element, from = null; node is not null and not FlyoutBase; from = node, node = node.InheritanceParent)
+            if (node is UIElement candidate && IsClickable(candidate) && !(candidate is Expander expander && from != null && from == expander.Content))
                 return candidate;
         return null;
     }
@@ -277,7 +305,7 @@ internal static class Screen
     /// <summary>Clicks the nearest clickable element at or above the one found: its Click and Command, a toggle, a selection, or Tapped.</summary>
     private static void Click(UIElement element, string what)
     {
-        var target = ClickTarget(element);
+        var target = ClickTarget(element) ?? CaptionedToggle(element);
         if (target == null)
         {
             Say($"'{what}' can't be clicked");
@@ -310,6 +338,10 @@ internal static class Screen
                 break;
         }
     }
+
+    /// <summary>A check box without content of its own, clicked through the caption just after it in its panel.</summary>
+    private static UIElement? CaptionedToggle(UIElement caption)
+        => caption.InheritanceParent is Panel panel && panel.Children.IndexOf(caption) is > 0 and var i && panel.Children[i - 1] is ToggleButton { Content: null } toggle ? toggle : null;
 
     /// <summary>A click outside an open flyout or light-dismiss popup closes it.</summary>
     private static void LightDismiss(UIElement clicked)

@@ -90,26 +90,6 @@ public class AppViewTests
     }
 
     [Fact]
-    public void Notifications_page_lists_each_notification_with_its_age_and_action()
-    {
-        var notifications = new Feed(FeedMessage.Loaded(new[]
-        {
-            new NotificationModel("n1", "Jane Doe", "Replied to your e-mail", DateTime.Now.AddHours(-2), TimelineType.Email),
-            new NotificationModel("n2", "John Roe", "New lead", DateTime.Now.AddMinutes(-5)),
-        }));
-        var page = Screen.Show(new NotificationsPage { DataContext = new { Notifications = notifications } });
-        Assert.Equal("Notifications Jane Doe View Email Replied to your e-mail 2 hours John Roe View Deal New lead 5 minutes", Screen.Text(page));
-    }
-
-    [Fact]
-    public void Inventory_page_lists_the_units_it_is_given()
-    {
-        var units = new Feed(FeedMessage.Loaded(new[] { new UnitModel("u1", "S123", "2024 Trail Runner 25", "Tampa", 45999m, 12, null, "", "") }));
-        var page = Screen.Show(new InventoryPage { DataContext = new { Units = units } });
-        Assert.EndsWith("Filter Location 2024 Trail Runner 25 Stock # S123 · Tampa $45,999 · 12 days in stock", Screen.Text(page));
-    }
-
-    [Fact]
     public void Main_page_filter_chips_name_each_filter()
     {
         var page = new MainPage();

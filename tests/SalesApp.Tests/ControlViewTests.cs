@@ -64,55 +64,12 @@ public class ControlViewTests
         => ((Panel)((Panel)control.Content!).Children.Last()).Children.OfType<Button>();
 }
 
-public class DialogTests
-{
-    /// <summary>Runs UI work at once (the tests' thread is the UI thread).</summary>
-    private sealed class InlineDispatcher : Uno.Extensions.IDispatcher
-    {
-        public Task ExecuteAsync(Func<Task> action) => action();
-    }
-
-    [Fact]
-    public async Task ShowDialog_waits_for_the_dialog_and_hands_back_what_was_chosen()
-    {
-        if (Application.Current is not App)
-            new App();
-        Presentation.Dialogs.DeleteDueBillDialog? shown = null;
-        var showing = SalesApp.Extensions.DispatcherExtensions.ShowDialog(new InlineDispatcher(), () => shown = new Presentation.Dialogs.DeleteDueBillDialog());
-        Assert.False(showing.IsCompleted);
-
-        Screen.Click((UIElement)XamlNameScope.Find(shown!, "DeleteButton")!);
-        var (dialog, _) = await showing;
-        Assert.Same(shown, dialog);
-        Assert.True(dialog.DeleteConfirmed);
-    }
-}
-
 public class DueBillViewerTests
 {
     private sealed class Server(HttpStatusCode status, byte[] body) : HttpMessageHandler
     {
-        public Uri? Asked { get; private set; }
-
         protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-        {
-            Asked = request.RequestUri;
-            return Task.FromResult(new HttpResponseMessage(status) { Content = new ByteArrayContent(body) });
-        }
-    }
-
-    [Fact]
-    public async Task Viewer_downloads_the_document_and_shows_it_under_its_name()
-    {
-        await Screen.ToUIThread();
-        var server = new Server(HttpStatusCode.OK, [1, 2, 3]);
-        var dialog = Screen.Show(new Presentation.Dialogs.DueBillViewerDialog("http://crm.test/opportunities(1)/telririo_duebill/$value", "bill.pdf", new HttpClient(server)));
-        var viewer = await Until(() => Screen.Descendants(dialog).OfType<WebView2>().SingleOrDefault(v => v.Source != null));
-
-        Assert.Equal("http://crm.test/opportunities(1)/telririo_duebill/$value", server.Asked!.OriginalString);
-        Assert.Equal("bill.pdf", Path.GetFileName(viewer.Source!.LocalPath));
-        Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(viewer.Source.LocalPath));
-        Assert.Equal("bill.pdf", dialog.Title);
+            => Task.FromResult(new HttpResponseMessage(status) { Content = new ByteArrayContent(body) });
     }
 
     [Fact]

@@ -1,6 +1,6 @@
-using System.Collections.Concurrent;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Input;
 
@@ -23,6 +23,9 @@ internal static class Screen
 
     /// <summary>A line typed on the input device: the answer to an open file picker or camera, else a command (click, type...).</summary>
     public static void Input(string line) => Device.GetMethod("Input", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [line]);
+
+    /// <summary>Whether a device (the file picker, the camera) waits for its line.</summary>
+    public static bool Asking => Device.GetField("s_asking", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null) != null;
 
     /// <summary>The elements the window and its dialogs show, topmost layer first.</summary>
     public static IEnumerable<UIElement> Shown() => (IEnumerable<UIElement>)Device.GetMethod("Shown", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [])!;
@@ -66,18 +69,29 @@ internal static class Screen
         {
         }
 
+        /// <summary>Runs the work posted to it on the thread's own framework queue, as the app's UI thread does (toasts are shown through it).</summary>
         private sealed class Context : SynchronizationContext
         {
-            private readonly BlockingCollection<Action> _work = [];
+            private readonly DispatcherQueue _queue;
 
-            public Context() => new Thread(() =>
+            public Context()
             {
-                SetSynchronizationContext(this);
-                foreach (var work in _work.GetConsumingEnumerable())
-                    work();
-            }) { IsBackground = true, Name = "UI thread" }.Start();
+                DispatcherQueue? queue = null;
+                var ready = new ManualResetEventSlim();
+                new Thread(() =>
+                {
+                    SetSynchronizationContext(this);
+                    queue = (DispatcherQueue)Activator.CreateInstance(typeof(DispatcherQueue), nonPublic: true)!;
+                    ready.Set();
+                    var take = typeof(DispatcherQueue).GetMethod("TryTake", BindingFlags.NonPublic | BindingFlags.Instance)!;
+                    for (var next = new object?[] { null, Timeout.Infinite }; (bool)take.Invoke(queue, next)!;)
+                        ((Action)next[0]!)();
+                }) { IsBackground = true, Name = "UI thread" }.Start();
+                ready.Wait();
+                _queue = queue!;
+            }
 
-            public override void Post(SendOrPostCallback d, object? state) => _work.Add(() => d(state));
+            public override void Post(SendOrPostCallback d, object? state) => _queue.TryEnqueue(() => d(state));
         }
     }
 

@@ -865,9 +865,8 @@ public partial record DealModel : IDisposable
     private async ValueTask AssociateUnitsWithDeal(IImmutableList<UnitModel> units, CancellationToken cancellationToken = default)
     {
         var deal = await Deal;
-        // Returns without calling the service when the list is empty, including when
-        // RemoveInterestedUnit has no units left to send.
-        if (deal is null || units.Count == 0)
+        // An empty list is sent too: it untags the deal's last units.
+        if (deal is null)
             return;
 
         if (await IsBusy) return;
