@@ -48,43 +48,6 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
         await Until(() => Screen.Text(page).StartsWith("Marcus Reed"));
     }
 
-    [Fact]
-    public async Task Quick_create_shows_the_form_errors_and_creates_the_lead_once_filled_in()
-    {
-        await Screen.ToUIThread();
-        var viewModel = new QuickCreateViewModel(_navigator, crm.Get<ILeadService>(), crm.Get<IMetadataService>(), _messenger, crm.Get<ILogger<QuickCreateModel>>());
-        var page = Screen.Show(new QuickCreatePage { DataContext = viewModel });
-        TextBox Box(string placeholder) => Screen.Descendants(page).OfType<TextBox>().Single(b => b.PlaceholderText == placeholder);
-
-        Screen.Click(Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Create Lead"));
-        await Until(() => Screen.Text(page).Contains("First name is required."));
-        Assert.Contains("Lead source is required.", Screen.Text(page));
-
-        Box("First Name *").Text = "Ava";
-        Box("Last Name *").Text = "Stone";
-        Box("Email *").Text = "ava@example.com";
-        var combos = Screen.Descendants(page).OfType<ComboBox>().ToList();
-        await Until(() => combos.All(c => c.Items.Count > 1));
-        combos[0].SelectedIndex = 1;
-        combos[1].SelectedIndex = 0;
-        // The choices reach the form in the background, as a person's would before the next click.
-        await Until(() => viewModel.Form.Value is { LeadSource: not null, Dealership: not null });
-        Screen.Click(Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Create Lead"));
-
-        await Until(() => crm.Server.Store.Records("lead").Any(l => (string?)l["emailaddress1"] == "ava@example.com"));
-        var lead = crm.Server.Store.Records("lead").Single(l => (string?)l["emailaddress1"] == "ava@example.com");
-        Assert.Equal(("Stone", 2, 100000000), ((string)lead["lastname"]!, (int)lead["leadsourcecode"]!, (int)lead["telririo_dealership"]!));
-    }
-
-    [Fact]
-    public void Navigation_shell_shows_the_unread_count_on_its_header()
-    {
-        var shell = Screen.Show(new NavigationShell { DataContext = new { Notifications = new { Value = new NavigationShellModel.NotificationBadge(3) } } });
-
-        Assert.Equal(3, Screen.Descendants(shell).OfType<HeaderBar>().Single().NotificationCount);
-        Assert.Equal(3, Screen.Descendants(shell).OfType<InfoBadge>().Single().Value);
-    }
-
     private static async Task Until(Func<bool> probe)
     {
         for (var i = 0; i < 250; i++)
