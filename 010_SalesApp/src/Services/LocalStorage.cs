@@ -10,7 +10,7 @@ namespace SalesApp.Services;
 public class LocalStorage : ILocalStorage
 {
     private readonly string _path = Path.Combine(
-        Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SalesApp", "localstorage.json");
+        Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "SalesApp", "localstorage.json");
     private readonly ConcurrentDictionary<string, JsonElement> _values;
     private readonly ILogger<LocalStorage> _logger;
 
