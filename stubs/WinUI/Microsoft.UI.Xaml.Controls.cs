@@ -591,7 +591,7 @@ public partial class TextBox : Control
     public static DependencyProperty InputScopeProperty { get; } = DependencyProperty.Register(nameof(InputScope), typeof(InputScope), typeof(TextBox), null);
     public static DependencyProperty DesiredCandidateWindowAlignmentProperty { get; } = DependencyProperty.Register(nameof(DesiredCandidateWindowAlignment), typeof(CandidateWindowAlignment), typeof(TextBox), null);
 
-    public string Text { get => (string)GetValue(TextProperty)!; set => SetValue(TextProperty, value); }
+    public string Text { get => (string?)GetValue(TextProperty) ?? ""; set => SetValue(TextProperty, value); }
     public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty)!; set => SetValue(PlaceholderTextProperty, value); }
     public Brush? PlaceholderForeground { get => (Brush?)GetValue(PlaceholderForegroundProperty); set => SetValue(PlaceholderForegroundProperty, value); }
     public object? Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
@@ -632,6 +632,12 @@ public sealed partial class PathIcon : IconElement
     public static DependencyProperty DataProperty { get; } = DependencyProperty.Register(nameof(Data), typeof(Geometry), typeof(PathIcon), null);
 
     public Geometry? Data { get => (Geometry?)GetValue(DataProperty); set => SetValue(DataProperty, value); }
+
+    /// <summary>The screen names a path icon, as a symbol icon by its symbol, by the key of the application's resource its path came from.</summary>
+    internal override string? ScreenText => Data?.Data is { } data && KeyOf(Application.Current?.Resources, data) is { } key ? $"[{key}]" : null;
+
+    private static object? KeyOf(ResourceDictionary? resources, string data)
+        => resources == null ? null : resources.FirstOrDefault(r => r.Value as string == data).Key ?? resources.MergedDictionaries.Select(m => KeyOf(m, data)).FirstOrDefault(k => k != null);
 }
 
 public sealed partial class SymbolIcon : IconElement

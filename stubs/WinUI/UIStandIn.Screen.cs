@@ -1,7 +1,7 @@
 // Stands in for the screen and the input device (the stand-in's own plumbing, not framework API).
 // The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
 // is printed as indented text, one line per element that shows something. Commands are read from
-// standard input, one a line: click <name or shown text>, type <name> <text>,
+// standard input, one a line: click <name or shown text>, type <name, text or placeholder> <text>,
 // select <name> <index>, dump, quit. At the end of input the program quits. While a device asks
 // (the file picker, the camera), the screen shows its question and the next line is the answer.
 using System.Collections.Concurrent;
@@ -216,9 +216,10 @@ internal static class Screen
                     Click(element, rest);
                 break;
             case "type":
-                var (name, text) = Split(rest);
-                if (!Shown().Any(e => Matches(e, name) && e.AcceptText(text)))
-                    Say($"nothing named '{name}' takes text");
+                // The name is the most leading words that name a shown element taking text (a name, its text or placeholder).
+                var words = rest.Split(' ');
+                if (!Enumerable.Range(1, words.Length).Reverse().Any(n => Shown().Any(e => Matches(e, string.Join(' ', words[..n])) && e.AcceptText(string.Join(' ', words[n..])))))
+                    Say($"nothing named '{words[0]}' takes text");
                 break;
             case "select":
                 var (target, index) = Split(rest);
@@ -254,7 +255,8 @@ internal static class Screen
     }
 
     private static bool Matches(UIElement element, string nameOrText, StringComparison comparison = StringComparison.Ordinal)
-        => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison);
+        => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison)
+            || (element is TextBox box && string.Equals(box.PlaceholderText, nameOrText, comparison));
 
     private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter, bool quiet = false)
     {

@@ -98,7 +98,7 @@ public class AppViewTests
             new NotificationModel("n2", "John Roe", "New lead", DateTime.Now.AddMinutes(-5)),
         }));
         var page = Screen.Show(new NotificationsPage { DataContext = new { Notifications = notifications } });
-        Assert.Equal("Notifications Jane Doe View Email Replied to your e-mail 2 hours John Roe View Deal New lead 5 minutes", Screen.Text(page));
+        Assert.Equal("Notifications Jane Doe [Icon_Close] View Email Replied to your e-mail 2 hours John Roe [Icon_Close] View Deal New lead 5 minutes", Screen.Text(page));
     }
 
     [Fact]
@@ -106,7 +106,7 @@ public class AppViewTests
     {
         var units = new Feed(FeedMessage.Loaded(new[] { new UnitModel("u1", "S123", "2024 Trail Runner 25", "Tampa", 45999m, 12, null, "", "") }));
         var page = Screen.Show(new InventoryPage { DataContext = new { Units = units } });
-        Assert.EndsWith("Filter Location 2024 Trail Runner 25 Stock # S123 · Tampa $45,999 · 12 days in stock", Screen.Text(page));
+        Assert.EndsWith("Filter [Icon_Chevron_Down] Location [Icon_Chevron_Down] 2024 Trail Runner 25 Stock # S123 · Tampa $45,999 · 12 days in stock", Screen.Text(page));
     }
 
     [Fact]

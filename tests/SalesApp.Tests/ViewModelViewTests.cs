@@ -93,7 +93,7 @@ public class ViewModelViewTests(CrmFixture crm) : IClassFixture<CrmFixture>
         Screen.Descendants(page).OfType<TextBox>().Single().Text = "Brochure";
         // The body is typed into the editor's browser control, which hands it on as its page's message.
         Screen.Input("type Editor <p>Here it is.</p>");
-        var send = Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b) == "Send");
+        var send = Screen.Descendants(page).OfType<Button>().Single(b => Screen.Text(b).EndsWith("Send"));
         await Until(() => send.IsEnabled);
         Screen.Click(send);
 
