@@ -1,8 +1,9 @@
 // Stands in for the toolkit control library's attached properties (Uno.Toolkit.UI.*Extensions):
 // a navigation bar's main command, a tab bar item's click behaviour, and selection on an items
-// repeater (tapping an item's element selects its item).
+// repeater (tapping an item's element selects its item; toggle button items show whether theirs is).
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Input;
 
 namespace Uno.Toolkit.UI;
@@ -52,22 +53,40 @@ public static class ItemsRepeaterExtensions
 	public static void SetIncrementalLoadingThreshold(DependencyObject element, double value) => element.SetValue(IncrementalLoadingThresholdProperty, value);
 	public static void SetDataFetchSize(DependencyObject element, double value) => element.SetValue(DataFetchSizeProperty, value);
 
-	/// <summary>A repeater that selects listens to taps on its items' elements.</summary>
+	/// <summary>A repeater that selects listens to taps on its items' elements (a click on a button item is its tap) and shows which are selected.</summary>
 	private static void Track(DependencyObject element)
 	{
-		if (element is not ItemsRepeater repeater || (bool)repeater.GetValue(s_trackedProperty)!)
+		if (element is not ItemsRepeater repeater)
 			return;
-		repeater.SetValue(s_trackedProperty, true);
-		repeater.Tapped += (_, e) => OnTapped(repeater, e);
+		if (!(bool)repeater.GetValue(s_trackedProperty)!)
+		{
+			repeater.SetValue(s_trackedProperty, true);
+			repeater.Tapped += (_, e) => OnTapped(repeater, e.OriginalSource);
+			repeater.ElementPrepared += (_, e) =>
+			{
+				if (e.Element is ButtonBase button)
+					button.Click += (_, _) => OnTapped(repeater, button);
+				ShowSelection(repeater);
+			};
+		}
+		ShowSelection(repeater);
+	}
+
+	/// <summary>A toggle button item is checked while its item is the selected one.</summary>
+	private static void ShowSelection(ItemsRepeater repeater)
+	{
+		for (var i = 0; repeater.TryGetElement(i) is { } element; i++)
+			if (element is ToggleButton toggle)
+				toggle.IsChecked = Equals(toggle.DataContext, GetSelectedItem(repeater));
 	}
 
 	/// <summary>The tapped item becomes the selected one; tapping the selected item again clears the selection unless one is required.</summary>
-	private static void OnTapped(ItemsRepeater repeater, TappedRoutedEventArgs e)
+	private static void OnTapped(ItemsRepeater repeater, object? source)
 	{
 		var mode = GetSelectionMode(repeater);
 		if (mode == ItemsSelectionMode.None)
 			return;
-		DependencyObject? node = e.OriginalSource as DependencyObject;
+		DependencyObject? node = source as DependencyObject;
 		while (node is FrameworkElement element && element.Parent != repeater)
 			node = element.Parent;
 		if (node is not FrameworkElement itemElement)

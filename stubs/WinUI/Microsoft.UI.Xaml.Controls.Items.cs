@@ -299,6 +299,11 @@ public partial class StackLayout : VirtualizingLayout
     public double Spacing { get => (double)GetValue(SpacingProperty)!; set => SetValue(SpacingProperty, value); }
 }
 
+public sealed class ItemsRepeaterElementPreparedEventArgs(UIElement element)
+{
+    public UIElement Element { get; } = element;
+}
+
 /// <summary>Builds an element per item of ItemsSource from ItemTemplate, the item as its data context.</summary>
 public partial class ItemsRepeater : FrameworkElement
 {
@@ -316,6 +321,8 @@ public partial class ItemsRepeater : FrameworkElement
     public Layout? Layout { get => (Layout?)GetValue(LayoutProperty); set => SetValue(LayoutProperty, value); }
 
     public UIElement? TryGetElement(int index) => index >= 0 && index < _elements.Count ? _elements[index] : null;
+
+    public event TypedEventHandler<ItemsRepeater, ItemsRepeaterElementPreparedEventArgs>? ElementPrepared;
 
     private void OnItemsSourceChanged(object? source)
     {
@@ -342,6 +349,7 @@ public partial class ItemsRepeater : FrameworkElement
                 element.SetValue(DataContextProperty, item);
             _elements.Add(element);
             AddChild(element);
+            ElementPrepared?.Invoke(this, new ItemsRepeaterElementPreparedEventArgs(element));
         }
         Screen.Invalidate();
     }
