@@ -44,7 +44,7 @@ public partial record Deal(Guid Id, Guid? BpfInstanceId, DealStage Stage, DateTi
     public bool CanMoveTo(DealStage nextStage) => nextStage switch
     {
         _ when nextStage == DealStage.Working => IsReachable is true,
-        _ when nextStage == DealStage.InTub => Tub?.CalendaredUnit is not null,
+        _ when nextStage == DealStage.InTub => !string.IsNullOrEmpty(Tub?.CalendaredUnit),
         _ => nextStage != DealStage.Capped 
     };
 }

@@ -81,11 +81,10 @@ namespace SalesApp.Presentation
 
 		private static void BindStageIcon(PathIcon icon, string stage)
 		{
-			// Each stage icon takes three bindings from one converter, chosen by a "Kind|Stage"
-			// parameter such as "Icon|Working". Data and Foreground bind to the whole Deal, while
-			// Margin binds to Deal.Stage.
-			icon.SetBinding(PathIcon.DataProperty, new Binding { Path = new PropertyPath("Deal"), Converter = DealStageConverter, ConverterParameter = "Icon|" + stage });
-			icon.SetBinding(IconElement.ForegroundProperty, new Binding { Path = new PropertyPath("Deal"), Converter = DealStageConverter, ConverterParameter = "Stroke|" + stage });
+			// Each stage icon takes three bindings to Deal.Stage from one converter, chosen by a
+			// "Kind|Stage" parameter such as "Icon|Working".
+			icon.SetBinding(PathIcon.DataProperty, new Binding { Path = new PropertyPath("Deal.Stage"), Converter = DealStageConverter, ConverterParameter = "Icon|" + stage });
+			icon.SetBinding(IconElement.ForegroundProperty, new Binding { Path = new PropertyPath("Deal.Stage"), Converter = DealStageConverter, ConverterParameter = "Stroke|" + stage });
 			icon.SetBinding(FrameworkElement.MarginProperty, new Binding { Path = new PropertyPath("Deal.Stage"), Converter = DealStageConverter, ConverterParameter = "IconMargin|" + stage });
 		}
 	}

@@ -303,11 +303,7 @@ namespace SalesApp.Presentation
 					// precedence over a style setter, so the stage colour always wins over the
 					// style's own background.
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(@__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "FilledTonalButtonStyle", isThemeResourceExtension:false, isHotReloadSupported:false, context: GlobalStaticResources.__ParseContext_);
-					// The binding path is the whole Deal object, not a stage property on it. The
-					// colour is recomputed only when Deal itself is replaced or raises a change
-					// for "Deal". A change to a stage inside the same Deal object leaves the
-					// button colour as it was.
-					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|Assigned") });
+					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal.Stage"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|Assigned") });
 					Uno.UI.FrameworkElementHelper.SetBaseUri(@__p1, __baseUri_DealPage_7a171b8ff704b2359cd977d4ad8baa0d);
 					@__p1.CreationComplete();
 				}
@@ -320,7 +316,7 @@ namespace SalesApp.Presentation
 					// This button uses the same converter and parameter format with the stage
 					// "Working". Only the stage part of the parameter differs between the four
 					// buttons.
-					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|Working") });
+					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal.Stage"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|Working") });
 					Uno.UI.FrameworkElementHelper.SetBaseUri(@__p1, __baseUri_DealPage_7a171b8ff704b2359cd977d4ad8baa0d);
 					@__p1.CreationComplete();
 				}
@@ -333,7 +329,7 @@ namespace SalesApp.Presentation
 					// The stage text "In Tub" contains a space. It must match the converter's
 					// spelling exactly, space included, or this button never gets its stage
 					// colour.
-					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|In Tub") });
+					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal.Stage"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|In Tub") });
 					Uno.UI.FrameworkElementHelper.SetBaseUri(@__p1, __baseUri_DealPage_7a171b8ff704b2359cd977d4ad8baa0d);
 					@__p1.CreationComplete();
 				}
@@ -346,7 +342,7 @@ namespace SalesApp.Presentation
 					// "Capped" is the last of the four stages. The buttons pass Assigned, Working,
 					// In Tub and Capped in that fixed order. Adding a stage means adding a button
 					// with its own parameter, because nothing here builds the buttons from a list.
-					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|Capped") });
+					@__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding() { Path = (Microsoft.UI.Xaml.PropertyPath) ("Deal.Stage"), Converter = (Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DealStageUnifiedConverter", typeof(Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.__ParseContext_), ConverterParameter = (object)("Background|Capped") });
 					Uno.UI.FrameworkElementHelper.SetBaseUri(@__p1, __baseUri_DealPage_7a171b8ff704b2359cd977d4ad8baa0d);
 					@__p1.CreationComplete();
 				}

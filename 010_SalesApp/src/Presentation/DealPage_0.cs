@@ -13,10 +13,9 @@ namespace SalesApp.Presentation
             {
                 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding()
                 {
-                    // Binds to the whole Deal rather than Deal.Stage, so the icon is only
-                    // recomputed when the Deal object itself is replaced, not when only its Stage
-                    // changes.
-                    Path = (global::Microsoft.UI.Xaml.PropertyPath)"Deal",
+                    // Binds to Deal.Stage: the page's Deal is the deal's bindable, whose Stage
+                    // tells when it changes.
+                    Path = (global::Microsoft.UI.Xaml.PropertyPath)"Deal.Stage",
                     Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
                         "DealStageUnifiedConverter",
                         typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
@@ -27,19 +26,15 @@ namespace SalesApp.Presentation
                 // return a Brush for the "Stroke" request.
                 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding()
                 {
-                    Path = (global::Microsoft.UI.Xaml.PropertyPath)"Deal",
+                    Path = (global::Microsoft.UI.Xaml.PropertyPath)"Deal.Stage",
                     Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
                         "DealStageUnifiedConverter",
                         typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
                         context: GlobalStaticResources.__ParseContext_)!,
                     ConverterParameter = "Stroke|Capped"
                 });
-                // Unlike the two bindings above, this one binds to Deal.Stage. It therefore reacts
-                // to stage changes that the Data and Foreground bindings do not see.
                 __p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding()
                 {
-                    // The converter gets a Stage value here but a Deal value in the other two
-                    // bindings, so it has to handle both input types.
                     Path = (global::Microsoft.UI.Xaml.PropertyPath)"Deal.Stage",
                     Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
                         "DealStageUnifiedConverter",
