@@ -399,6 +399,8 @@ public partial class Expander : ContentControl
 
     internal void Toggle() => SetCurrentValue(IsExpandedProperty, !IsExpanded);
 
+    internal UIElement? HeaderChild => _header?.Child;
+
     internal override bool ShowsTemplate => false;
     internal override string? ScreenText => _header?.Text;
     internal override string? ScreenState => IsExpanded ? "(expanded)" : "(collapsed)";

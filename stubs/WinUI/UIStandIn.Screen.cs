@@ -267,12 +267,13 @@ internal static class Screen
         return found;
     }
 
-    /// <summary>The nearest clickable element at or above the one given.</summary>
+    /// <summary>The nearest clickable element at or above the one given (an expander only from its header, not its content).</summary>
     private static UIElement? ClickTarget(UIElement element)
     {
-        for (DependencyObject? node = element; node != null; node = node.InheritanceParent)
+        DependencyObject? from = null;
+        for (DependencyObject? node = element; node != null; (from, node) = (node, node.InheritanceParent))
             if (node is UIElement candidate && IsClickable(candidate))
-                return candidate;
+                return candidate is Expander expander && from != null && from != expander.HeaderChild ? null : candidate;
         return null;
     }
 
