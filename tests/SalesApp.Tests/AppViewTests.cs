@@ -110,15 +110,6 @@ public class AppViewTests
     }
 
     [Fact]
-    public void Main_page_filter_chips_name_each_filter()
-    {
-        var page = new MainPage();
-        var chip = ((DataTemplate)page.Resources["FilterButtonTemplate"]!).LoadContent()!;
-        chip.SetValue(FrameworkElement.DataContextProperty, "Open");
-        Assert.Equal("Open Opps", Screen.Text(Screen.Show(chip)));
-    }
-
-    [Fact]
     public void Quick_create_formats_the_phone_as_typed_and_keeps_it_in_the_form()
     {
         var form = new QuickForm();

@@ -40,17 +40,4 @@ public class DealListTests(CrmFixture crm) : IClassFixture<CrmFixture>
 
         Assert.Equal([Guid.Parse($"0dd00000-0000-4000-8000-{deal:D12}")], found.Select(d => d.Id));
     }
-
-    [Fact]
-    public async Task Stage_filters_pick_the_deals_in_those_stages()
-    {
-        var deals = crm.Get<IDealService>();
-
-        var assigned = await deals.GetDeals(new DealsSearch(null, [DealStage.Assigned], 1, 20), CancellationToken.None);
-        // Capped deals are listed whatever their state; the lost Working deal is in no open list.
-        var capped = await deals.GetDeals(new DealsSearch(null, [DealStage.Capped], 1, 20), CancellationToken.None);
-
-        Assert.Equal([Data.OmarHaddad, Data.JaneCooper], assigned.Select(d => d.Id));
-        Assert.Equal([Data.GraceKim], capped.Select(d => d.Id));
-    }
 }

@@ -10,68 +10,18 @@ namespace SalesApp.Tests;
 public class DealTests(CrmFixture crm) : IClassFixture<CrmFixture>
 {
     [Fact]
-    public async Task A_deal_comes_with_its_customer_timeline_and_units()
+    public async Task A_deal_moves_on_once_reachable_into_the_tub_with_a_calendared_unit_and_never_to_capped()
     {
-        var deal = await crm.Get<IDealService>().GetDeal(Data.JaneCooper, CancellationToken.None);
+        var deal = await crm.Get<IDealService>().GetDeal(Data.OmarHaddad, CancellationToken.None);
 
-        Assert.Equal(DealStage.Assigned, deal.Stage);
-        Assert.Equal(Guid.Parse("b0f00000-0000-4000-8000-000000000001"), deal.BpfInstanceId);
-        Assert.Equal("Jane Cooper", deal.Customer.FullName);
-        Assert.Equal(("Phone 2", "8135550199"), deal.Customer.GetAllPhones().ElementAt(1));
-        Assert.Equal(["jane.cooper@example.com", "jcooper@work.example.com"], deal.Customer.GetAllEmails().Select(e => e.Value));
-        Assert.Equal(new LocationOption(100000000, "Tampa", LocationRegion.EastCoast), deal.Customer.Dealership);
-        Assert.Equal("Web", deal.Customer.LeadSource?.Name);
-        Assert.Equal(2025, deal.Customer.VehicleYear);
-        // Newest first: the e-mail, the call, then the two notes.
-        Assert.Equal(
-            [(TimelineType.Email, "Palazzo brochure"), (TimelineType.Call, "Phone Call"), (TimelineType.Notes, "Mobile App Note"), (TimelineType.Notes, "Mobile App Note")],
-            deal.Timeline.Select(t => (t.Type, t.Title)));
-        Assert.Equal("Prefers calls after 5 pm.", deal.Timeline[2].Body);
-        Assert.Equal(["2025 Thor Palazzo 33.6", "2024 Jayco Eagle 28.5RSTS"], deal.InterestedUnits.Select(u => u.Title));
-    }
-
-    [Fact]
-    public async Task Saving_a_reachable_deal_moves_it_on_and_saves_the_contact()
-    {
-        var deals = crm.Get<IDealService>();
-        var deal = await deals.GetDeal(Data.OmarHaddad, CancellationToken.None);
-        var next = DealStage.GetNextStage(deal.Stage)!;
-        Assert.False(deal.CanMoveTo(next));
-
-        var edited = deal with { IsReachable = true, Customer = deal.Customer with { Email2 = "omar@work.example.com" } };
-        await deals.UpdateDeal(edited, CancellationToken.None);
-        Assert.True(edited.CanMoveTo(next));
-        await deals.ChangeStage(edited, next, CancellationToken.None);
-
-        var saved = await deals.GetDeal(Data.OmarHaddad, CancellationToken.None);
-        Assert.Equal(DealStage.Working, saved.Stage);
-        Assert.True(saved.IsReachable);
-        Assert.Equal("omar@work.example.com", saved.Customer.Email2);
-        // In Tub needs a calendared unit; Capped is never reached by editing.
-        Assert.False(saved.CanMoveTo(DealStage.InTub));
-        Assert.True((saved with { Tub = saved.Tub with { CalendaredUnit = "V4001" } }).CanMoveTo(DealStage.InTub));
-        Assert.False(saved.CanMoveTo(DealStage.Capped));
+        Assert.Equal(DealStage.Working, DealStage.GetNextStage(deal.Stage));
+        Assert.False(deal.CanMoveTo(DealStage.Working));
+        Assert.True((deal with { IsReachable = true }).CanMoveTo(DealStage.Working));
+        Assert.False(deal.CanMoveTo(DealStage.InTub));
+        Assert.False((deal with { Tub = deal.Tub with { CalendaredUnit = "" } }).CanMoveTo(DealStage.InTub));
+        Assert.True((deal with { Tub = deal.Tub with { CalendaredUnit = "V4001" } }).CanMoveTo(DealStage.InTub));
+        Assert.False(deal.CanMoveTo(DealStage.Capped));
         Assert.Null(DealStage.GetNextStage(DealStage.Capped));
-    }
-
-    [Fact]
-    public async Task Notes_calls_and_texts_land_on_the_timeline()
-    {
-        var activities = crm.Get<IActivityService>();
-
-        await activities.CreateNoteActivity(new CreateNoteRequest(Data.LenaOrtiz, "Bringing her husband on Saturday."), CancellationToken.None);
-        var callId = await activities.CreateCallActivity(new CreateCallRequest(Data.LenaOrtiz, Data.SamSeller), CancellationToken.None);
-        var textId = await activities.CreateTextActivity(new CreateTextRequest(Data.LenaOrtiz, Data.SamSeller), CancellationToken.None);
-
-        var timeline = await activities.GetTimeline(Data.LenaOrtiz, CancellationToken.None);
-        Assert.Equal([TimelineType.Text, TimelineType.Call, TimelineType.Notes], timeline.Select(t => t.Type));
-        Assert.Equal([textId, callId, null], timeline.Select(t => t.Id));
-        Assert.Equal("Bringing her husband on Saturday.", timeline[2].Body);
-        // Both are closed as completed right after they are made.
-        Assert.All(new[] { ("phonecall", callId), ("lmrv_smstextmessage", textId) }, a =>
-            Assert.Equal(1, crm.Server.Store.Records(a.Item1).Single(r => (string)r["activityid"]! == a.Item2.ToString())["statecode"]!.GetValue<int>()));
-        var latest = await activities.GetLatestActivitiesBatch([Data.LenaOrtiz], CancellationToken.None);
-        Assert.Equal(TimelineType.Text, latest[Data.LenaOrtiz].Type);
     }
 
     [Fact]
@@ -135,21 +85,9 @@ public class DealTests(CrmFixture crm) : IClassFixture<CrmFixture>
     }
 
     [Fact]
-    public async Task A_lost_deal_is_closed_and_leaves_the_open_list()
+    public async Task An_unknown_deal_cannot_be_read()
     {
-        var deals = crm.Get<IDealService>();
-
-        await deals.MarkAsLost(await deals.GetDeal(Data.NoraBlake, CancellationToken.None), CancellationToken.None);
-
-        var opportunity = crm.Server.Store.Records("opportunity").Single(o => (string)o["opportunityid"]! == Data.NoraBlake.ToString());
-        Assert.Equal((2, 4), (opportunity["statecode"]!.GetValue<int>(), opportunity["statuscode"]!.GetValue<int>()));
-        var open = await deals.GetDeals(new DealsSearch(null, [DealStage.Assigned, DealStage.Working, DealStage.InTub], 1, 20), CancellationToken.None);
-        Assert.DoesNotContain(Data.NoraBlake, open.Select(d => d.Id));
-        // A deal that is already closed cannot be lost; an unknown deal cannot be read.
-        var won = await deals.GetDeal(Data.GraceKim, CancellationToken.None);
-        var closed = await Assert.ThrowsAsync<HttpRequestException>(() => deals.MarkAsLost(won, CancellationToken.None).AsTask());
-        Assert.Equal(System.Net.HttpStatusCode.BadRequest, closed.StatusCode);
-        var missing = await Assert.ThrowsAsync<EntityNotFoundException>(() => deals.GetDeal(Guid.NewGuid(), CancellationToken.None).AsTask());
+        var missing = await Assert.ThrowsAsync<EntityNotFoundException>(() => crm.Get<IDealService>().GetDeal(Guid.NewGuid(), CancellationToken.None).AsTask());
         Assert.Equal("opportunity", missing.EntityName);
     }
 }

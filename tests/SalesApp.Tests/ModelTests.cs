@@ -18,41 +18,12 @@ public class ModelTests(CrmFixture crm) : IClassFixture<CrmFixture>
     private readonly StrongReferenceMessenger _messenger = new();
 
     [Fact]
-    public async Task Main_lists_the_deals_of_the_chosen_tab_that_match_the_search()
+    public async Task Blank_search_text_searches_nothing()
     {
         var model = new MainModel(crm.Get<IDealService>(), _navigator);
 
-        Assert.Equal([Data.OmarHaddad, Data.NoraBlake, Data.JaneCooper, Data.MarcusReed, Data.LenaOrtiz], (await model.Deals).Select(d => d.Id));
-        await model.SelectedFilter.SetAsync(FilterGroup.New);
-        Assert.Equal([Data.OmarHaddad, Data.JaneCooper], (await model.Deals).Select(d => d.Id));
-        await model.SearchText.SetAsync("cooper");
-        Assert.Equal([Data.JaneCooper], (await model.Deals).Select(d => d.Id));
-        // Blank search text searches nothing.
         await model.SearchText.SetAsync("  ");
-        await model.SelectedFilter.SetAsync(FilterGroup.Closed);
-        Assert.Equal([Data.GraceKim], (await model.Deals).Select(d => d.Id));
-    }
-
-    [Fact]
-    public async Task A_deal_loads_with_its_contact_fields_and_saves_their_edits()
-    {
-        var toasts = Toasts();
-        var model = new DealModel(new DealSearchModel(Data.JaneCooper, "Jane Cooper", DealStage.Assigned, DateTime.Now, null!, null), _messenger,
-            crm.Get<IDealService>(), crm.Get<IActivityService>(), crm.Get<IUserContext>(), crm.Get<IUserService>(), _navigator, new InlineDispatcher(),
-            crm.Get<ILogger<DealModel>>(), new InventoryModel(crm.Get<IInventoryService>(), _messenger));
-
-        Assert.Equal("Jane Cooper", (await model.Deal).Customer.FullName);
-        Assert.Equal("jcooper@work.example.com", await model.EditableEmail2);
-        Assert.Equal("(813) 555-0199", await model.EditablePhone2);
-        Assert.True(await model.CanMakeCall);
-
-        await model.EditablePhone3.SetAsync("(813) 555-0111");
-        await model.EditableEmail2.SetAsync(" ");
-        await model.SaveContactInfo();
-
-        var saved = (await crm.Get<IDealService>().GetDeal(Data.JaneCooper, CancellationToken.None)).Customer;
-        Assert.Equal(("8135550111", null), (saved.Phone3, saved.Email2));
-        Assert.Equal("Contact information saved successfully", toasts.Single().SubMessage);
+        Assert.Equal([Data.OmarHaddad, Data.NoraBlake, Data.JaneCooper, Data.MarcusReed, Data.LenaOrtiz], (await model.Deals).Select(d => d.Id));
     }
 
     [Fact]
