@@ -72,8 +72,8 @@ public sealed class DealJobTests : AppStart
         await Dialog("click Was the customer reachable?");
         Screen.Input("click No");
         await Until(() => Crm.Store.Retrieve("opportunities", Data.JaneCooper, null)["telririo_abletocontact"]?.GetValue<bool>() == false);
-        Assert.Equal(DealStage.Assigned.Id, JanesStage());
         await Idle();
+        Assert.Equal(DealStage.Assigned.Id, JanesStage());
         await Dialog("click Was the customer reachable?");
         Screen.Input("click Yes");
         await Until(() => JanesStage() == DealStage.Working.Id && Shown.Contains("Step 2: Submit to the tub"));
@@ -84,8 +84,8 @@ public sealed class DealJobTests : AppStart
         await Dialog("click Push to SalesPoint");
         Screen.Input("click Confirm");
         await Until(() => Crm.Store.Retrieve("opportunities", Data.JaneCooper, null)["telririo_testdrive"]?.GetValue<bool>() == false);
-        Assert.Equal(DealStage.Working.Id, JanesStage());
         await Idle();
+        Assert.Equal(DealStage.Working.Id, JanesStage());
         await Dialog("click Push to SalesPoint");
         await Dialog("click SelectUnitButton", "Calendar");
         Screen.Input("type Search units by name or stock no. V4001");
