@@ -591,7 +591,7 @@ public partial class TextBox : Control
     public static DependencyProperty InputScopeProperty { get; } = DependencyProperty.Register(nameof(InputScope), typeof(InputScope), typeof(TextBox), null);
     public static DependencyProperty DesiredCandidateWindowAlignmentProperty { get; } = DependencyProperty.Register(nameof(DesiredCandidateWindowAlignment), typeof(CandidateWindowAlignment), typeof(TextBox), null);
 
-    public string Text { get => (string?)GetValue(TextProperty) ?? ""; set => SetValue(TextProperty, value); } // a binding may give null: nothing shows
+    public string Text { get => (string?)GetValue(TextProperty) ?? ""; set => SetValue(TextProperty, value); }
     public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty)!; set => SetValue(PlaceholderTextProperty, value); }
     public Brush? PlaceholderForeground { get => (Brush?)GetValue(PlaceholderForegroundProperty); set => SetValue(PlaceholderForegroundProperty, value); }
     public object? Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }

@@ -1,11 +1,10 @@
 // Stands in for the screen and the input device (the stand-in's own plumbing, not framework API).
 // The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
 // is printed as indented text, one line per element that shows something. Commands are read from
-// standard input, one a line: click <name or shown text>, type <name> <text>,
-// select <name> <index>, dump, quit (a box or list without a name goes by its placeholder, a box
-// also by the caption before it).
-// At the end of input the program quits. While a device asks (the file picker, the camera), the
-// screen shows its question and the next line is the answer.
+// standard input, one a line: click <name or shown text>, type <name, text or placeholder> <text>,
+// select <name or placeholder> <index>, dump, quit (a box without a name also goes by the caption
+// shown before it). At the end of input the program quits. While a device asks (the file picker,
+// the camera), the screen shows its question and the next line is the answer.
 using System.Collections.Concurrent;
 using System.Text;
 using Microsoft.UI.Dispatching;
@@ -218,9 +217,10 @@ internal static class Screen
                     Click(element, rest);
                 break;
             case "type":
-                var (name, text) = Split(rest);
-                if (!Shown().Any(e => Matches(e, name) && e.AcceptText(text)) && !TypeByLabel(rest))
-                    Say($"nothing named '{name}' takes text");
+                // The name is the most leading words that name a shown element taking text (a name, its text or placeholder).
+                var words = rest.Split(' ');
+                if (!Enumerable.Range(1, words.Length).Reverse().Any(n => Shown().Any(e => Matches(e, string.Join(' ', words[..n])) && e.AcceptText(string.Join(' ', words[n..])))) && !TypeByCaption(rest))
+                    Say($"nothing named '{words[0]}' takes text");
                 break;
             case "select":
                 var at = rest.LastIndexOf(' ');
@@ -258,28 +258,19 @@ internal static class Screen
 
     private static bool Matches(UIElement element, string nameOrText, StringComparison comparison = StringComparison.Ordinal)
         => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison)
-            || string.Equals(Placeholder(element), nameOrText, comparison);
+            || (element is TextBox box && string.Equals(box.PlaceholderText, nameOrText, comparison))
+            || (element is ComboBox list && string.Equals(list.PlaceholderText, nameOrText, comparison));
 
-    /// <summary>
-    /// Types into a box without a name, found by its placeholder or else by the caption shown just
-    /// before it (spaces and all): the text follows the label.
-    /// </summary>
-    private static bool TypeByLabel(string line)
+    /// <summary>Types into the box just after the caption the line starts with (spaces and all): the text follows the caption.</summary>
+    private static bool TypeByCaption(string line)
     {
-        static string? After(string line, string? label)
-            => string.IsNullOrEmpty(label) ? null : line == label ? "" : line.StartsWith(label + " ", StringComparison.Ordinal) ? line[(label.Length + 1)..] : null;
         var shown = Shown().ToList();
-        if (shown.FirstOrDefault(e => After(line, Placeholder(e)) != null) is { } box)
-            return box.AcceptText(After(line, Placeholder(box))!);
         for (var i = 0; i < shown.Count; i++)
-            if (After(line, shown[i].ScreenText?.Trim()) is { } text && shown.Skip(i + 1).FirstOrDefault(e => e is TextBox or AutoSuggestBox) is { } next)
-                return next.AcceptText(text);
+            if (shown[i].ScreenText?.Trim() is { Length: > 0 } caption && (line == caption || line.StartsWith(caption + " ", StringComparison.Ordinal))
+                && shown.Skip(i + 1).FirstOrDefault(e => e is TextBox or AutoSuggestBox) is { } box)
+                return box.AcceptText(line[caption.Length..].Trim());
         return false;
     }
-
-    /// <summary>The placeholder a box or list shows while empty, by which one without a name is found.</summary>
-    private static string? Placeholder(UIElement element)
-        => element switch { TextBox box => box.PlaceholderText, ComboBox list => list.PlaceholderText, AutoSuggestBox box => box.PlaceholderText, _ => null };
 
     private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter, bool quiet = false)
     {
@@ -292,13 +283,14 @@ internal static class Screen
 
     /// <summary>
     /// The nearest clickable element at or above the one given, inside its flyout (not the button
-    /// that opened it); an expander is clicked on its header, not its content.
+    /// that opened it; an expander only from its header, not its content).
     /// </summary>
     private static UIElement? ClickTarget(UIElement element)
     {
-        for (DependencyObject? node = element, from = null; node is not null and not FlyoutBase; from = node, node = node.InheritanceParent)
-            if (node is UIElement candidate && IsClickable(candidate) && !(candidate is Expander expander && from != null && from == expander.Content))
-                return candidate;
+        DependencyObject? from = null;
+        for (DependencyObject? node = element; node is not null and not FlyoutBase; (from, node) = (node, node.InheritanceParent))
+            if (node is UIElement candidate && IsClickable(candidate))
+                return candidate is Expander expander && from != null && from != expander.HeaderChild ? null : candidate;
         return null;
     }
 
