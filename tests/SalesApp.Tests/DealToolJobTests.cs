@@ -106,15 +106,19 @@ public sealed class TagUnitsJobTests : ScreenJob
         await Until(() => Screen.Text(Overlay<LinkUnitsDialog>()).Contains("Jayco") && !Screen.Text(Overlay<LinkUnitsDialog>()).Contains("Palazzo"));
         await Type("click Add", "type jayco winnebago");
         await Until(() => Screen.Text(Overlay<LinkUnitsDialog>()).Contains("Winnebago View 24D Stock # O3002 · Orlando $118,500 · 12,040 mi · 65 days in stock Add"));
-        await Type("click Add", "click Tag to Deal");
+        // The search is emptied, else the next opening of the dialog lists the same units.
+        await Type("click Add", "type winnebago", "click Tag to Deal");
         await Shows("3 units have been tagged to this deal.");
         Assert.Equal(["O3002", "P2001", "T1002"], UnitsOf(Data.MarcusReed));
 
         await Type("click Link Units");
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any());
-        await Type("click Add", "click Cancel");
+        await Type("click Add");
+        await Until(() => Screen.Text(Overlay<LinkUnitsDialog>()).Split("Remove").Length == 5);
+        await Type("click Cancel");
         await Until(() => !Screen.Shown().OfType<LinkUnitsDialog>().Any());
         Assert.Equal(["O3002", "P2001", "T1002"], UnitsOf(Data.MarcusReed));
+        Assert.Equal(3, Screen.Shown().OfType<UnitControl>().Count());
 
         // Remove, down to the last unit.
         foreach (var left in new[] { 2, 1, 0 })
