@@ -2,8 +2,9 @@
 // The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
 // is printed as indented text, one line per element that shows something. Commands are read from
 // standard input, one a line: click <name or shown text>, type <name, text or placeholder> <text>,
-// select <name> <index>, dump, quit. At the end of input the program quits. While a device asks
-// (the file picker, the camera), the screen shows its question and the next line is the answer.
+// select <name or placeholder> <index>, dump, quit (a box without a name also goes by the caption
+// shown before it). At the end of input the program quits. While a device asks (the file picker,
+// the camera), the screen shows its question and the next line is the answer.
 using System.Collections.Concurrent;
 using System.Text;
 using Microsoft.UI.Dispatching;
@@ -218,11 +219,12 @@ internal static class Screen
             case "type":
                 // The name is the most leading words that name a shown element taking text (a name, its text or placeholder).
                 var words = rest.Split(' ');
-                if (!Enumerable.Range(1, words.Length).Reverse().Any(n => Shown().Any(e => Matches(e, string.Join(' ', words[..n])) && e.AcceptText(string.Join(' ', words[n..])))))
+                if (!Enumerable.Range(1, words.Length).Reverse().Any(n => Shown().Any(e => Matches(e, string.Join(' ', words[..n])) && e.AcceptText(string.Join(' ', words[n..])))) && !TypeByCaption(rest))
                     Say($"nothing named '{words[0]}' takes text");
                 break;
             case "select":
-                var (target, index) = Split(rest);
+                var at = rest.LastIndexOf(' ');
+                var (target, index) = at < 0 ? (rest, "") : (rest[..at], rest[(at + 1)..]);
                 if (!int.TryParse(index, out var i))
                     Say("select <name> <index>");
                 else if (Find(target, e => e is Selector) is Selector selector)
@@ -256,7 +258,19 @@ internal static class Screen
 
     private static bool Matches(UIElement element, string nameOrText, StringComparison comparison = StringComparison.Ordinal)
         => (element is FrameworkElement fe && string.Equals(fe.Name, nameOrText, comparison)) || string.Equals(element.ScreenText?.Trim(), nameOrText, comparison)
-            || (element is TextBox box && string.Equals(box.PlaceholderText, nameOrText, comparison));
+            || (element is TextBox box && string.Equals(box.PlaceholderText, nameOrText, comparison))
+            || (element is ComboBox list && string.Equals(list.PlaceholderText, nameOrText, comparison));
+
+    /// <summary>Types into the box just after the caption the line starts with (spaces and all): the text follows the caption.</summary>
+    private static bool TypeByCaption(string line)
+    {
+        var shown = Shown().ToList();
+        for (var i = 0; i < shown.Count; i++)
+            if (shown[i].ScreenText?.Trim() is { Length: > 0 } caption && (line == caption || line.StartsWith(caption + " ", StringComparison.Ordinal))
+                && shown.Skip(i + 1).FirstOrDefault(e => e is TextBox or AutoSuggestBox) is { } box)
+                return box.AcceptText(line[caption.Length..].Trim());
+        return false;
+    }
 
     private static UIElement? Find(string nameOrText, Func<UIElement, bool> filter, bool quiet = false)
     {
@@ -267,11 +281,14 @@ internal static class Screen
         return found;
     }
 
-    /// <summary>The nearest clickable element at or above the one given (an expander only from its header, not its content).</summary>
+    /// <summary>
+    /// The nearest clickable element at or above the one given, inside its flyout (not the button
+    /// that opened it; an expander only from its header, not its content).
+    /// </summary>
     private static UIElement? ClickTarget(UIElement element)
     {
         DependencyObject? from = null;
-        for (DependencyObject? node = element; node != null; (from, node) = (node, node.InheritanceParent))
+        for (DependencyObject? node = element; node is not null and not FlyoutBase; (from, node) = (node, node.InheritanceParent))
             if (node is UIElement candidate && IsClickable(candidate))
                 return candidate is Expander expander && from != null && from != expander.HeaderChild ? null : candidate;
         return null;
@@ -280,7 +297,7 @@ internal static class Screen
     /// <summary>Clicks the nearest clickable element at or above the one found: its Click and Command, a toggle, a selection, or Tapped.</summary>
     private static void Click(UIElement element, string what)
     {
-        var target = ClickTarget(element);
+        var target = ClickTarget(element) ?? CaptionedToggle(element);
         if (target == null)
         {
             Say($"'{what}' can't be clicked");
@@ -313,6 +330,10 @@ internal static class Screen
                 break;
         }
     }
+
+    /// <summary>A check box without content of its own, clicked through the caption just after it in its panel.</summary>
+    private static UIElement? CaptionedToggle(UIElement caption)
+        => caption.InheritanceParent is Panel panel && panel.Children.IndexOf(caption) is > 0 and var i && panel.Children[i - 1] is ToggleButton { Content: null } toggle ? toggle : null;
 
     /// <summary>A click outside an open flyout or light-dismiss popup closes it.</summary>
     private static void LightDismiss(UIElement clicked)
