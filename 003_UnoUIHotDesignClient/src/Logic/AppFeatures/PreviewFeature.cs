@@ -1,7 +1,5 @@
 using System;
 using Uno.Extensions;
-using Uno.UI.HotDesign.Client.Services;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 
 namespace Uno.UI.HotDesign.Client.Logic.AppFeatures;
 

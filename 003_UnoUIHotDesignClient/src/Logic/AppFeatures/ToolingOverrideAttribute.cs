@@ -1,5 +1,4 @@
 using System;
-using Uno.UI.HotDesign.Messaging;
 
 namespace Uno.UI.HotDesign.Client.Logic.AppFeatures;
 
