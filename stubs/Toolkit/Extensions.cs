@@ -1,6 +1,6 @@
 // Stands in for the toolkit control library's attached properties (Uno.Toolkit.UI.*Extensions):
 // a navigation bar's main command, a tab bar item's click behaviour, and selection on an items
-// repeater (tapping an item's element selects its item).
+// repeater (tapping an item's element selects its item), and resources a style gives an element.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
@@ -76,4 +76,19 @@ public static class ItemsRepeaterExtensions
 		var unselect = Equals(GetSelectedItem(repeater), item) && mode != ItemsSelectionMode.Single;
 		SetSelectedItem(repeater, unselect ? null : item);
 	}
+}
+
+/// <summary>Resources given to an element through a style: merged into the element's own resources.</summary>
+public static class ResourceExtensions
+{
+	public static DependencyProperty ResourcesProperty { get; } = DependencyProperty.RegisterAttached("Resources", typeof(ResourceDictionary), typeof(ResourceExtensions),
+		new PropertyMetadata(null, (d, e) =>
+		{
+			if (d is not FrameworkElement element)
+				return;
+			if (e.OldValue is ResourceDictionary old)
+				element.Resources.MergedDictionaries.Remove(old);
+			if (e.NewValue is ResourceDictionary added)
+				element.Resources.MergedDictionaries.Add(added);
+		}));
 }

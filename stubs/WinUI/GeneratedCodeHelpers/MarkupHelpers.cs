@@ -1,5 +1,6 @@
 // Stands in for the UI framework's helpers that generated XAML code calls while it builds elements,
-// templates and setters (Uno.UI.FrameworkTemplateBuilder, Uno.UI.TemplateMaterializationSettings,
+// templates and setters (Uno.UI.FrameworkTemplateBuilder, Uno.UI.TemplateMaterializationSettings and
+// their newer forms in Microsoft.UI.Xaml,
 // Uno.UI.FrameworkElementHelper, Uno.UI.Helpers.MarkupHelper, Uno.UI.Helpers.Xaml.SetterExtensions,
 // Uno.UI.Xaml.XamlApplyHandler, Uno.UI.Xaml.BindingHelper, Uno.UI.Xaml.BindingPropertyHelper).
 using System.Runtime.CompilerServices;
@@ -38,11 +39,23 @@ namespace Uno.UI
 	}
 }
 
+namespace Microsoft.UI.Xaml
+{
+	/// <summary>What a template builder of the newer form is given for one instance of the tree.</summary>
+	public sealed class TemplateMaterializationSettings
+	{
+	}
+
+	/// <summary>Builds one instance of a template's tree for an owner (the builder's newer form).</summary>
+	public delegate UIElement? NewFrameworkTemplateBuilder(object? owner, TemplateMaterializationSettings? settings);
+}
+
 namespace Uno.UI.Helpers
 {
 	public static class MarkupHelper
 	{
 		private static readonly TemplateMaterializationSettings s_settings = new();
+		private static readonly Microsoft.UI.Xaml.TemplateMaterializationSettings s_newSettings = new();
 
 		public static ControlTemplate CreateControlTemplate(object? owner, FrameworkTemplateBuilder builder)
 			=> new(owner, builder);
@@ -55,6 +68,9 @@ namespace Uno.UI.Helpers
 
 		internal static Func<UIElement?> Factory(object? owner, FrameworkTemplateBuilder builder)
 			=> () => builder(owner, s_settings);
+
+		internal static Func<UIElement?> Factory(object? owner, NewFrameworkTemplateBuilder builder)
+			=> () => builder(owner, s_newSettings);
 
 		/// <summary>Tells the settings of a template instance about a member its builder created.</summary>
 		public static void OnTemplateMemberCreated(object? member, TemplateMaterializationSettings? settings)

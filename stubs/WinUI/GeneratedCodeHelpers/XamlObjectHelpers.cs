@@ -38,6 +38,10 @@ namespace Microsoft.UI.Xaml
 		public DataTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
 		{
 		}
+
+		public DataTemplate(object? owner, NewFrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
 	}
 
 	public sealed partial class Style
@@ -130,11 +134,19 @@ namespace Microsoft.UI.Xaml.Controls
 		public ControlTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
 		{
 		}
+
+		public ControlTemplate(object? owner, NewFrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
 	}
 
 	public sealed partial class ItemsPanelTemplate
 	{
 		public ItemsPanelTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
+
+		public ItemsPanelTemplate(object? owner, NewFrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
 		{
 		}
 	}

@@ -5,16 +5,10 @@ using Microsoft.UI;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml.Media;
 using Uno;
-using Uno.Disposables;
 using Uno.UI;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Core;
 using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Controls.Legacy;
-using Uno.UI.Xaml.Input;
-using Uno.UI.Xaml.Media;
-using Uno.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Automation.Peers;
@@ -23,12 +17,9 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
-using Microsoft.UI.Xaml.Interop;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Toolkit.UI;
-using Uno.UI.Toolkit;
-using Windows.Web;
 namespace Uno.UI.HotDesign.Client.Core
 {
 	public sealed partial class GlobalStaticResources

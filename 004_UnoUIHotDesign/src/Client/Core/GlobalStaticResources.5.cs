@@ -40,46 +40,46 @@ namespace Uno.UI.HotDesign.Client.Core
 					// ends the IsParsing phase set at construction.
 					__p1.CreationComplete();
 				})},
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.PlaceholderForegroundProperty }, "TextControlPlaceholderForeground", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.PlaceholderForegroundProperty }, "TextControlPlaceholderForeground", __ParseContext_, true, false), __p1 => 
 				{
 					// Each setter of this form is registered to re-read its key when the theme
 					// changes, and takes its first value from a static lookup. Renaming the key
 					// means changing both strings.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlPlaceholderForeground", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.ForegroundProperty }, "TextControlForeground", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.ForegroundProperty }, "TextControlForeground", __ParseContext_, true, false), __p1 => 
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlForeground", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.BackgroundProperty }, "TextControlBackground", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.BackgroundProperty }, "TextControlBackground", __ParseContext_, true, false), __p1 => 
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlBackground", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.BorderBrushProperty }, "ControlStrokeColorDefaultBrush", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.BorderBrushProperty }, "ControlStrokeColorDefaultBrush", __ParseContext_, true, false), __p1 => 
 				{
 					// The border uses the general control stroke brush rather than a
 					// text-control-specific key.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ControlStrokeColorDefaultBrush", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.SelectionHighlightColorProperty }, "TextControlSelectionHighlightColor", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.SelectionHighlightColorProperty }, "TextControlSelectionHighlightColor", __ParseContext_, true, false), __p1 => 
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlSelectionHighlightColor", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.BorderThicknessProperty }, "TextControlBorderThemeThickness", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.BorderThicknessProperty }, "TextControlBorderThemeThickness", __ParseContext_, true, false), __p1 => 
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlBorderThemeThickness", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.FontFamilyProperty }, "ContentControlThemeFontFamily", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.FontFamilyProperty }, "ContentControlThemeFontFamily", __ParseContext_, true, false), __p1 => 
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ContentControlThemeFontFamily", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.FontSizeProperty }, "HD_BodyFontSize", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.FontSizeProperty }, "HD_BodyFontSize", __ParseContext_, true, false), __p1 => 
 				{
 					// Font size and weight use HD_ keys, so text boxes follow the tool's body text
 					// rather than the platform default.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_BodyFontSize", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.FontWeightProperty }, "HD_BodyFontWeight", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.FontWeightProperty }, "HD_BodyFontWeight", __ParseContext_, true, false), __p1 => 
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_BodyFontWeight", typeof(object), __ParseContext_);
 				}),
@@ -90,26 +90,26 @@ namespace Uno.UI.HotDesign.Client.Core
 				new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsDeferredScrollingEnabledProperty, Value = 
 					
 					false },
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.MinHeightProperty }, "TextControlThemeMinHeight", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.MinHeightProperty }, "TextControlThemeMinHeight", __ParseContext_, true, false), __p1 => 
 				{
 					// Reads the key that the Resources setter above defines as 32, the same in
 					// both themes.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlThemeMinHeight", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.MinWidthProperty }, "TextControlThemeMinWidth", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.MinWidthProperty }, "TextControlThemeMinWidth", __ParseContext_, true, false), __p1 => 
 				{
 					// Reads the key defined above as 62, so an empty box is still at least 62
 					// wide.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlThemeMinWidth", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.PaddingProperty }, "TextControlThemePadding", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.PaddingProperty }, "TextControlThemePadding", __ParseContext_, true, false), __p1 => 
 				{
 					// Reads the key defined above as a uniform 0, so text sits flush against the
 					// border unless an instance sets Padding.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlThemePadding", typeof(object), __ParseContext_);
 				}),
 				new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.HorizontalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Left},
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.UseSystemFocusVisualsProperty }, "IsApplicationFocusVisualKindReveal", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.UseSystemFocusVisualsProperty }, "IsApplicationFocusVisualKindReveal", __ParseContext_, true, false), __p1 => 
 				{
 					// Focus visuals follow the app-wide IsApplicationFocusVisualKindReveal
 					// resource instead of a fixed value.
@@ -121,7 +121,7 @@ namespace Uno.UI.HotDesign.Client.Core
 					// not registered for theme updates.
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlCommandBarSelectionFlyout", typeof(object), __ParseContext_);
 				}),
-				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.CornerRadiusProperty }, "ControlCornerRadius", __ParseContext_, canBind: true, isThemeResourceExtension: false), __p1 => 
+				Generic_1bed0379e953f799fa5a0bf50df4e891XamlApplyExtensions.Generic_1bed0379e953f799fa5a0bf50df4e891_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.TextBox.CornerRadiusProperty }, "ControlCornerRadius", __ParseContext_, true, false), __p1 => 
 				{
 					// Corner radius comes from the shared ControlCornerRadius so text boxes match
 					// the other controls.

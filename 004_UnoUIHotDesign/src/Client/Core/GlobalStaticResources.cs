@@ -1,3 +1,5 @@
+using Uno.UI.Helpers.Xaml;
+
 namespace Uno.UI.HotDesign.Client.Core
 {
 #pragma warning disable

@@ -13,7 +13,7 @@ namespace Uno.UI.HotDesign.Client.Core
 	{
 		internal sealed partial class ResourceDictionarySingleton__Generic_1bed0379e953f799fa5a0bf50df4e891 : Uno.UI.IXamlResourceDictionaryProvider
 		{
-			internal Microsoft.UI.Xaml.ResourceDictionary Generic_1bed0379e953f799fa5a0bf50df4e891_ResourceDictionary { get; }
+			internal Microsoft.UI.Xaml.ResourceDictionary Generic_1bed0379e953f799fa5a0bf50df4e891_ResourceDictionary => _Generic_1bed0379e953f799fa5a0bf50df4e891_ResourceDictionary ??= BuildGeneric_1bed0379e953f799fa5a0bf50df4e891_ResourceDictionary();
 
 			/// <summary>
 			/// The trimming warning IL2075 is suppressed for this entry point only.
