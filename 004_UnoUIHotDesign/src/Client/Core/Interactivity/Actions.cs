@@ -9,7 +9,6 @@ namespace Uno.UI.HotDesign.Xaml.Interactions.Core;
 public sealed class EventTriggerBehavior : Trigger
 {
 	private static readonly MethodInfo s_onEvent = typeof(EventTriggerBehavior).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic)!;
-	private (EventInfo Event, Delegate Handler)? _subscription;
 
 	public string? EventName { get; set; }
 
@@ -17,16 +16,7 @@ public sealed class EventTriggerBehavior : Trigger
 	{
 		if (AssociatedObject?.GetType().GetEvent(EventName ?? "") is not { EventHandlerType: { } handlerType } eventInfo)
 			throw new ArgumentException($"{AssociatedObject?.GetType().Name} has no event {EventName}.");
-		var handler = Delegate.CreateDelegate(handlerType, this, s_onEvent);
-		eventInfo.AddEventHandler(AssociatedObject, handler);
-		_subscription = (eventInfo, handler);
-	}
-
-	protected override void OnDetaching()
-	{
-		if (_subscription is { } subscription)
-			subscription.Event.RemoveEventHandler(AssociatedObject, subscription.Handler);
-		_subscription = null;
+		eventInfo.AddEventHandler(AssociatedObject, Delegate.CreateDelegate(handlerType, this, s_onEvent));
 	}
 
 	private void OnEvent(object? sender, object? args) => Interaction.ExecuteActions(AssociatedObject, Actions, args);

@@ -5,11 +5,7 @@ namespace Uno.UI.HotDesign.Xaml.Interactivity;
 /// <summary>Something attached to an element that acts on its behalf (a trigger and its actions).</summary>
 public interface IBehavior
 {
-	DependencyObject? AssociatedObject { get; }
-
 	void Attach(DependencyObject associatedObject);
-
-	void Detach();
 }
 
 /// <summary>What a trigger runs: <paramref name="sender"/> is the element, <paramref name="parameter"/> what the trigger got (an event's arguments).</summary>
@@ -18,41 +14,18 @@ public interface IAction
 	object? Execute(object? sender, object? parameter);
 }
 
-/// <summary>The behaviours of one element: each is attached to it while it is in the collection.</summary>
+/// <summary>The behaviours of one element: each is attached to it when it is added.</summary>
 public sealed class BehaviorCollection : DependencyObjectCollection
 {
-	private readonly List<IBehavior> _attached = new();
+	private readonly DependencyObject _associatedObject;
 
-	internal DependencyObject? AssociatedObject { get; private set; }
+	internal BehaviorCollection(DependencyObject associatedObject) => _associatedObject = associatedObject;
 
 	/// <summary>Adds a behaviour, attached at once to the collection's element.</summary>
 	public new void Add(DependencyObject item)
 	{
 		base.Add(item);
-		Refresh();
-	}
-
-	internal void AttachAll(DependencyObject associatedObject)
-	{
-		AssociatedObject = associatedObject;
-		Refresh();
-	}
-
-	/// <summary>Attaches the behaviours added since the last look and detaches those removed.</summary>
-	internal void Refresh()
-	{
-		foreach (var gone in _attached.Where(b => !Contains((DependencyObject)b)).ToArray())
-		{
-			gone.Detach();
-			_attached.Remove(gone);
-		}
-		if (AssociatedObject is null)
-			return;
-		foreach (var behavior in this.OfType<IBehavior>().Where(b => !_attached.Contains(b)))
-		{
-			behavior.Attach(AssociatedObject);
-			_attached.Add(behavior);
-		}
+		((IBehavior)item).Attach(_associatedObject);
 	}
 }
 
@@ -70,11 +43,7 @@ public static class Interaction
 	public static BehaviorCollection GetBehaviors(DependencyObject obj)
 	{
 		if (obj.GetValue(BehaviorsProperty) is not BehaviorCollection behaviors)
-		{
-			behaviors = new BehaviorCollection();
-			obj.SetValue(BehaviorsProperty, behaviors);
-			behaviors.AttachAll(obj);
-		}
+			obj.SetValue(BehaviorsProperty, behaviors = new BehaviorCollection(obj));
 		return behaviors;
 	}
 
@@ -83,7 +52,7 @@ public static class Interaction
 		=> actions.OfType<IAction>().Select(action => action.Execute(sender, parameter)).ToArray();
 }
 
-/// <summary>A behaviour: an object told when it is attached to an element and detached from it.</summary>
+/// <summary>A behaviour: an object told when it is attached to an element.</summary>
 public abstract class Behavior : DependencyObject, IBehavior
 {
 	public DependencyObject? AssociatedObject { get; private set; }
@@ -94,17 +63,7 @@ public abstract class Behavior : DependencyObject, IBehavior
 		OnAttached();
 	}
 
-	public void Detach()
-	{
-		OnDetaching();
-		AssociatedObject = null;
-	}
-
 	protected virtual void OnAttached()
-	{
-	}
-
-	protected virtual void OnDetaching()
 	{
 	}
 }
