@@ -11,10 +11,8 @@ using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.Client.XamlUpdates;
-using Uno.UI.HotDesign.Extensions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
@@ -488,7 +486,7 @@ namespace Uno.UI.HotDesign.Client
 								{
 									// there are following file operations pending and they are dependent on the result of this file operation
 									// so probably they can not succeed now so we are going to eliminate them from the queue.
-									_ = _messageQueue.Empty();
+									_messageQueue = ImmutableQueue<FileUpdateOperation>.Empty;
 
 									// don't forget to revert this operation in the user code
 									_messageBrokerRegistration.SendMessage(new UndoChangeRequestMessage(revertIdentifier));
@@ -509,7 +507,7 @@ namespace Uno.UI.HotDesign.Client
 					// for operations that requested it.
 					if (operation.ForceHotReload)
 					{
-						await UpdateToLatestUI();
+						await ApplyUpdateFromLoadedTypes();
 					}
 
 
@@ -535,7 +533,7 @@ namespace Uno.UI.HotDesign.Client
 			return result;
 		}
 
-		private async Task<(ChangeInfo, ElementIdentifierWithPath)> ChangeApplication(BaseRevertibleMessage message, bool addToRevertStack)
+		private async Task<(ChangeInfo Change, ElementIdentifierWithPath)> ChangeApplication(BaseRevertibleMessage message, bool addToRevertStack)
 		{
 			// No revert entry is created for changes that are themselves reverts, so undoing a
 			// change does not push a new history entry.
@@ -545,14 +543,14 @@ namespace Uno.UI.HotDesign.Client
 			{
 				var operation = message switch
 				{
-					ChangeMultiplePropertiesMessage changeProperties => ChangeProperties(changeProperties, revertible?.RevertIdentifier),
+					ChangeMultiplePropertiesMessage changeProperties => ChangeProperty(changeProperties, revertible?.RevertIdentifier),
 					MoveElementsMessage moveElements => MoveElements(moveElements, revertible?.RevertIdentifier),
 					MoveElementInXamlMessage moveElementInXaml => MoveElementInXaml(moveElementInXaml, revertible?.RevertIdentifier),
-					ApplyTemplateMessage applyTemplate => ApplyTemplateToElement(applyTemplate, revertible?.RevertIdentifier),
+					ApplyTemplateMessage applyTemplate => ApplyMessageAsync(applyTemplate, revertible?.RevertIdentifier),
 					DeleteElementMessage deleteElement => DeleteElement(deleteElement, revertible?.RevertIdentifier),
 					AddPropertyElementMessage addPropertyElement => AddPropertyElement(addPropertyElement, revertible?.RevertIdentifier),
 					AddElementMessage addElement => AddElement(addElement, revertible?.RevertIdentifier),
-					AddParentToElementMessage addParent => AddParent(addParent, revertible?.RevertIdentifier),
+					AddParentToElementMessage addParent => ApplyAddParentToElementChange(addParent, revertible?.RevertIdentifier),
 					_ => throw new NotSupportedException($"Unsupported message type: {message.GetType().Name}")
 				};
 

@@ -23,8 +23,6 @@ using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
-using Uno.UI.RemoteControl.Messaging.Messages;
 using DataTemplate = Microsoft.UI.Xaml.DataTemplate;
 using FrameworkElement = Microsoft.UI.Xaml.FrameworkElement;
 

@@ -7,27 +7,17 @@ using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Uno.Extensions;
 using Uno.UI.HotDesign;
-using Uno.UI.HotDesign.Hierarchy;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.PropertyGrid;
 using Uno.UI.HotDesign.Stories;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.RemoteControl;
-using static Uno.UI.HotDesign.Models.ObjectDescriptor;
 using Windows.Foundation;
-using static Uno.UI.HotDesign.ElementIdentifierExtensions;
 using Microsoft.UI.Xaml.Controls;
 using System.Collections.Concurrent;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Uno.Core.Extensions;
-using Uno.UI.FluentTheme;
-using Uno.UI.FluentTheme.v2;
-using Uno.Themes.WinUI;
 using Uno.Toolkit.UI;
-using Uno.UI.Toolkit;
-using Uno.UI.Toolkit.Build;
 
 namespace Uno.UI.HotDesign.Client;
 
@@ -47,7 +37,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
             // built, applied to the live element and written back to the markup before it is read.
             if (string.IsNullOrWhiteSpace(currentTemplateXaml))
             {
-				var xaml = this.DefaultDataTemplateXaml;
+				var xaml = DefaultDataTemplateXaml;
                 if (XamlParser.TryParseIntoTree(new CodeDocument(xaml.AsMemory(), "default-datatemplate.xaml", xaml.GetHashCode().ToString()), out var tree))
                 {
                     var (createdTemplate, dataTemplate) = await CreateDefaultDataTemplate(templateEid!.FileName, tree, null);
@@ -281,7 +271,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                     var document = new CodeDocument(XamlParser.XamlWithoutWhitespace(xamlToAdd).AsMemory(), "element-addition.xaml", xamlToAdd.GetHashCode().ToString());
                     if (XamlParser.TryParseIntoTree(document, out var tree))
                     {
-                        var (addedElementFileLocation, newElement, _, shouldUpdateGridRowColumn, shouldUpdateProperty) = await CreateItemAndChildren(templateHolder, parentEid.FileName ?? string.Empty, 0, tree, namespaces, message.Property);
+                        var (addedElementFileLocation, newElement, _, shouldUpdateGridRowColumn, shouldUpdateProperty) = await CreateItemAndChildren(templateHolder as DependencyObject, parentEid.FileName ?? string.Empty, 0, tree, namespaces, message.Property);
 
                         if (newElement is not null)
                         {

@@ -15,10 +15,8 @@ using Uno.Extensions;
 using Uno.UI.HotDesign.Client.XamlUpdates;
 using Uno.UI.HotDesign.Logic;
 using Uno.UI.HotDesign.Logic.Abstractions;
-using Uno.UI.HotDesign.Logic.ObjectInspectors;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.Utils;
 using Uno.UI.HotDesign.Xaml;
 
 namespace Uno.UI.HotDesign.Client

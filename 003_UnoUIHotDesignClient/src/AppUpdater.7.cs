@@ -4,19 +4,13 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
-using Uno.Helpers;
 using Uno.UI.HotDesign.Client.XamlUpdates;
-using Uno.UI.HotDesign.Helpers;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
-using Uno.UI.HotDesign.Xaml.Interactions.Actions;
 using Uno.UI.HotDesign.Xaml.Values;
 using Uno.UI.RemoteControl;
-using Uno.UI.Xaml.Core.Scoping;
-using Windows.UI.Core;
 
 namespace Uno.UI.HotDesign.Client;
 

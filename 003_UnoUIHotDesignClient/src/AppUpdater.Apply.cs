@@ -10,12 +10,10 @@ using Microsoft.Extensions.Logging;
 using Uno.Extensions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
-using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 using Uno.UI.RemoteControl.HotReload.Messages;
-using Uno.UI.RemoteControl.Messaging.XamlChange;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Markup;
 
@@ -46,7 +44,7 @@ namespace Uno.UI.HotDesign.Client
 				{
 					ElementIdentifierWithPath? newElementId = null;
 					var identifier = target;
-					var xamlOwner = owner;
+					var xamlOwner = (DependencyObject)owner;
 					// If we have a complete property path, try to find the actual target element
 					if (elementIdentifier.Path is { Count: > 1 } path)
 					{
@@ -91,7 +89,7 @@ namespace Uno.UI.HotDesign.Client
 						var (xaml, element, index, isProperty, isContent) = await CreateItemAndChildren(
 							xamlOwner,
 							identifier.FileName ?? string.Empty,
-							insertPosition: -1,
+							insertIndex: -1,
 							relativeTree,
 							namespaces,
 							parentPropertyName);
@@ -219,10 +217,10 @@ namespace Uno.UI.HotDesign.Client
 						var (output, element, _, _, _) = await CreateItemAndChildren(
 							control,
 							id.FileName,
-							insertPosition: 0,
+							insertIndex: 0,
 							relativeTree,
 							message.Namespaces,
-							parentPropertyName: null);
+							propertyName: null);
 
 						// Send the actual template update to the control
 						contentProperty.TrySetValue(control, element);

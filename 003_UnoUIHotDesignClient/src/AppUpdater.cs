@@ -10,18 +10,11 @@ using global::Uno.UI.HotDesign.Client.ApplicationMode;
 using global::Uno.UI.HotDesign.Client.Core.XamlProvider;
 using global::Uno.UI.HotDesign.Client.Logic.Abstractions;
 using global::Uno.UI.HotDesign.Client.Logic.ObjectProperties;
-using global::Uno.UI.HotDesign.Client.Logic.Serialization;
-using global::Uno.UI.HotDesign.Client.Logic.Utils;
 using global::Uno.UI.HotDesign.Client.Services;
-using global::Uno.UI.HotDesign.Client.Userflows;
 using global::Uno.UI.HotDesign.Client.XamlUpdates;
 using global::Uno.UI.HotDesign.Logic.Abstractions;
-using global::Uno.UI.HotDesign.Logic.Userflows;
 using global::Uno.UI.HotDesign.Messages;
-using global::Uno.UI.HotDesign.Messages.HistoryToolbox;
-using global::Uno.UI.HotDesign.Messages.HotReload;
 using global::Uno.UI.HotDesign.Models;
-using global::Uno.UI.HotDesign.Models.PropertyGrid;
 using global::Uno.UI.HotDesign.Xaml;
 using global::Uno.UI.HotDesign.Xaml.Values;
 using Microsoft.Extensions.Logging;
@@ -56,9 +49,9 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
     private ImmutableQueue<FileUpdateOperation> _messageQueue = ImmutableQueue<FileUpdateOperation>.Empty;
     private TaskCompletionSource? _messageQueueEvent;
 
-    private readonly List<HistoryEntry> _innerRevertVirtualStack;
-    private readonly List<HistoryEntry> _innerRestoreVirtualStack;
-    private readonly Dictionary<string, Dictionary<string, string[]>> _fileHistories;
+    private readonly List<HistoryEntry> _innerRevertVirtualStack = new();
+    private readonly List<HistoryEntry> _innerRestoreVirtualStack = new();
+    private readonly Dictionary<string, Dictionary<string, string[]>> _fileHistories = new(StringComparer.OrdinalIgnoreCase);
 
     public AppUpdater(
         global::Uno.UI.HotDesign.Client.Logic.Abstractions.IAppFeatures appFeatures,

@@ -23,7 +23,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions;
 using Uno.UI.HotDesign;
-using Uno.UI.HotDesign.Client.DesignHistory;
 using Uno.UI.HotDesign.Client.Services;
 using Uno.UI.HotDesign.Client.XamlUpdates;
 using Uno.UI.HotDesign.Logic.Abstractions;
@@ -51,6 +50,7 @@ using ElementSelection = Uno.UI.HotDesign.ElementSelection;
 using Uno.UI.HotDesign.Client.Core;
 using System.Collections.ObjectModel;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
+using Uno.UI.HotDesign.Client.Core.Abstractions;
 
 namespace Uno.UI.HotDesign.Client;
 
@@ -318,8 +318,8 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		mustDeactivate = mustDeactivate
 			&& (_remoteControlService?.Status is
 				IRemoteControlService.HotDesignStatus.Unlicensed or
-				IRemoteControlService.HotDesignStatus.NotStarted or
-				IRemoteControlService.HotDesignStatus.ConnectionError
+				IRemoteControlService.HotDesignStatus.Disabled or
+				IRemoteControlService.HotDesignStatus.DisabledEndpointError
 			|| !_remoteControlService.ServerInitialized);
 
 		if (mustDeactivate)
@@ -519,7 +519,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 	{
 		if (ViewModel.DesignMode)
 		{
-			AppUpdater.RefreshTools(forceToolLoad: false, initializing: true, fromHotDesign: true);
+			AppUpdater.RefreshTools(false, true, true);
 			if (ViewModel.HotDesignActiveNoTooling)
 			{
 				_overlayManager?.EnableOverlay();
@@ -931,7 +931,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 
 		SendMessage(UserInformationMessage.Empty);
 
-		AppUpdater!.RefreshTools(forceToolLoad: true, initializing: true, fromHotDesign: true);
+		AppUpdater!.RefreshTools(true, true, true);
 
 		Responsive.OverrideBreakpoints(ActualContent!);
 
@@ -1312,7 +1312,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		var fileNamesForReferencedTemplates = new HashSet<string>();
 		foreach (var element in msg.Elements)
 		{
-			if (this.AppUpdater!.TryGetObjectFromPath(element, out var dependencyObject))
+			if (this.AppUpdater!.TryGetObjectFromPath(element.Id, out var dependencyObject))
 			{
 				foreach (var propertyName in propertyNamesFilter)
 				{

@@ -18,7 +18,6 @@ using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 
 internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, IDisposable
 {
@@ -217,7 +216,7 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			case ReloadShadowDomMessage _:
 				await _appInfoProvider.UpdateEditors();
 				_toolboxItemsLogic.ResetToolboxItems();
-				_appUpdater.RefreshTools(stories: true, hierarchy: true, editors: true);
+				_appUpdater.RefreshTools(true, true, true);
 				break;
 
 			case MoveElementsMessage moveElementsMessage:

@@ -11,20 +11,16 @@ using Windows.System;
 using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Client.Core.Controls;
-using Uno.UI.HotDesign.Client.EditMode.Controls;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
-using Uno.UI.HotDesign.Client.Logic.Abstractions.Analytics;
 using Uno.UI.HotDesign.Client.Registrations;
-using Uno.UI.HotDesign.Design;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
-using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.RemoteControl.Messaging;
+using Uno.UI.HotDesign.Client.Core.Abstractions;
 
 namespace Uno.UI.HotDesign.Client;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class HotDesignClientViewModel : ObservableObject, ITemplateUpdater, IDisposable
 {
 	private const double DefaultLeftSideColumnWidth = 240;

@@ -12,8 +12,8 @@ namespace Uno.UI.HotDesign;
 /// <summary>
 /// The designer's message bus: the client host, its logic and the tool windows register here, and
 /// a message sent by one party reaches every other registered handler that is active and names the
-/// message's type among its supported messages. Once the dev-server link is up, every message also
-/// goes to the dev server (for tooling that runs outside the app).
+/// message's type among its supported messages. Once the dev-server link is up, a message that no
+/// handler in the app takes goes to the dev server (the IDE, tooling that runs outside the app).
 /// </summary>
 internal static class MessageBroker
 {
@@ -64,7 +64,7 @@ internal static class MessageBroker
 			_ = Deliver(handler, message);
 		}
 
-		if (RemoteControlInitialized && message is IHotDesignMessage && RemoteControlClient.Instance is { } client)
+		if (handlers.Length == 0 && RemoteControlInitialized && message is IHotDesignMessage && RemoteControlClient.Instance is { } client)
 		{
 			_ = client.SendMessage(SerializedMessage.Create(message));
 		}

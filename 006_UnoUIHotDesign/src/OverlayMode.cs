@@ -23,4 +23,17 @@ internal enum OverlayMode
 	InPlace = 8,
 	InPlaceUserControl = InPlace | 16,
 	InPlacePopup = InPlace | 32,
+
+	/// <summary>The app's overlays, with the tools outside the app.</summary>
+	Application = 64,
+
+	/// <summary>An editor shown apart from the app.</summary>
+	Detached = 128,
+
+	// The names the client host and its view model use for the same modes.
+	Templated = Template,
+	Popup = Template,
+	Edit = InPlace,
+	Multiple = InPlace,
+	Flyout = InPlacePopup,
 }

@@ -238,6 +238,7 @@ public partial class Popup : FrameworkElement
                 Screen.Open(this);
             else
                 Screen.Close(this);
+            PopupPanel.Show(this, isOpen);
         }
         foreach (var child in InheritanceChildren.OfType<UIElement>().ToArray())
             child.UpdateLive();

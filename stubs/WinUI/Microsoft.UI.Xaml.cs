@@ -385,6 +385,9 @@ public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>,
 
     internal event Action? Changed;
 
+    /// <summary>Raised for each item added or removed.</summary>
+    public event System.Collections.Specialized.NotifyCollectionChangedEventHandler? CollectionChanged;
+
     public T this[int index]
     {
         get => _items[index];
@@ -433,6 +436,7 @@ public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>,
     {
         (_owner ?? this).AddChild(item);
         Changed?.Invoke();
+        CollectionChanged?.Invoke(this, new(System.Collections.Specialized.NotifyCollectionChangedAction.Add, item));
         Screen.Invalidate();
     }
 
@@ -440,6 +444,7 @@ public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>,
     {
         (_owner ?? this).RemoveChild(item);
         Changed?.Invoke();
+        CollectionChanged?.Invoke(this, new(System.Collections.Specialized.NotifyCollectionChangedAction.Remove, item));
         Screen.Invalidate();
     }
 

@@ -20,6 +20,12 @@ public static partial class XamlHooks
     /// <summary>Builds the content of an <c>x:Class</c> from its XAML (called by <c>Application.LoadComponent</c>).</summary>
     public static Action<object, Uri>? ComponentLoader { get; set; }
 
+    /// <summary>
+    /// Tells tools (the designer) where each object built from a XAML file was declared: the file's
+    /// path under ms-appx:///, and the line and column of its element.
+    /// </summary>
+    public static Action<object, string, int, int>? SourceLocated { get; set; }
+
     /// <summary>Loads a resource dictionary by ms-appx URI when none was registered for it.</summary>
     public static Func<Uri, ResourceDictionary?>? DictionaryLoader { get; set; }
 

@@ -15,8 +15,8 @@ using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Xaml;
 using Uno.UI.HotDesign.Xaml.Values;
 using System.Collections.Generic;
-using Uno.UI.HotDesign.Messaging;
 using System.Reflection;
+using Uno.UI.RemoteControl;
 
 namespace Uno.UI.HotDesign.Client.Abstractions;
 

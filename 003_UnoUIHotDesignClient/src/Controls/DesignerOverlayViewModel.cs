@@ -1,16 +1,12 @@
 using System;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.UI.Xaml;
-using Uno.UI.Dispatching;
 using Uno.UI.HotDesign.Client.Abstractions;
 using Uno.UI.HotDesign.Client.ApplicationMode;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.ObjectProperties;
 using Uno.UI.HotDesign.Client.Logic.OverlayEventArgs;
-using Uno.UI.HotDesign.Client.Messages;
-using Uno.UI.HotDesign.Client.Models;
 using Uno.UI.HotDesign.Logic.Abstractions;
-using Uno.UI.HotDesign.Messaging;
 
 namespace Uno.UI.HotDesign.Client.Controls;
 

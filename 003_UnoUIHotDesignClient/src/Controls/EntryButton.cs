@@ -101,7 +101,7 @@ internal sealed class EntryButton : Control
 				break;
 			case IRemoteControlService.HotDesignStatus.TrialPeriod:
 				_hostingService.LaunchHotDesign();
-				_remoteControlService.TrackAnalyticsEvent(HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_HD_TrialVersion);
+				_remoteControlService.TrackAnalyticsEvent(Uno.UI.HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_HD_TrialVersion);
 
 				var currentDaysRemaining = _remoteControlService.TrialDaysLeft;
 				// The trial warning opens only once per distinct day count; clicking again with
@@ -127,28 +127,28 @@ internal sealed class EntryButton : Control
 
 				break;
 			case IRemoteControlService.HotDesignStatus.TrialExpired:
-				_remoteControlService.TrackAnalyticsEvent(HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_ED_TrialExpired);
+				_remoteControlService.TrackAnalyticsEvent(Uno.UI.HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_ED_TrialExpired);
 
 				viewModel.SetMessageTrialExpired();
 				await OpenTeachingTip(SettingsButton_Click);
 
 				break;
 			case IRemoteControlService.HotDesignStatus.Unlicensed:
-				_remoteControlService.TrackAnalyticsEvent(HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Blocked_Unlicensed);
+				_remoteControlService.TrackAnalyticsEvent(Uno.UI.HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Blocked_Unlicensed);
 
 				viewModel.SetMessageUnlicensedUsers();
 				await OpenTeachingTip(SettingsButton_Click);
 
 				break;
 			case IRemoteControlService.HotDesignStatus.SignedOut:
-				_remoteControlService.TrackAnalyticsEvent(HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Blocked_Registered);
+				_remoteControlService.TrackAnalyticsEvent(Uno.UI.HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Blocked_Registered);
 
 				viewModel.SetMessageRegisteredUsers();
 				await OpenTeachingTip(SettingsButton_Click);
 
 				break;
 			default:
-				_remoteControlService.TrackAnalyticsEvent(HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Message_EntryButtonClick);
+				_remoteControlService.TrackAnalyticsEvent(Uno.UI.HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Message_EntryButtonClick);
 
 				break;
 		}
@@ -185,7 +185,7 @@ internal sealed class EntryButton : Control
 
 	private async void DownloadExtensionButton_Click(TeachingTip sender, object e)
 	{
-		_remoteControlService.TrackAnalyticsEvent(HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Message_InstallUnoExtensionClick);
+		_remoteControlService.TrackAnalyticsEvent(Uno.UI.HotDesign.Logic.Abstractions.AnalyticsEvent.DevServer_Message_InstallUnoExtensionClick);
 
 		var uri = new Uri("https://docs.example/get-started");
 		await Launcher.LaunchUriAsync(uri);

@@ -13,7 +13,7 @@ using Uno.UI.RemoteControl;
 
 namespace Uno.UI.HotDesign.Client.Controls
 {
-	[Bindable]
+	[Microsoft.UI.Xaml.Data.Bindable]
 	internal sealed partial class ShellControlPanelViewModel : BaseToolWindowViewModel
 	{
 		private readonly IAnalyticsService _analytics;

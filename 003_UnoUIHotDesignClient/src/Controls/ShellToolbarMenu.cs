@@ -1,3 +1,4 @@
+using Uno.UI.HotDesign.Client.Logic.Abstractions;
 namespace Uno.UI.HotDesign.Client.Controls;
 internal partial class ShellToolbarMenu : ContentControl
 {

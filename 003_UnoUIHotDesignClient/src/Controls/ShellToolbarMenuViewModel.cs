@@ -9,7 +9,7 @@ using Uno.UI.HotDesign.Logic.Abstractions;
 
 namespace Uno.UI.HotDesign.Client.Controls;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class ShellToolbarMenuViewModel : BaseToolWindowViewModel
 {
 	private readonly IRemoteControlService _remoteControlService;

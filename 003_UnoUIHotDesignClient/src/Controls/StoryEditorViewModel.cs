@@ -2,7 +2,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace Uno.UI.HotDesign.Client.Controls;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class StoryEditorViewModel : ObservableObject
 {
 	[NotifyPropertyChangedFor(nameof(IsStoryIntroVisible))]

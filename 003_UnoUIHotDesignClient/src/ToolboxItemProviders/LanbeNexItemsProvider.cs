@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Uno.UI.HotDesign.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.HotDesign.Xaml;

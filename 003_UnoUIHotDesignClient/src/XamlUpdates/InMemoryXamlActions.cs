@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 using Uno.UI.HotDesign.Client.Core.XamlProvider;
 using Uno.UI.HotDesign.Xaml;
 using System.Xml.Linq;

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 using Uno.UI.HotDesign.Client.Core.XamlProvider;
 using Uno.UI.HotDesign.Xaml;
 using Microsoft.Extensions.Logging;
 using Uno;
+using Uno.Extensions;
 
 namespace Uno.UI.HotDesign.Client.XamlUpdates;
 

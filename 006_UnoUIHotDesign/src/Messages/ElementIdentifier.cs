@@ -30,6 +30,9 @@ internal sealed record ElementIdentifier(
 	[JsonIgnore]
 	public bool IsValid => HashCode != 0 || !string.IsNullOrEmpty(ShadowIdentifier) || HasFileLocation();
 
+	/// <summary>True when the identifier names an element by its shadow id (an element the app's XAML declares).</summary>
+	public bool IsShadow => !string.IsNullOrEmpty(ShadowIdentifier);
+
 	/// <summary>
 	/// Builds the identifier of an element known only by its shadow location
 	/// (<c>path:line:column</c>, as written into the shadow XAML).

@@ -16,7 +16,7 @@ namespace Uno.UI
 	}
 
 	/// <summary>Resource dictionaries by the address their XAML file has (ms-appx:///, ms-resource:///).</summary>
-	public static class ResourceResolver
+	public static partial class ResourceResolver
 	{
 		private static readonly List<(string Uri, XamlParseContext? Context, Func<ResourceDictionary> Factory)> s_registered = new();
 

@@ -17,10 +17,10 @@ internal static class XamlLoader
     }
 
     private static void LoadComponent(object component, Uri uri)
-        => XamlObjectBuilder.Load(Read(uri), component);
+        => XamlObjectBuilder.Load(Read(uri), component, uri.AbsolutePath.TrimStart('/'));
 
     private static ResourceDictionary? LoadDictionary(Uri uri)
-        => XamlAppxResources.ReadText(uri) is { } xaml ? (ResourceDictionary)XamlObjectBuilder.Load(xaml, null) : null;
+        => XamlAppxResources.ReadText(uri) is { } xaml ? (ResourceDictionary)XamlObjectBuilder.Load(xaml, null, uri.AbsolutePath.TrimStart('/')) : null;
 
     private static string Read(Uri uri)
         => XamlAppxResources.ReadText(uri) ?? throw new XamlParseException($"No XAML file is embedded for '{uri}'.");

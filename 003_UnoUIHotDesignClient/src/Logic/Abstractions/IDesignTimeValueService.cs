@@ -31,13 +31,13 @@ internal interface IDesignTimeValueService
 	/// </summary>
 	/// <param name="element">The element registered to have design time values on the client code</param>
 	/// <returns>The collection of values</returns>
-	IReadOnlyCollection<(IProperty property, object? value)> GetDesignTimeValues(ElementIdentifier element);
+	IReadOnlyCollection<(IProperty Dependency, object? Value)> GetDesignTimeValues(ElementIdentifier element);
 
 	/// <summary>
 	/// Gets all the design time values set for all the known elements 
 	/// </summary>
 	/// <returns>The collection of design time values and properties for each element</returns>
-	IReadOnlyCollection<(ElementIdentifier element, IReadOnlyCollection<(IProperty property, object? value)> designValues)> AllDesignValues();
+	IReadOnlyCollection<(ElementIdentifier Element, IReadOnlyCollection<(IProperty Dependency, object? Value)> Values)> AllDesignValues();
 
 	/// <summary>
 	/// Clears all the design time values

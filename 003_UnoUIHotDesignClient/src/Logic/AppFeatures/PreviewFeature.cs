@@ -1,5 +1,6 @@
 using System;
 using Uno.Extensions;
+using Uno.UI.HotDesign.Client.Services;
 
 namespace Uno.UI.HotDesign.Client.Logic.AppFeatures;
 

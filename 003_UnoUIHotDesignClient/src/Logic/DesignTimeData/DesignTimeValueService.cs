@@ -39,6 +39,25 @@ internal class DesignTimeValueService : IDesignTimeValueService
 		return false;
 	}
 
+	public bool SetDesignTimeValue(DependencyObject element, IProperty property, object? value)
+	{
+		value = SpecialDesignTimePropertyValues(property, value);
+		if (!property.TrySetValueWithTypeConversion(element, value))
+		{
+			return false;
+		}
+
+		var elementId = element.ToElementIdentifier();
+		if (!_designTimeValues.TryGetValue(elementId, out var values))
+		{
+			_designTimeValues[elementId] = values = new List<(IProperty Dependency, object Value)>();
+		}
+
+		values.Remove(p => p.Dependency == property);
+		values.Add((property, value!));
+		return true;
+	}
+
 	public void ClearAll()
 	{
 		// Only the bookkeeping is dropped; values already applied to elements are not cleared

@@ -60,6 +60,13 @@ namespace Uno.UI.HotDesign.Client.Logic.ElementNames
 			return [.. result];
 		}
 
+		/// <summary>Preview trees are never registered here, so there are none to list or remove.</summary>
+		public IReadOnlyList<string> GetRegisteredOriginalNamesIds() => [];
+
+		public void RemoveTree(string id)
+		{
+		}
+
 		public FrameworkElement GetElementByName(string elementName)
 			=> GetNamedElements().FirstOrDefault(element => element.name == elementName).element;
 	}

@@ -214,16 +214,12 @@ internal sealed class HostingService : IHostingService
 	{
 		if (_entryButton is { })
 		{
-			// The entry button hides while the designer is active, and otherwise shows only for
-			// the listed connection states.
+			// The entry button hides while the designer is active, and otherwise shows in every
+			// status (each has its look and its message) but a dev-server endpoint that is missing.
 			_entryButton.Visibility = _host?.ViewModel.HotDesignActive == true
 				? Visibility.Collapsed
 				: _remoteControlService.Status
-					is IRemoteControlService.HotDesignStatus.Disconnected
-					or IRemoteControlService.HotDesignStatus.Connecting
-					or IRemoteControlService.HotDesignStatus.WaitingForApp
-					or IRemoteControlService.HotDesignStatus.Ready
-					or IRemoteControlService.HotDesignStatus.Starting
+					is not IRemoteControlService.HotDesignStatus.DisabledEndpointError
 					? Visibility.Visible
 					: Visibility.Collapsed;
 		}

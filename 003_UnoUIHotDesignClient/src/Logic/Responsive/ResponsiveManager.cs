@@ -1,7 +1,6 @@
 using WFrameworkElement = Microsoft.UI.Xaml.FrameworkElement;
 using WSizeChangedEvenHandler = Microsoft.UI.Xaml.SizeChangedEventHandler;
 using WSizeChangedEventArgs = Microsoft.UI.Xaml.SizeChangedEventArgs;
-using WResponsiveListener = Uno.Toolkit.UI.ResponsiveListener;
 using WResponsiveSizeProvider = Uno.Toolkit.UI.ResponsiveSizeProvider;
 using WResponsiveHelper = Uno.Toolkit.UI.ResponsiveHelper;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;

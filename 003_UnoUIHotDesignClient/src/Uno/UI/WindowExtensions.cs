@@ -7,7 +7,6 @@ using Uno.UI.HotDesign.Client.Logic.AppFeatures;
 using Uno.UI.HotDesign.Client.Logic.DevServer;
 using Uno.UI.HotDesign.Client.Logic.Hosting;
 using Uno.UI.HotDesign.Logic;
-using Uno.UI.HotDesign.Styles;
 
 namespace Uno.UI;
 

@@ -7,15 +7,11 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions;
 using System.Diagnostics.CodeAnalysis;
 using Uno.Toolkit.UI;
-using Uno.UI.Extensions;
 using Uno.UI.HotDesign.Client.AssemblyProviders;
 using Uno.UI.HotDesign.Client.Logic.Abstractions;
 using Uno.UI.HotDesign.Client.Logic.AppFeatures;
 using Uno.UI.HotDesign.Client.ToolboxItemProviders;
 using Microsoft.UI.Xaml.Controls;
-using Uno.Disposables;
-using Uno.Extensions.Specialized;
-using Uno.UI.HotDesign.CommonProperties;
 using Uno.UI.DataBinding;
 using Uno.UI.HotDesign.Client.Registrations;
 using Microsoft.UI.Xaml.Media.Imaging;
@@ -47,7 +43,7 @@ internal sealed class KnownAttachedPropertiesRegistry
 		.RegisterAllFrameworkProperties()
 		.RegisterAllUnoToolkitProperties(Features)
 		.RegisterAllUnoThemesProperties(Features)
-		.RegisterAllUnoExtensionsProperties(Features);
+		.RegisterAllUnoExtensionsProperties();
 
 	/// <summary>
 	/// One builder is shared by all the given keys. Keys that do not resolve, or whose TargetType

@@ -25,8 +25,8 @@ internal sealed partial class StandardPropertiesProvider : IPropertiesProvider
 
 	private sealed class Descriptor : IPropertiesDescriptor
 	{
-		private static readonly PropertyName XNamePropertyName = "x:Name";
-		private static readonly PropertyName XUidPropertyName = "x:Uid";
+		private static readonly PropertyName XNamePropertyName = new("Name", "x", null, "http://schemas.microsoft.com/winfx/2006/xaml");
+		private static readonly PropertyName XUidPropertyName = new("Uid", "x", null, "http://schemas.microsoft.com/winfx/2006/xaml");
 
 		private readonly FrameworkElement _element;
 

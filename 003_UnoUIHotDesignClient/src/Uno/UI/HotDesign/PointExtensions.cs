@@ -12,7 +12,6 @@ using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Uno.UI.HotDesign.Client.Logic.Helpers;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Uno.UI.HotDesign;
