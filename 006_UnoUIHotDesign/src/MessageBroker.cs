@@ -26,8 +26,12 @@ internal static class MessageBroker
 	/// <summary>A registration that only sends; <paramref name="name"/> names it in the log.</summary>
 	public static IMessageBrokerRegistration Register(string name) => Add(new Registration(name, null));
 
-	/// <summary>A registration whose handler receives the messages it supports.</summary>
-	public static IMessageBrokerRegistration Register(IHotDesignMessageHandler handler) => Add(new Registration(handler.HotDesignHandlerName, handler));
+	/// <summary>A registration whose handler receives the messages it supports; the handler is active from then on until it leaves.</summary>
+	public static IMessageBrokerRegistration Register(IHotDesignMessageHandler handler)
+	{
+		handler.IsActive = true;
+		return Add(new Registration(handler.HotDesignHandlerName, handler));
+	}
 
 	private static Registration Add(Registration registration)
 	{
@@ -113,6 +117,13 @@ internal static class MessageBroker
 			Route(this, new UserInformationMessage(text, level));
 		}
 
-		public void Dispose() => Remove(this);
+		public void Dispose()
+		{
+			Remove(this);
+			if (Handler is not null)
+			{
+				Handler.IsActive = false;
+			}
+		}
 	}
 }

@@ -103,7 +103,7 @@ public partial class Control : FrameworkElement
     }
 
     protected DependencyObject? GetTemplateChild(string childName)
-        => TemplateRoot == null ? null : FindDown(TemplateRoot, childName);
+        => TemplateRoot == null ? null : FindDown(TemplateRoot, childName) ?? Markup.XamlNameScope.Find(TemplateRoot, childName) as DependencyObject;
 
     private protected virtual void OnTemplateRootCreated(UIElement root)
     {

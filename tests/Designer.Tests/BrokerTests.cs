@@ -4,6 +4,7 @@ using Uno.UI.HotDesign.Messages;
 
 namespace Designer.Tests;
 
+[Collection(DevServerCollection.Name)]
 public class BrokerTests
 {
 	private sealed class Tool(params string[] names) : BaseToolWindowViewModel
@@ -26,14 +27,15 @@ public class BrokerTests
 	[Fact]
 	public void A_message_reaches_the_other_active_handlers_that_support_it_and_not_its_sender()
 	{
-		var sender = new Tool(nameof(SelectElementsMessage)) { IsActive = true };
-		var listener = new Tool(nameof(SelectElementsMessage), nameof(UserInformationMessage)) { IsActive = true };
+		var sender = new Tool(nameof(SelectElementsMessage));
+		var listener = new Tool(nameof(SelectElementsMessage), nameof(UserInformationMessage));
 		var inactive = new Tool(nameof(SelectElementsMessage));
-		var other = new Tool(nameof(HierarchyRequestMessage)) { IsActive = true };
+		var other = new Tool(nameof(HierarchyRequestMessage));
 		using var fromSender = MessageBroker.Register(sender);
 		using var toListener = MessageBroker.Register(listener);
 		using var toInactive = MessageBroker.Register(inactive);
 		using var toOther = MessageBroker.Register(other);
+		inactive.IsActive = false;
 
 		fromSender.SendMessage(SelectElementsMessage.ClearSelectionMessage);
 		fromSender.SendUserInformationMessage(PredefinedMessages.AddElementFailed, "no container");

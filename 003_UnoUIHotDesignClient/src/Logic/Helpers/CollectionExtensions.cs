@@ -10,9 +10,9 @@ namespace Uno.UI.HotDesign;
 /// <summary>The designer's helpers over collections and values.</summary>
 internal static class CollectionExtensions
 {
-	public static bool Any(this IEnumerable items) => items.Cast<object?>().Any();
+	public static bool Any(this IEnumerable items) => Enumerable.Any(items.Cast<object?>());
 
-	public static int Count(this IEnumerable items) => items.Cast<object?>().Count();
+	public static int Count(this IEnumerable items) => Enumerable.Count(items.Cast<object?>());
 
 	/// <summary>Removes the items that match; gives how many there were.</summary>
 	public static int Remove<T>(this ICollection<T> items, Func<T, bool> predicate)
