@@ -64,9 +64,19 @@ public sealed class DevServerHost : IAsyncDisposable
 		{
 			while (await reader.ReadLineAsync(_stop.Token) is { } line)
 			{
-				var frame = JsonNode.Parse(line)!;
-				var content = JsonNode.Parse((string)frame["Content"]!)!;
-				foreach (var answer in Answer((string)frame["Name"]!, content))
+				JsonObject[] answers;
+				try
+				{
+					var frame = JsonNode.Parse(line)!;
+					answers = [.. Answer((string)frame["Name"]!, JsonNode.Parse((string)frame["Content"]!)!)];
+				}
+				catch (Exception e) when (e is JsonException or InvalidOperationException)
+				{
+					Console.Error.WriteLine($"Dev server stand-in: a frame it cannot read was skipped ({e.Message})");
+					continue;
+				}
+
+				foreach (var answer in answers)
 				{
 					await writer.WriteLineAsync(answer.ToJsonString());
 				}

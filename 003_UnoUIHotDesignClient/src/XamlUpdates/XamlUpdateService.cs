@@ -27,8 +27,11 @@ namespace Uno.UI.HotDesign.Logic.Abstractions
 
 namespace Uno.UI.HotDesign.Client.XamlUpdates
 {
-	/// <summary>Sends each file update to the dev server and waits for its answer.</summary>
-	internal sealed class XamlUpdateService : IXamlUpdateService
+	/// <summary>
+	/// Sends each file update to the dev server and waits for its answer. The designer's shadow ids
+	/// (its <c>Sxid</c> attributes) stay in its own copy: the file written is the app's XAML.
+	/// </summary>
+	internal sealed partial class XamlUpdateService : IXamlUpdateService
 	{
 		private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 		private readonly ConcurrentDictionary<string, TaskCompletionSource<bool>> _pending = new();
@@ -60,7 +63,7 @@ namespace Uno.UI.HotDesign.Client.XamlUpdates
 				return false;
 			}
 
-			var request = new UpdateFile(Guid.NewGuid().ToString("N"), filePath, string.Join("\n", sources));
+			var request = new UpdateFile(Guid.NewGuid().ToString("N"), filePath, ShadowIdAttribute().Replace(string.Join("\n", sources), string.Empty));
 			var completion = _pending[request.RequestId] = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 			await client.SendMessage(request);
 			try
@@ -73,6 +76,9 @@ namespace Uno.UI.HotDesign.Client.XamlUpdates
 				return false;
 			}
 		}
+
+		[System.Text.RegularExpressions.GeneratedRegex(@"\s+Sxid=""[^""]*""")]
+		private static partial System.Text.RegularExpressions.Regex ShadowIdAttribute();
 
 		/// <summary>The UI framework stand-in has no hot reload: the designer updates the live elements itself.</summary>
 		public Task RunUIUpdate(Type[] updatedTypes) => Task.CompletedTask;
