@@ -26,6 +26,31 @@ public static partial class XamlHooks
     /// </summary>
     public static Action<object, string, int, int>? SourceLocated { get; set; }
 
+    private static readonly List<(WeakReference<object> Component, string Source)> s_components = new();
+
+    internal static void Loaded(object component, string source)
+    {
+        lock (s_components)
+            s_components.Add((new WeakReference<object>(component), source));
+    }
+
+    /// <summary>
+    /// XAML hot reload: the objects built from the XAML file <paramref name="source"/> (its path under
+    /// ms-appx:///) are built again from <paramref name="xaml"/>, on the UI thread; <paramref name="located"/>
+    /// hears where each object of the new text is declared (by default <see cref="SourceLocated"/>).
+    /// </summary>
+    public static void ReloadComponents(string source, string xaml, Action<object, string, int, int>? located = null)
+    {
+        object[] components;
+        lock (s_components)
+            components = s_components.Where(c => c.Source == source).Select(c => c.Component.TryGetTarget(out var live) ? live : null).OfType<object>().ToArray();
+        Screen.RunOnUIThread(() =>
+        {
+            foreach (var component in components)
+                Microsoft.UI.Xaml.Markup.XamlObjectBuilder.Load(xaml, component, source, located);
+        });
+    }
+
     /// <summary>Loads a resource dictionary by ms-appx URI when none was registered for it.</summary>
     public static Func<Uri, ResourceDictionary?>? DictionaryLoader { get; set; }
 

@@ -18,11 +18,13 @@ namespace Designer.Tests;
 /// </summary>
 internal sealed class DesignerHost : IDisposable
 {
-	private readonly IMessageBrokerRegistration _tool = MessageBroker.Register("test tool");
+	private readonly Tool _tool = new();
+	private readonly IMessageBrokerRegistration _registration;
 
 	private DesignerHost(DevServerFixture devServer, UIElement view, string file, HotDesignClientHost host)
 	{
 		(DevServer, View, File, Host) = (devServer, view, file, host);
+		_registration = MessageBroker.Register(_tool);
 	}
 
 	public DevServerFixture DevServer { get; }
@@ -63,7 +65,16 @@ internal sealed class DesignerHost : IDisposable
 	}
 
 	/// <summary>Sends a message on the designer's bus, as a tool window does.</summary>
-	public void Send(IHotDesignMessage message) => _tool.SendMessage(message);
+	public void Send(IHotDesignMessage message) => _registration.SendMessage(message);
+
+	/// <summary>The last message of that type the tools heard.</summary>
+	public T? Heard<T>() where T : class, IHotDesignMessage
+	{
+		lock (_tool.Heard)
+		{
+			return _tool.Heard.OfType<T>().LastOrDefault();
+		}
+	}
 
 	/// <summary>Waits until the condition holds (ten seconds at most).</summary>
 	public static async Task Until(Func<bool> condition)
@@ -76,7 +87,30 @@ internal sealed class DesignerHost : IDisposable
 		Assert.True(condition());
 	}
 
-	public void Dispose() => _tool.Dispose();
+	/// <summary>The tool leaves the bus, and so does the designer's message handler, so that a later test's designer is the only one hearing the tools (the app has one designer for its lifetime; the tests make one each).</summary>
+	public void Dispose()
+	{
+		_registration.Dispose();
+		((IDisposable)typeof(HotDesignClientHost).GetField("_clientMessageHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.GetValue(Host)!).Dispose();
+	}
+
+	/// <summary>A tool window that hears what the client tells the tools.</summary>
+	private sealed class Tool : Uno.UI.HotDesign.Logic.Abstractions.BaseToolWindowViewModel
+	{
+		public List<IHotDesignMessage> Heard { get; } = [];
+
+		public override string[] SupportedMessageNames => [nameof(SelectedElementsResponseMessage), nameof(ChangeHistoryChangedMessage), nameof(UserInformationMessage)];
+
+		public override Task ProcessMessage(IHotDesignMessage message)
+		{
+			lock (Heard)
+			{
+				Heard.Add(message);
+			}
+
+			return Task.CompletedTask;
+		}
+	}
 
 	private static string RepositoryRoot
 	{

@@ -27,6 +27,7 @@ public sealed class DevServerFixture : IAsyncLifetime
 		Environment.SetEnvironmentVariable(RemoteControlClient.EndpointVariable, $"127.0.0.1:{Server.Port}");
 		RemoteControl = new RemoteControlService(Features);
 		await RemoteControl.RegisterProcessor();
+		await DesignerHost.Until(() => RemoteControl.Status != Uno.UI.HotDesign.Client.Logic.Abstractions.IRemoteControlService.HotDesignStatus.Initializing);
 	}
 
 	public async Task DisposeAsync()

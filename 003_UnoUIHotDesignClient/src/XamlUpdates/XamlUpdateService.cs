@@ -1,7 +1,12 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
 using Uno.UI.HotDesign.Logic.Abstractions;
+using Uno.UI.HotDesign.Xaml;
 using Uno.UI.RemoteControl;
 using Uno.UI.RemoteControl.HotReload.Messages;
 using Serializer = Uno.UI.HotDesign.Serializer;
@@ -35,6 +40,7 @@ namespace Uno.UI.HotDesign.Client.XamlUpdates
 	{
 		private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 		private readonly ConcurrentDictionary<string, TaskCompletionSource<bool>> _pending = new();
+		private readonly ConcurrentDictionary<string, string> _written = new();
 		private RemoteControlClient? _client;
 
 		public XamlUpdateService()
@@ -54,6 +60,7 @@ namespace Uno.UI.HotDesign.Client.XamlUpdates
 
 		public bool XamlUpdatingEnabled => true;
 
+		/// <summary>While false (the designer is active), the running app shows the written files only when the designer asks for it (<see cref="RunUIUpdate"/>).</summary>
 		public bool UIUpdatesEnabled { get; set; } = true;
 
 		public async Task<bool> UpdateFileAsync(string filePath, string[] sources)
@@ -63,12 +70,23 @@ namespace Uno.UI.HotDesign.Client.XamlUpdates
 				return false;
 			}
 
-			var request = new UpdateFile(Guid.NewGuid().ToString("N"), filePath, ShadowIdAttribute().Replace(string.Join("\n", sources), string.Empty));
+			var annotated = string.Join("\n", sources);
+			var request = new UpdateFile(Guid.NewGuid().ToString("N"), filePath, ShadowIdAttribute().Replace(annotated, string.Empty));
 			var completion = _pending[request.RequestId] = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 			await client.SendMessage(request);
 			try
 			{
-				return await completion.Task.WaitAsync(Timeout);
+				var written = await completion.Task.WaitAsync(Timeout);
+				if (written)
+				{
+					_written[filePath] = annotated;
+					if (UIUpdatesEnabled)
+					{
+						await RunUIUpdate([]);
+					}
+				}
+
+				return written;
 			}
 			catch (TimeoutException)
 			{
@@ -80,7 +98,41 @@ namespace Uno.UI.HotDesign.Client.XamlUpdates
 		[System.Text.RegularExpressions.GeneratedRegex(@"\s+Sxid=""[^""]*""")]
 		private static partial System.Text.RegularExpressions.Regex ShadowIdAttribute();
 
-		/// <summary>The UI framework stand-in has no hot reload: the designer updates the live elements itself.</summary>
-		public Task RunUIUpdate(Type[] updatedTypes) => Task.CompletedTask;
+		/// <summary>
+		/// Has the framework's XAML hot reload show the files written since the last update: the
+		/// objects built from each file are built again from it, each keeping the shadow id the
+		/// designer's copy gives it.
+		/// </summary>
+		public Task RunUIUpdate(Type[] updatedTypes)
+		{
+			foreach (var file in _written.Keys)
+			{
+				if (_written.TryRemove(file, out var annotated))
+				{
+					var shadowIds = ShadowIdsByPosition(annotated);
+					UIStandIn.XamlHooks.ReloadComponents(file, ShadowIdAttribute().Replace(annotated, string.Empty), (element, source, line, column)
+						=> element.SetShadowDetails(shadowIds.TryGetValue((line, column), out var id) ? id : XamlFileLocationHelper.FormatFileLocation(source, line, column)));
+				}
+			}
+
+			return Task.CompletedTask;
+		}
+
+		/// <summary>The shadow id of each element of the annotated text, by where the element stands once the ids are taken out.</summary>
+		private static Dictionary<(int, int), string> ShadowIdsByPosition(string annotated)
+		{
+			static IEnumerable<XElement> Elements(string xaml) => XDocument.Parse(xaml, LoadOptions.SetLineInfo).Descendants();
+
+			var ids = new Dictionary<(int, int), string>();
+			foreach (var (withIds, withoutIds) in Elements(annotated).Zip(Elements(ShadowIdAttribute().Replace(annotated, string.Empty))))
+			{
+				if (withIds.Attribute(XamlQuerier.ShadowIdAttributeName)?.Value is { } id)
+				{
+					ids[(((IXmlLineInfo)withoutIds).LineNumber, ((IXmlLineInfo)withoutIds).LinePosition)] = id;
+				}
+			}
+
+			return ids;
+		}
 	}
 }

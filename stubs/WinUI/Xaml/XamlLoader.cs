@@ -17,7 +17,11 @@ internal static class XamlLoader
     }
 
     private static void LoadComponent(object component, Uri uri)
-        => XamlObjectBuilder.Load(Read(uri), component, uri.AbsolutePath.TrimStart('/'));
+    {
+        var source = uri.AbsolutePath.TrimStart('/');
+        XamlObjectBuilder.Load(Read(uri), component, source);
+        XamlHooks.Loaded(component, source);
+    }
 
     private static ResourceDictionary? LoadDictionary(Uri uri)
         => XamlAppxResources.ReadText(uri) is { } xaml ? (ResourceDictionary)XamlObjectBuilder.Load(xaml, null, uri.AbsolutePath.TrimStart('/')) : null;
