@@ -31,6 +31,9 @@ public sealed class DevServerHost : IAsyncDisposable
 	/// <summary>The files it wrote, in order.</summary>
 	public List<string> WrittenFiles { get; } = [];
 
+	/// <summary>How many of the next writes it refuses (as when the file is locked or read-only), answering with an error.</summary>
+	public int WritesToRefuse { get; set; }
+
 	/// <summary>Starts listening on <paramref name="port"/> (0: a free one); files are written under <paramref name="projectRoot"/> (none: every write is refused).</summary>
 	public static DevServerHost Start(int port, string? projectRoot)
 	{
@@ -123,6 +126,12 @@ public sealed class DevServerHost : IAsyncDisposable
 		if (_projectRoot is null)
 		{
 			return "The dev server was given no project root to write to.";
+		}
+
+		if (WritesToRefuse > 0)
+		{
+			WritesToRefuse--;
+			return $"'{file}' could not be written.";
 		}
 
 		try

@@ -44,10 +44,7 @@ internal sealed class DesignerHost : IDisposable
 		var (features, remoteControl) = (devServer.Features, devServer.RemoteControl);
 		var settings = await HotDesignSettings.Load(features);
 
-		if (Application.Current is not App)
-		{
-			new App().InitializeComponent();
-		}
+		StartApp();
 
 		var copy = Path.Combine(devServer.ProjectRoot, file);
 		Directory.CreateDirectory(Path.GetDirectoryName(copy)!);
@@ -64,8 +61,29 @@ internal sealed class DesignerHost : IDisposable
 		return new DesignerHost(devServer, view, file, host);
 	}
 
+	/// <summary>The app's resources, as the app has them once started.</summary>
+	public static void StartApp()
+	{
+		if (Application.Current is not App)
+		{
+			new App().InitializeComponent();
+		}
+	}
+
 	/// <summary>Sends a message on the designer's bus, as a tool window does.</summary>
 	public void Send(IHotDesignMessage message) => _registration.SendMessage(message);
+
+	/// <summary>The dialog of that type shown over the window, if any (the framework stand-in's screen keeps them; its member is not public framework API).</summary>
+	public static T? ShownDialog<T>() where T : UIElement
+	{
+		var overlays = (System.Collections.IEnumerable)typeof(UIElement).Assembly.GetType("UIStandIn.Screen")!
+			.GetField("s_overlays", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.GetValue(null)!;
+		return overlays.OfType<T>().LastOrDefault();
+	}
+
+	/// <summary>Clicks a button as a person does (the stand-in's member).</summary>
+	public static void Click(UIElement button)
+		=> button.GetType().GetMethod("PerformClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(button, []);
 
 	/// <summary>The last message of that type the tools heard.</summary>
 	public T? Heard<T>() where T : class, IHotDesignMessage
