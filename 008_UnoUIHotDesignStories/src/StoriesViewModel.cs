@@ -13,10 +13,8 @@ using Microsoft.UI.Xaml.Input;
 using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
-using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.Xaml.Controls;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 using StoriesItem = Uno.UI.HotDesign.Models.StoriesItem;
 
 namespace Uno.UI.HotDesign.Stories;

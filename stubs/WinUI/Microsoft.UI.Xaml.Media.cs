@@ -1,5 +1,5 @@
 // Stands in for the UI framework's media namespace (Microsoft.UI.Xaml.Media): brushes, geometry
-// (kept as its path data text), transforms, fonts and image sources. Nothing is drawn.
+// (kept as its path data text), transforms, fonts, image sources and the element tree. Nothing is drawn.
 using Windows.UI;
 
 namespace Microsoft.UI.Xaml.Media;
@@ -79,4 +79,14 @@ public partial class FontFamily
 
 public partial class ImageSource : DependencyObject
 {
+}
+
+/// <summary>The element tree as the screen shows it: an element's parent and its children.</summary>
+public static partial class VisualTreeHelper
+{
+    public static DependencyObject? GetParent(DependencyObject reference) => reference.InheritanceParent;
+
+    public static int GetChildrenCount(DependencyObject reference) => reference is UIElement e ? e.ScreenChildren.Count() : 0;
+
+    public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ((UIElement)reference).ScreenChildren.ElementAt(childIndex);
 }

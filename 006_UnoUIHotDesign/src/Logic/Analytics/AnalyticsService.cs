@@ -5,12 +5,6 @@ using Uno.UI.HotDesign.Messages;
 
 namespace Uno.UI.HotDesign.Logic.Analytics;
 
-/// <summary>Reports usage events, each with its named values.</summary>
-internal interface IAnalyticsService
-{
-	void TrackEvent(AnalyticsEvent analyticsEvent, params (string Name, string Value)[] properties);
-}
-
 /// <summary>Sends each event on the message bus, which hands it on to the dev server.</summary>
 internal sealed class AnalyticsService(IMessageBrokerRegistration registration) : IAnalyticsService
 {
