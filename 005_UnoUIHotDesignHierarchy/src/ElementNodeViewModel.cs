@@ -5,7 +5,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 	[Microsoft.UI.Xaml.Data.Bindable]
 	internal sealed partial class ElementNodeViewModel : PropertyNodeViewModel
 	{
-		public ElementNodeViewModel(HierarchyViewModel hierarchy, global::Uno.UI.HotDesign.Models.HierarchyItem hierarchyItem, NodeViewModel parent)
+		public ElementNodeViewModel(HierarchyViewModel hierarchy, global::Uno.UI.HotDesign.Models.HierarchyItem hierarchyItem, NodeViewModel? parent = null)
 			: base(hierarchy, hierarchyItem, parent, isElementMember: true)
 		{
 		}

@@ -14,12 +14,10 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Uno.Extensions;
-using Uno.UI.HotDesign.AnalyticsEvents;
 using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.Services;
 using Uno.UI.RemoteControl;
 using Uno.UI.HotDesign.Client.Core.Controls;
 using Windows.Foundation;
@@ -448,19 +446,19 @@ namespace Uno.UI.HotDesign.Hierarchy
 
 		/// <summary>
 		/// Local selection is never changed here. Deselection sends the current selection minus
-		/// items as a full replacement, and _selectedItems follows once
+		/// nodes as a full replacement, and _selectedItems follows once
 		/// SelectedElementsResponseMessage comes back.
 		/// </summary>
-		public void SetItemsSelection(bool isSelected, bool replaceExisting, IReadOnlyList<NodeViewModel> items)
+		public void SetItemsSelection(bool isSelected, bool exclusive, params IReadOnlyList<NodeViewModel> nodes)
 		{
 			if (isSelected)
 			{
-				SendSelectionMessage(replaceExisting, items);
+				SendSelectionMessage(exclusive, nodes);
 			}
 			else
 			{
 				var currentSelection = _selectedItems.ToImmutableArray();
-				var newSelection = currentSelection.RemoveRange(items);
+				var newSelection = currentSelection.RemoveRange(nodes);
 				SendSelectionMessage(replaceExisting: true, newSelection.ToArray());
 			}
 		}

@@ -3,15 +3,12 @@ using Uno.UI.Xaml;
 using Microsoft.UI.Xaml;
 using Windows.Foundation;
 using Uno.UI;
-using Uno.UI.Extensions;
 using Windows.UI;
-using Uno.Disposables;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using CommunityToolkit.Mvvm.Messaging;
-using Uno.UI.HotDesign.PropertyGrid.PropertyGridTools;
 namespace Uno.UI.HotDesign.PropertyGrid
 {
 	#nullable disable

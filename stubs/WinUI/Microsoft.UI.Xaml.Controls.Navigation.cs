@@ -51,9 +51,10 @@ public partial class XamlControlsResourcesV2 : XamlControlsResources
 {
 }
 
-/// <summary>A tip shown beside an element; here only what its styles set.</summary>
+/// <summary>A tip shown beside an element (its Target); here only what its styles and bindings set.</summary>
 public partial class TeachingTip : ContentControl
 {
+    public static DependencyProperty TargetProperty { get; } = DependencyProperty.Register("Target", typeof(FrameworkElement), typeof(TeachingTip), null);
     public static DependencyProperty ActionButtonStyleProperty { get; } = DependencyProperty.Register("ActionButtonStyle", typeof(Style), typeof(TeachingTip), null);
     public static DependencyProperty CloseButtonStyleProperty { get; } = DependencyProperty.Register("CloseButtonStyle", typeof(Style), typeof(TeachingTip), null);
 }
