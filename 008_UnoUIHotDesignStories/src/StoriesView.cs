@@ -38,7 +38,7 @@ internal sealed partial class StoriesView : BaseToolWindowControl
 	private static TreeView Tree(string name, string itemsPath)
 	{
 		var tree = new TreeView { Name = name, ItemTemplate = new DataTemplate(BuildNode) };
-		tree.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = new PropertyPath(itemsPath) });
+		tree.SetBinding(TreeView.ItemsSourceProperty, new Binding { Path = new PropertyPath(itemsPath) });
 		var tapped = new EventTriggerBehavior { EventName = nameof(UIElement.Tapped) };
 		var open = new InvokeCommandAction();
 		open.SetBinding(InvokeCommandAction.CommandProperty, new Binding { Path = new PropertyPath(nameof(StoriesViewModel.ItemTappedCommand)) });

@@ -1,5 +1,5 @@
-// Stands in for the UI framework's tree view (Microsoft.UI.Xaml.Controls.TreeView): its items
-// realised from ItemsSource through ItemTemplate (whose root is a TreeViewItem); a tree view item
+// Stands in for the UI framework's tree view (Microsoft.UI.Xaml.Controls.TreeView): its top items
+// listed from ItemsSource through ItemTemplate (whose root is a TreeViewItem); a tree view item
 // shows its children from its own ItemsSource, through the tree's ItemTemplate, while it is
 // expanded; tapping an item raises the tree's ItemInvoked with its data. Headless: nothing drags.
 using System.Collections;
@@ -30,8 +30,23 @@ public sealed partial class TreeViewDragItemsCompletedEventArgs
 {
 }
 
-public partial class TreeView : ItemsControl
+/// <summary>A tree: its top items, listed through ItemTemplate.</summary>
+public partial class TreeView : Control
 {
+    public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(TreeView),
+        new PropertyMetadata(null, (d, e) => ((TreeView)d)._items.ItemsSource = e.NewValue));
+    public static DependencyProperty ItemTemplateProperty { get; } = DependencyProperty.Register(nameof(ItemTemplate), typeof(DataTemplate), typeof(TreeView),
+        new PropertyMetadata(null, (d, e) => ((TreeView)d)._items.ItemTemplate = (DataTemplate?)e.NewValue));
+
+    private readonly ItemsControl _items = new();
+
+    public TreeView() => AddChild(_items);
+
+    public object? ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
+    public DataTemplate? ItemTemplate { get => (DataTemplate?)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
+
+    internal override IEnumerable<UIElement> ContentChildren => [_items];
+
     public event TypedEventHandler<TreeView, TreeViewItemInvokedEventArgs>? ItemInvoked;
     public event TypedEventHandler<TreeView, TreeViewDragItemsStartingEventArgs>? DragItemsStarting;
     public event TypedEventHandler<TreeView, TreeViewDragItemsCompletedEventArgs>? DragItemsCompleted;
@@ -39,13 +54,12 @@ public partial class TreeView : ItemsControl
     internal void OnItemInvoked(TreeViewItem item) => ItemInvoked?.Invoke(this, new TreeViewItemInvokedEventArgs(item.DataContext));
 }
 
-public partial class TreeViewItem : ContentControl
+public partial class TreeViewItem : ListViewItem
 {
     public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(TreeViewItem),
         new PropertyMetadata(null, (d, e) => ((TreeViewItem)d).OnItemsSourceChanged(e.OldValue, e.NewValue)));
     public static DependencyProperty IsExpandedProperty { get; } = DependencyProperty.Register(nameof(IsExpanded), typeof(bool), typeof(TreeViewItem),
         new PropertyMetadata(false, (d, _) => ((TreeViewItem)d).RealizeChildren()));
-    public static DependencyProperty IsSelectedProperty { get; } = DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(TreeViewItem), new PropertyMetadata(false));
 
     private readonly StackPanel _children = new();
 
@@ -57,7 +71,6 @@ public partial class TreeViewItem : ContentControl
 
     public object? ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
     public bool IsExpanded { get => (bool)GetValue(IsExpandedProperty)!; set => SetValue(IsExpandedProperty, value); }
-    public bool IsSelected { get => (bool)GetValue(IsSelectedProperty)!; set => SetValue(IsSelectedProperty, value); }
 
     private TreeView? Tree
     {

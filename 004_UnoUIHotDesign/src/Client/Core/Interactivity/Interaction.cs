@@ -5,7 +5,11 @@ namespace Uno.UI.HotDesign.Xaml.Interactivity;
 /// <summary>Something attached to an element that acts on its behalf (a trigger and its actions).</summary>
 public interface IBehavior
 {
+	DependencyObject? AssociatedObject { get; }
+
 	void Attach(DependencyObject associatedObject);
+
+	void Detach();
 }
 
 /// <summary>What a trigger runs: <paramref name="sender"/> is the element, <paramref name="parameter"/> what the trigger got (an event's arguments).</summary>
@@ -14,18 +18,41 @@ public interface IAction
 	object? Execute(object? sender, object? parameter);
 }
 
-/// <summary>The behaviours of one element: each is attached to it when it is added.</summary>
+/// <summary>The behaviours of one element: each is attached to it while it is in the collection.</summary>
 public sealed class BehaviorCollection : DependencyObjectCollection
 {
-	private readonly DependencyObject _associatedObject;
+	private readonly List<IBehavior> _attached = new();
 
-	internal BehaviorCollection(DependencyObject associatedObject) => _associatedObject = associatedObject;
+	internal DependencyObject? AssociatedObject { get; private set; }
 
 	/// <summary>Adds a behaviour, attached at once to the collection's element.</summary>
 	public new void Add(DependencyObject item)
 	{
 		base.Add(item);
-		((IBehavior)item).Attach(_associatedObject);
+		Refresh();
+	}
+
+	internal void AttachAll(DependencyObject associatedObject)
+	{
+		AssociatedObject = associatedObject;
+		Refresh();
+	}
+
+	/// <summary>Attaches the behaviours added since the last look and detaches those removed.</summary>
+	internal void Refresh()
+	{
+		foreach (var gone in _attached.Where(b => !Contains((DependencyObject)b)).ToArray())
+		{
+			gone.Detach();
+			_attached.Remove(gone);
+		}
+		if (AssociatedObject is null)
+			return;
+		foreach (var behavior in this.OfType<IBehavior>().Where(b => !_attached.Contains(b)))
+		{
+			behavior.Attach(AssociatedObject);
+			_attached.Add(behavior);
+		}
 	}
 }
 
@@ -43,7 +70,11 @@ public static class Interaction
 	public static BehaviorCollection GetBehaviors(DependencyObject obj)
 	{
 		if (obj.GetValue(BehaviorsProperty) is not BehaviorCollection behaviors)
-			obj.SetValue(BehaviorsProperty, behaviors = new BehaviorCollection(obj));
+		{
+			behaviors = new BehaviorCollection();
+			obj.SetValue(BehaviorsProperty, behaviors);
+			behaviors.AttachAll(obj);
+		}
 		return behaviors;
 	}
 
@@ -52,7 +83,7 @@ public static class Interaction
 		=> actions.OfType<IAction>().Select(action => action.Execute(sender, parameter)).ToArray();
 }
 
-/// <summary>A behaviour: an object told when it is attached to an element.</summary>
+/// <summary>A behaviour: an object told when it is attached to an element and detached from it.</summary>
 public abstract class Behavior : DependencyObject, IBehavior
 {
 	public DependencyObject? AssociatedObject { get; private set; }
@@ -63,7 +94,17 @@ public abstract class Behavior : DependencyObject, IBehavior
 		OnAttached();
 	}
 
+	public void Detach()
+	{
+		OnDetaching();
+		AssociatedObject = null;
+	}
+
 	protected virtual void OnAttached()
+	{
+	}
+
+	protected virtual void OnDetaching()
 	{
 	}
 }
