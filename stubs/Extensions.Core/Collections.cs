@@ -1,6 +1,6 @@
 // Stands in for the collection helpers of the core extensions (namespace Uno.Extensions) that the
-// designer's tool windows call: adding a range to a collection, a sequence as an observable
-// collection, and distinct items by a key.
+// designer's tool windows call: adding a range to a collection, the index of an item, a sequence as
+// an observable collection, and distinct items by a key.
 using System.Collections.ObjectModel;
 
 namespace Uno.Extensions;
@@ -11,6 +11,19 @@ public static class CollectionExtensions
     {
         foreach (var item in items.ToList())
             collection.Add(item);
+    }
+
+    /// <summary>The index of the first item equal to <paramref name="item"/>, else -1.</summary>
+    public static int IndexOf<T>(this IEnumerable<T> items, T item)
+    {
+        var index = 0;
+        foreach (var candidate in items)
+        {
+            if (EqualityComparer<T>.Default.Equals(candidate, item))
+                return index;
+            index++;
+        }
+        return -1;
     }
 
     public static ObservableCollection<T> ToObservableCollection<T>(this IEnumerable<T> items) => new(items);

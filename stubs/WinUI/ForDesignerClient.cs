@@ -220,9 +220,12 @@ namespace Windows.System
 	public enum VirtualKey
 	{
 		None = 0,
+		Tab = 9,
 		Enter = 13,
 		Shift = 16,
 		Control = 17,
+		Up = 38,
+		Down = 40,
 		Delete = 46,
 		Number0 = 48, Number1, Number2, Number3, Number4, Number5, Number6, Number7, Number8, Number9,
 		A = 65, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,

@@ -28,7 +28,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					// The background is resolved by the key "UnselectedGradientBrush" against this
 					// dictionary's parse context. If the key is renamed there, this lookup no
 					// longer finds it.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "UnselectedGradientBrush", false, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "UnselectedGradientBrush", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					// Called only after the name, resource and base URI are set, so the element
 					// finishes initialization with its final values.
@@ -56,7 +56,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_8 = __p1;
 					hv.__nameScope.RegisterName("FadeInTemplateBorder", __p1);
 					__that.FadeInTemplateBorder = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "UnselectedGradientBrush", false, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "UnselectedGradientBrush", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}
@@ -78,7 +78,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_9 = __p1;
 					hv.__nameScope.RegisterName("ButtonBackgroundBorder", __p1);
 					__that.ButtonBackgroundBorder = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_BackgroundBrush", true, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_BackgroundBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}
@@ -92,7 +92,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_10 = __p1;
 					hv.__nameScope.RegisterName("SelectedButtonBackgroundBorder", __p1);
 					__that.SelectedButtonBackgroundBorder = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_SelectedRowSolidFillBrush", true, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_SelectedRowSolidFillBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}
@@ -109,7 +109,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					// repeater. Without that member, the list stays empty.
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding() { 
 						Path = "ActionButtons", });
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "ActionButtonsTemplateSelector", false, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "ActionButtonsTemplateSelector", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}
@@ -136,7 +136,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_12 = __p1;
 					hv.__nameScope.RegisterName("MarginFadeInBorder", __p1);
 					__that.MarginFadeInBorder = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_BackgroundBrush", false, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_BackgroundBrush", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}
@@ -146,7 +146,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_13 = __p1;
 					hv.__nameScope.RegisterName("MarginFadeInSelectedBorder", __p1);
 					__that.MarginFadeInSelectedBorder = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_SelectedRowSolidFillBrush", false, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_SelectedRowSolidFillBrush", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}
@@ -160,7 +160,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_14 = __p1;
 					hv.__nameScope.RegisterName("HoverBorder", __p1);
 					__that.HoverBorder = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "HD_PrimaryBrush", true, false, global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "HD_PrimaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					__p1.CreationComplete();
 				}

@@ -18,7 +18,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
                     __that.TVI = __p1;
                     __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding());
                     __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TreeViewItem.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Children" });
-                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_HierarchyTreeViewItemStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_HierarchyTreeViewItemStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
                     __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TreeViewItem.IsExpandedProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "IsExpanded", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay });
                     __p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "NodeVisibility" });
                     var behaviors = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
@@ -71,9 +71,9 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                         var setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
                             new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(nm._TVISubject, "GlyphBrush") }
-                            , "HD_GapBrush", global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext(), true, false);
+                            , "HD_GapBrush", global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext(), true, false);
                         __p1.Setters.Add(setter.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply((nn ?? (nn = n => {
-                            __that._component_2 = n;global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, nm.__nameScope);n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_GapBrush", typeof(object), global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());})))
+                            __that._component_2 = n;global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, nm.__nameScope);n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_GapBrush", typeof(object), global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());})))
                         );
                     }
                     );

@@ -42,7 +42,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 				// callback run before its parent's callback. So the ListView callback, including
 				// the ElementName binding to the flyout, runs before the Flyout callback registers
 				// "AddButtonFlyout".
-				ct.__rootInstance = global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+				ct.__rootInstance = global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Border()
 					{
 						// IsParsing is set first in every initializer and ended by the
@@ -50,7 +50,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 						// setup meant to happen during parsing has to stay between those two
 						// points.
 						IsParsing = true,
-						Child = global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+						Child = global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 							new global::Microsoft.UI.Xaml.Controls.Button()
 							{
 								IsParsing = true,
@@ -59,20 +59,20 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 								VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 								Height = 30.0,
 								Width = 30.0,
-								Flyout = global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+								Flyout = global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 									new global::Microsoft.UI.Xaml.Controls.Flyout()
 									{
 										// The flyout opens below the button with its left edge
 										// aligned to the button's left edge.
 										Placement = global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutPlacementMode.BottomEdgeAlignedLeft,
-										Content = global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+										Content = global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 											new global::Microsoft.UI.Xaml.Controls.Grid()
 											{
 												IsParsing = true,
 												Padding = new global::Microsoft.UI.Xaml.Thickness(5.0, 3.0, 5.0, 3.0),
 												Children =
 												{
-													global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+													global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 														new global::Microsoft.UI.Xaml.Controls.ListView()
 														{
 															IsParsing = true,
@@ -99,11 +99,11 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 															// Actions are added in this order so the add command
 															// runs before the flyout closes. Swapping them would
 															// hide the list before the command is invoked.
-															object35.Actions.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+															object35.Actions.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 																new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction()
 																, __p2 => __p2.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "AddCommand"})
 															));
-															object35.Actions.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+															object35.Actions.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 																new global::Uno.UI.HotDesign.Xaml.Interactions.Core.CallMethodAction()
 																{
 																	MethodName = "Hide",
@@ -158,7 +158,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 										Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Flyout.FlyoutPresenterStyleProperty, "HD_FlyoutPresenterStyle", isThemeResourceExtension: false, isHotReloadSupported:false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 									}
 								),
-								Content = global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+								Content = global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 									new global::Microsoft.UI.Xaml.Controls.PathIcon()
 									{
 										IsParsing = true,
@@ -284,7 +284,7 @@ Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(this._component_5);
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
 
-				__rootInstance =global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
+				__rootInstance =global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 						IsParsing = true,
 					}

@@ -2,9 +2,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources {
 	using global::System;
 	using global::System.Collections.Generic;
 	using global::System.Text;
-	using global::Uno.Disposables;
 	using global::Uno.Extensions;
-	using global::Uno.Foundation.Logging;
 	using global::Uno.UI.Helpers.Xaml;
 	using global::Microsoft.UI.Xaml;
 	using global::Microsoft.UI.Xaml.Data;

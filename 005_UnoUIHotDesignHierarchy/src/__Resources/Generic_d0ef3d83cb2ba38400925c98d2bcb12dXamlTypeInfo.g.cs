@@ -183,8 +183,8 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 			}
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
 			{
-				var scope = new BuildScope();
-				scope.Parent = this;
+				var scope = new bm();
+				scope.pa = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -212,9 +212,9 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 					Margin = new global::Microsoft.UI.Xaml.Thickness(-12d, 0d, 0d, 0d),
 					Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-					Child = (global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(notSetBadge, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler32(scope.ApplyNotSetBadge)),
+					Child = (global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(notSetBadge, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler32(scope.pu)),
 				};
-				rootNodeLabel.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(notSetBorder, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.ApplyNotSetBorder)));
+				rootNodeLabel.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(notSetBorder, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.pv)));
 
 				var labelGrid = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true };
 				labelGrid.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1d, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
@@ -228,7 +228,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					Margin = new global::Microsoft.UI.Xaml.Thickness(0d, 0d, 8d, 0d),
 					Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
 				};
-				labelGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(leadingIcon, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler10(scope.ApplyUserControlLeadingIcon)));
+				labelGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(leadingIcon, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler10(scope.pw)));
 
 				var nodeLabel = new global::Microsoft.UI.Xaml.Controls.TextBlock
 				{
@@ -241,17 +241,17 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 				};
 				nodeLabel.Inlines.Add((global::Microsoft.UI.Xaml.Documents.Inline)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler27(run =>
 					run.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("DisplayNamePrefix") }))));
-				nodeLabel.Inlines.Add((global::Microsoft.UI.Xaml.Documents.Inline)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler27(scope.ApplyDisplayNameRun)));
+				nodeLabel.Inlines.Add((global::Microsoft.UI.Xaml.Documents.Inline)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler27(scope.px)));
 				nodeLabel.Inlines.Add((global::Microsoft.UI.Xaml.Documents.Inline)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler27(run =>
 					run.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("DisplayNameSuffix") }))));
-				labelGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(nodeLabel, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler13(scope.ApplyNodeLabel)));
+				labelGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(nodeLabel, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler13(scope.py)));
 
 				rootNodeLabel.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(labelGrid, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8(grid =>
 				{
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					grid.CreationComplete();
 				})));
-				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(rootNodeLabel, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8(scope.ApplyRootNodeLabel)));
+				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(rootNodeLabel, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8(scope.pz)));
 
 				var teachingTip = new global::Microsoft.UI.Xaml.Controls.TeachingTip
 				{
@@ -261,7 +261,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					TailVisibility = global::Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility.Auto,
 					PreferredPlacement = global::Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode.Right,
 				};
-				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(teachingTip, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler33(scope.ApplyTeachingTip)));
+				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(teachingTip, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler33(scope.qa)));
 
 				var insertBeforeAdorner = new global::Microsoft.UI.Xaml.Controls.Border
 				{
@@ -272,7 +272,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					BorderThickness = new global::Microsoft.UI.Xaml.Thickness(0d, 0d, 0d, 2d),
 					Margin = new global::Microsoft.UI.Xaml.Thickness(8d, 0d, 0d, 0d),
 				};
-				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(insertBeforeAdorner, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.ApplyInsertBeforeAdorner)));
+				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(insertBeforeAdorner, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.qb)));
 
 				var insertAfterAdorner = new global::Microsoft.UI.Xaml.Controls.Border
 				{
@@ -283,7 +283,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					BorderThickness = new global::Microsoft.UI.Xaml.Thickness(0d, 0d, 0d, 2d),
 					Margin = new global::Microsoft.UI.Xaml.Thickness(8d, 0d, 0d, 0d),
 				};
-				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(insertAfterAdorner, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.ApplyInsertAfterAdorner)));
+				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(insertAfterAdorner, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.qc)));
 
 				var insertAsChildAdorner = new global::Microsoft.UI.Xaml.Controls.Border
 				{
@@ -294,9 +294,9 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					BorderThickness = new global::Microsoft.UI.Xaml.Thickness(0d, 0d, 0d, 2d),
 					Margin = new global::Microsoft.UI.Xaml.Thickness(24d, 0d, 0d, 0d),
 				};
-				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(insertAsChildAdorner, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.ApplyInsertAsChildAdorner)));
+				rootGrid.Children.Add((global::Microsoft.UI.Xaml.UIElement)Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(insertAsChildAdorner, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12(scope.qd)));
 
-				__rootInstance = Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(rootGrid, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8(scope.ApplyRoot));
+				__rootInstance = Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(rootGrid, new Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8(scope.qe));
 
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement rootElement)
 				{

@@ -1,15 +1,8 @@
 #pragma warning disable CS0105 // Ignore duplicated usings
-using Uno.UI.FluentTheme;
-using Uno.UI.FluentTheme.v2;
-using Uno.UI.FluentTheme.v2.Generic;
-using Uno.UI.Toolkit;
-using Uno.Extensions.Markup;
 using Uno.Toolkit.UI;
-using Uno.Toolkit.WinUI;
 using Uno.UI;
 using Uno.UI.DataBinding;
 using Uno.UI.Xaml;
-using Uno.Extensions.Markup;
 using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -24,14 +17,9 @@ using Microsoft.UI.Xaml.Shapes;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Uno;
-using Uno.Disposables;
 using Uno.Extensions;
-using Uno.Foundation.Logging;
-using Uno.Logging;
-using Uno.UI.Controls;
 using Uno.UI.Converters;
 using Uno.UI.DataBinding;
-using Uno.UI.Media;
 
 namespace Uno.UI.HotDesign.Hierarchy.__Resources
 {
@@ -192,18 +180,18 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					// follows DragInProgress once Hierarchy is set.
 					__p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, (new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)"Hierarchy.DragInProgress" }));
 				}
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8 gx;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8 gy;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler5 gz;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler5 ha;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12 hb;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8 hc;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hd;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 he;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hf;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hg;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hh;
-				public static global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hi;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8 gx;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8 gy;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler5 gz;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler5 ha;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler12 hb;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler8 hc;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hd;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 he;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hf;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hg;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hh;
+				public static global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler19 hi;
 			}
 
 			internal sealed partial class aq
@@ -234,15 +222,15 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					// The handler is created on first use and cached in hw, so later brushes built
 					// by this instance reuse the same delegate. The read into a local and the null
 					// test must stay in this order, or the Add below may receive a null handler.
-					global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hw1 = hw;
+					global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hw1 = hw;
 					if ( hw1 == null )
 					{
-						hw = hw1 = new global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(iw);
+						hw = hw1 = new global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(iw);
 					}
 
 					// Stops are added in offset order 0.0 then 1.0, and the collection is assigned
 					// to the brush only after both are in.
-					__parent_3.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_4, hw1));
+					__parent_3.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_4, hw1));
 					global::Microsoft.UI.Xaml.Media.GradientStopCollection __parent_2 = __gradientStopCollection_3;
 					global::Microsoft.UI.Xaml.Media.GradientStop __v_5 = null;
 					__v_5 = new global::Microsoft.UI.Xaml.Media.GradientStop()
@@ -250,13 +238,13 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 						Offset = 1.0,
 					};
 
-					global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hx1 = hx;
+					global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hx1 = hx;
 					if ( hx1 == null )
 					{
-						hx = hx1 = new global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(ix);
+						hx = hx1 = new global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(ix);
 					}
 
-					__parent_2.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_5, hx1));
+					__parent_2.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_5, hx1));
 					// The brush gets the full collection in one assignment after both stops have
 					// been added.
 					__parent_1.GradientStops = __gradientStopCollection_3;
@@ -308,13 +296,13 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 						Offset = 0.0,
 					};
 
-					global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hy1 = hy;
+					global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hy1 = hy;
 					if ( hy1 == null )
 					{
-						hy = hy1 = new global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(iz);
+						hy = hy1 = new global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(iz);
 					}
 
-					__parent_3.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_4, hy1));
+					__parent_3.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_4, hy1));
 					global::Microsoft.UI.Xaml.Media.GradientStopCollection __parent_2 = __gradientStopCollection_3;
 					global::Microsoft.UI.Xaml.Media.GradientStop __v_5 = null;
 					__v_5 = new global::Microsoft.UI.Xaml.Media.GradientStop()
@@ -322,13 +310,13 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 						Offset = 1.0,
 					};
 
-					global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hz1 = hz;
+					global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hz1 = hz;
 					if ( hz1 == null )
 					{
-						hz = hz1 = new global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(ja);
+						hz = hz1 = new global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(ja);
 					}
 
-					__parent_2.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_5, hz1));
+					__parent_2.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_5, hz1));
 					__parent_1.GradientStops = __gradientStopCollection_3;
 					return (__rv);
 				}
@@ -373,13 +361,13 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 						Offset = 0.0,
 					};
 
-					global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ia1 = ia;
+					global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ia1 = ia;
 					if ( ia1 == null )
 					{
-						ia = ia1 = new global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(jc);
+						ia = ia1 = new global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(jc);
 					}
 
-					__parent_3.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_4, ia1));
+					__parent_3.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_4, ia1));
 					global::Microsoft.UI.Xaml.Media.GradientStopCollection __parent_2 = __gradientStopCollection_3;
 					global::Microsoft.UI.Xaml.Media.GradientStop __v_5 = null;
 					__v_5 = new global::Microsoft.UI.Xaml.Media.GradientStop()
@@ -387,13 +375,13 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 						Offset = 1.0,
 					};
 
-					global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ib1 = ib;
+					global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ib1 = ib;
 					if ( ib1 == null )
 					{
-						ib = ib1 = new global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(jd);
+						ib = ib1 = new global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14(jd);
 					}
 
-					__parent_2.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_5, ib1));
+					__parent_2.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(__v_5, ib1));
 					__parent_1.GradientStops = __gradientStopCollection_3;
 					return (__rv);
 				}
@@ -422,27 +410,27 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 				/// </summary>
 				public global::Uno.UI.HotDesign.Hierarchy.__Resources.__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.__ResDicΞ2_DatTem __that;
 				public global::Uno.UI.HotDesign.Hierarchy.__Resources.__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.__ResDicΞ2_DatTem hv;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hw;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hx;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hy;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hz;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ia;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ib;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ic;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ie;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 ig;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 ih;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ii;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ij;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 ik;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 il;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 im;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 io;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler21 ip;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 iq;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ir;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 it;
-				public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler21 iu;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hw;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hx;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hy;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 hz;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ia;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler14 ib;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ic;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ie;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 ig;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 ih;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ii;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ij;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 ik;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 il;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler1 im;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 io;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler21 ip;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 iq;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 ir;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler20 it;
+				public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler21 iu;
 			}
 		}
 	}

@@ -69,7 +69,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 			/// Holds the delegate passed to the behavior's XAML apply step; filled lazily by
 			/// ApplyBehaviorsGrid.
 			/// </summary>
-			public global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler24 __syncBehaviorHandler;
+			public global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.XamlApplyHandler24 __syncBehaviorHandler;
 			public ScrollViewerBuilder()
 			{
 			}
@@ -82,7 +82,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 			__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ItemsSource", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 			// The item template is looked up by key as a static resource, not a theme resource, so
 			// it is not re-resolved when the theme changes.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "ActionButtonsItemTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "ActionButtonsItemTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 			__p1.CreationComplete();
 			}
@@ -93,7 +93,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 			global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection __d;__d = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
 			// The handler is created on first use and cached in the field, so later grids built by
 			// this builder reuse the same delegate instead of allocating a new one per call.
-			__d.Add(global::Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(new global::Uno.UI.HotDesign.Hierarchy.SyncHorizontalOffsetBehavior(), __syncBehaviorHandler ??= ApplySyncBehavior));
+			__d.Add(global::Uno.UI.HotDesign.Hierarchy.__Resources.Generic_d0ef3d83cb2ba38400925c98d2bcb12dXamlApplyExtensions.Generic_d0ef3d83cb2ba38400925c98d2bcb12d_XamlApply(new global::Uno.UI.HotDesign.Hierarchy.SyncHorizontalOffsetBehavior(), __syncBehaviorHandler ??= ApplySyncBehavior));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 			__p1.CreationComplete();
 			}

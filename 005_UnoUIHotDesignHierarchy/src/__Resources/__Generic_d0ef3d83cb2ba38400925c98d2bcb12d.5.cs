@@ -10,11 +10,6 @@ using Uno.UI.Converters;
 using Uno.UI.DataBinding;
 using Uno.UI;
 using Uno.Extensions;
-using Uno.UI.Extensions;
-using Uno.UI.UI.Xaml.Documents;
-using Uno.UI.UI.Xaml.Markup;
-using Uno.UI.Parsing;
-using Uno.UI.Media;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
@@ -194,7 +189,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 			/// __UpdateBindingsAndResources reaches these elements only through the holders, so a
 			/// weak holder could leave that method with nothing to update.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenced: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: false);
 			private global::Microsoft.UI.Xaml.Controls.Border _component_1
 			{
 				get
@@ -206,7 +201,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					_component_1_Holder.Instance = value;
 				}
 			}
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenced: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: false);
 			private global::Microsoft.UI.Xaml.Documents.Run _component_2
 			{
 				get
@@ -218,7 +213,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					_component_2_Holder.Instance = value;
 				}
 			}
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenced: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: false);
 			private global::Microsoft.UI.Xaml.Controls.TextBlock _component_3
 			{
 				get
@@ -230,7 +225,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					_component_3_Holder.Instance = value;
 				}
 			}
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenced: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: false);
 
 			/// <summary>
 			/// Builds one tree node per item through its own template class. Each realized node

@@ -30,9 +30,9 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_0 = Pathicon_54BasicXamlComponent;
 					// Geometry, size style and brush all come from resource keys. Across the three
 					// templates in this file, only this Data key differs on the icon.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_EditUserControl", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "TextFillColorSecondaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_EditUserControl", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "TextFillColorSecondaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(Pathicon_54BasicXamlComponent, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					Pathicon_54BasicXamlComponent.CreationComplete();
 				}
@@ -44,7 +44,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					// CommandParameter bindings below therefore resolve against Node, not the row
 					// item. If Node is null, they have no source and the button gets no command.
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Node" });
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ButtonBasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ButtonBasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					// Looked up on Node because of the DataContext binding above.
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "EditUserControlCommand" });
 					// A Binding with no Path yields the button's own DataContext. The command
@@ -142,9 +142,9 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 				{
 					__that._component_0 = Pathicon_54BasicXamlComponent;
 					// The only line that differs from the collapsed template.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_Visible", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "TextFillColorSecondaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_Visible", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_54BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "TextFillColorSecondaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(Pathicon_54BasicXamlComponent, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					Pathicon_54BasicXamlComponent.CreationComplete();
 				}
@@ -155,7 +155,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					// As in the edit-button template, the command and its parameter resolve
 					// against Node.
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Node" });
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ButtonBasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ButtonBasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					// The button passes no state of its own. Whether to show or hide is left to
 					// the command, which gets only the Node.
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "ToggleVisibilityCommand" });
@@ -234,9 +234,9 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 				{
 					__that._component_0 = Pathicon_83BasicXamlComponent;
 					// The only line that differs from the visible template.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_83BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_Collapsed", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_83BasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_83BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "TextFillColorSecondaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_83BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_Collapsed", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_83BasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(Pathicon_83BasicXamlComponent, global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "TextFillColorSecondaryBrush", true, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(Pathicon_83BasicXamlComponent, __baseUri_Generic_d0ef3d83cb2ba38400925c98d2bcb12d);
 					Pathicon_83BasicXamlComponent.CreationComplete();
 				}
@@ -246,7 +246,7 @@ namespace Uno.UI.HotDesign.Hierarchy.__Resources
 					__that._component_1 = ButtonBasicXamlComponent;
 					// The command and its parameter below resolve against Node, not the row item.
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Node" });
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ButtonBasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ButtonBasicXamlComponent, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", false, false, global::Uno.UI.HotDesign.Hierarchy.GlobalStaticResources.ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d.GetParseContext());
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "ToggleVisibilityCommand" });
 					// The parameter is the Node itself.
 					ButtonBasicXamlComponent.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Microsoft.UI.Xaml.Data.Binding());

@@ -166,6 +166,12 @@ namespace Uno.UI.Xaml
 		public WeakResourceInitializer(object? owner, ResourceInitializerWithOwner initializer)
 			=> (_owner, _initializer) = (owner, initializer);
 
+		/// <summary>An initializer of the newer form, also given a list for what the value must dispose of (kept with nothing here).</summary>
+		public WeakResourceInitializer(object? owner, Func<object, List<IDisposable>, object?> initializer)
+			: this(owner, o => initializer(o!, []))
+		{
+		}
+
 		public object? Materialize() => _initializer(_owner);
 	}
 }

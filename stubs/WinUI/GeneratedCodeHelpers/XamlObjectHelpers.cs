@@ -58,7 +58,7 @@ namespace Microsoft.UI.Xaml
 	}
 
 	/// <summary>The names registered in one built tree (a template instance, a dictionary).</summary>
-	public sealed class NameScope
+	public sealed class NameScope : Markup.INameScope
 	{
 		private static readonly ConditionalWeakTable<DependencyObject, NameScope> s_scopes = new();
 		private readonly Dictionary<string, object> _names = new();
@@ -67,6 +67,8 @@ namespace Microsoft.UI.Xaml
 		public DependencyObject? Owner { get; set; }
 
 		public static NameScope? GetNameScope(DependencyObject element) => s_scopes.TryGetValue(element, out var scope) ? scope : null;
+
+		public static void SetNameScope(DependencyObject element, Markup.INameScope? scope) => SetNameScope(element, (NameScope?)scope);
 
 		public static void SetNameScope(DependencyObject element, NameScope? scope)
 		{
