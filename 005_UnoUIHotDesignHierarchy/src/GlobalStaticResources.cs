@@ -22,6 +22,10 @@ namespace Uno.UI.HotDesign.Hierarchy
 			}
 		}
 
+		/// <summary>Registers the library's resources when the assembly is first used, as the app's module initializer would.</summary>
+		[global::System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void __RegisterOnLoad() => Initialize();
+
 		internal sealed class ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 			private static ResourceDictionarySingleton__Generic_d0ef3d83cb2ba38400925c98d2bcb12d? __that;

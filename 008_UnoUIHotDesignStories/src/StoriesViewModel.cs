@@ -109,7 +109,7 @@ internal sealed partial class StoriesViewModel : BaseToolWindowViewModel
 	{
 		Stories = storiesResponse.Stories;
 		ControlStories = GetRootNodesByCategory(Stories, StoriesTab.Controls);
-		AppStories = GetRootNodesByCategory(Stories, StoriesTab.Templates);
+		AppStories = GetRootNodesByCategory(Stories, StoriesTab.App);
 		// Checked again at the end of OnSearchTermChanged, after the visibility flush.
 		VerifyResult();
 		// The new trees start unfiltered, so the current search term is reapplied to them; without

@@ -66,11 +66,25 @@ public partial class TreeViewItem : ListViewItem
     public TreeViewItem()
     {
         AddChild(_children);
-        Tapped += (_, _) => Tree?.OnItemInvoked(this);
+        Tapped += (_, e) =>
+        {
+            // A tap inside a nested item invokes that item only.
+            if (NearestItem(e.OriginalSource as DependencyObject ?? this) == this)
+                Tree?.OnItemInvoked(this);
+        };
+        Loaded += (_, _) => RealizeChildren();
     }
 
     public object? ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
     public bool IsExpanded { get => (bool)GetValue(IsExpandedProperty)!; set => SetValue(IsExpandedProperty, value); }
+
+    private static TreeViewItem? NearestItem(DependencyObject node)
+    {
+        for (DependencyObject? n = node; n != null; n = n.InheritanceParent)
+            if (n is TreeViewItem item)
+                return item;
+        return null;
+    }
 
     private TreeView? Tree
     {
@@ -93,12 +107,6 @@ public partial class TreeViewItem : ListViewItem
     }
 
     private void OnChildrenChanged(object? sender, NotifyCollectionChangedEventArgs e) => RealizeChildren();
-
-    private protected override void OnParentChangedInternal()
-    {
-        base.OnParentChangedInternal();
-        RealizeChildren();
-    }
 
     /// <summary>The children, each through the tree's item template, while expanded.</summary>
     private void RealizeChildren()
