@@ -19,7 +19,11 @@ internal sealed partial class DataContextNavigationViewModel(IMessageBrokerRegis
 	private int _dataIndex;
 
 	[ObservableProperty]
+	[NotifyPropertyChangedFor(nameof(PageCount))]
 	private int _maxDataIndex;
+
+	/// <summary>The number of items the pager pages through.</summary>
+	public int PageCount => MaxDataIndex + 1;
 
 	[ObservableProperty]
 	private bool _showDataContextNavigation;
