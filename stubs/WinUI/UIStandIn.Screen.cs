@@ -261,7 +261,7 @@ internal static class Screen
             case MenuFlyoutItem item:
                 item.PerformClick();
                 break;
-            case SelectorItem item:
+            case SelectorItem item when ItemsControl.ItemsControlFromItemContainer(item) is Selector:
                 item.PerformClick();
                 break;
             case Expander expander:

@@ -208,11 +208,6 @@ internal static class ElementExtensions
 	public static string? GetContentPropertyName(this Type type)
 		=> type.GetCustomAttributes<ContentPropertyAttribute>(inherit: true).FirstOrDefault()?.Name;
 
-	/// <summary>The type of that full name, in any loaded assembly.</summary>
-	public static Type? GetTypeFromTypeName(this string typeName)
-		=> Type.GetType(typeName, throwOnError: false)
-			?? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(typeName, throwOnError: false)).FirstOrDefault(t => t is not null);
-
 	/// <summary>The attributes of an element's XAML (the first entry is the element's name) with <paramref name="name"/> set to <paramref name="value"/>.</summary>
 	public static string[] InsertOrReplaceXamlAttribute(this string[] attributes, string name, string value)
 	{
