@@ -289,7 +289,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
         return null;
     }
 
-    private Task<(ChangeInfo willTriggerHotReload, ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)> MoveElements(MoveElementsMessage message, string revertIdentifier)
+    private async Task<(ChangeInfo willTriggerHotReload, ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)> MoveElements(MoveElementsMessage message, string revertIdentifier)
     {
         bool willTriggerHotReload = false;
 
@@ -317,11 +317,10 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
                 if (objectToMove is not null && target is not null)
                 {
-                    var task = HandleMoveElement(objectToMove, target, targetPropertyName, targetInsertIndex, ElementDescriptor.FindElementParents(objectToMove, _hierarchyLogic), Uno.UI.HotDesign.Messages.ElementIdentifier.FromDependencyObject(objectToMove), null, revertIdentifier);
-                    // Moves run one at a time and block until each finishes, so later moves see
-                    // the XAML left by earlier ones.
-                    task.Wait();
-                    if (task.Result)
+                    // Moves run one at a time, each awaited before the next, so later moves see
+                    // the XAML left by earlier ones (a blocking wait would hold the UI thread the
+                    // move is queued on).
+                    if (await HandleMoveElement(objectToMove, target, targetPropertyName, targetInsertIndex, ElementDescriptor.FindElementParents(objectToMove, _hierarchyLogic), Uno.UI.HotDesign.Messages.ElementIdentifier.FromDependencyObject(objectToMove), null, revertIdentifier))
                     {
                         willTriggerHotReload = true;
                     }
@@ -329,7 +328,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
             }
         }
 
-        return Task.FromResult<(ChangeInfo willTriggerHotReload, ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)>(new(ChangeInfo.None, null, null));
+        return (willTriggerHotReload ? ChangeInfo.RequiresPropertyGridUpdate | ChangeInfo.RequiresHistoryToolboxUpdate | ChangeInfo.RequiresCanvasUpdate : ChangeInfo.None, null, null);
     }
 
     /// <returns>True if XAML was moved in the file.</returns>

@@ -97,6 +97,22 @@ public class DesignerJobTests(DevServerFixture devServer)
 	}
 
 	[Fact]
+	public async Task An_element_is_moved_in_the_element_tree()
+	{
+		await UIThread.Enter();
+		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		var grid = designer.View.FindDescendant<Grid>()!;
+		var text = designer.View.FindDescendant<TextBlock>()!;
+
+		// As the element tree does when a node is dropped among another's children: the target's path ends in the index.
+		designer.Send(new MoveElementsMessage([text.ToElementIdentifier()], [new ElementIdentifierWithPath(grid.ToElementIdentifier()) + new ElementSelectionPath(null, null, 1)]));
+
+		await DesignerHost.Until(() => designer.WrittenXaml.IndexOf("<TextBlock", StringComparison.Ordinal) is var moved
+			&& moved > designer.WrittenXaml.IndexOf("<utu:NavigationBar", StringComparison.Ordinal) && moved < designer.WrittenXaml.IndexOf("<StackPanel", StringComparison.Ordinal)
+			&& designer.View.FindDescendant<Grid>()!.Children is [_, TextBlock, StackPanel]);
+	}
+
+	[Fact]
 	public async Task An_element_is_wrapped_in_a_parent()
 	{
 		await UIThread.Enter();
