@@ -544,7 +544,7 @@ namespace Uno.UI.HotDesign.Client
 				var operation = message switch
 				{
 					ChangeMultiplePropertiesMessage changeProperties => ChangeProperty(changeProperties, revertible?.RevertIdentifier),
-					MoveElementsMessage moveElements => MoveElements(moveElements, revertible?.RevertIdentifier),
+					MoveElementsMessage moveElements => HandleMoveElements(moveElements, revertible?.RevertIdentifier),
 					MoveElementInXamlMessage moveElementInXaml => MoveElementInXaml(moveElementInXaml, revertible?.RevertIdentifier),
 					ApplyTemplateMessage applyTemplate => ApplyMessageAsync(applyTemplate, revertible?.RevertIdentifier),
 					DeleteElementMessage deleteElement => DeleteElement(deleteElement, revertible?.RevertIdentifier),

@@ -30,15 +30,19 @@ internal sealed partial class SelectionPropertiesViewModel(IAnalyticsService ana
 		return Task.FromResult<IReadOnlyList<PropertyGridCellViewModel>>(_groups.SelectMany(group => group.Cells).ToList());
 	}
 
+	/// <summary>Shows the groups (with the cells the query keeps); the selection's answers may come on two threads at once, so one shows at a time.</summary>
 	private void ShowGroups()
 	{
-		Groups.Clear();
-		foreach (var group in _groups)
+		lock (Groups)
 		{
-			var cells = group.Cells.Where(cell => Query.Length == 0 || cell.DisplayName.Contains(Query, StringComparison.OrdinalIgnoreCase)).ToList();
-			if (cells.Count > 0)
+			Groups.Clear();
+			foreach (var group in _groups)
 			{
-				Groups.Add(group with { Cells = cells });
+				var cells = group.Cells.Where(cell => Query.Length == 0 || cell.DisplayName.Contains(Query, StringComparison.OrdinalIgnoreCase)).ToList();
+				if (cells.Count > 0)
+				{
+					Groups.Add(group with { Cells = cells });
+				}
 			}
 		}
 	}

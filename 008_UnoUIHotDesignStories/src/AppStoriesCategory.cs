@@ -1,7 +1,11 @@
 namespace Uno.UI.HotDesign.Stories;
 
-/// <summary>The category under which the app's own stories are listed.</summary>
+/// <summary>The kind of element a story of the app shows; the stories list orders by it.</summary>
 internal enum AppStoriesCategory
 {
+	Undefined,
+	Page,
+	UserControl,
+	Control,
 	Templates,
 }

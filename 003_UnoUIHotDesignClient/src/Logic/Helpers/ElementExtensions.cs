@@ -244,7 +244,10 @@ internal static class ElementExtensions
 		object? current = element;
 		foreach (var step in path)
 		{
-			if (step.ElementIdentifier is { } id && current is DependencyObject owner && owner.ToElementIdentifier() != id && appUpdater.TryGetElement(id, out var stepElement))
+			// A step that goes through a property starts from the element it names; an index step
+			// without a property may name the item it reaches (the element tree names it so), and
+			// takes the item from the current object's content.
+			if (step.Property is not null && step.ElementIdentifier is { } id && current is DependencyObject owner && owner.ToElementIdentifier() != id && appUpdater.TryGetElement(id, out var stepElement))
 			{
 				current = stepElement;
 			}
@@ -262,7 +265,10 @@ internal static class ElementExtensions
 
 			if (step.Index is { } index)
 			{
-				current = current is System.Collections.IEnumerable items ? items.Cast<object?>().ElementAtOrDefault(index) : null;
+				var collection = current is System.Collections.IEnumerable or null || step.Property is not null
+					? current
+					: objectDescriptor.GetContentProperty(current)?.GetValue(current);
+				current = collection is System.Collections.IEnumerable items ? items.Cast<object?>().ElementAtOrDefault(index) : null;
 				steps.Add(new ElementIndexSubSelection(index, current, (current as DependencyObject)?.ToElementIdentifier()));
 			}
 		}
