@@ -90,9 +90,9 @@ public class PaneJobTests(DevServerFixture devServer)
 		using var panes = LeaveBusAtEnd(designer);
 		var stories = (StoriesViewModel)Pane<StoriesView>(designer).DataContext!;
 
-		await DesignerHost.Until(() => stories.AppStories.Count > 0 && stories.ControlStories.Count > 0);
-		Assert.Contains(stories.AppStories.SelectMany(n => n.GetAllNodes()), n => n.DisplayName == "LoginPage");
-		Assert.Contains(stories.ControlStories.SelectMany(n => n.GetAllNodes()), n => n.DisplayName == "Button");
+		await DesignerHost.Until(() => stories.AppStories.Count > 0);
+		Assert.Contains(stories.AppStories.Single(n => n.DisplayName == "Page").GetAllNodes(), n => n.DisplayName == "LoginPage");
+		Assert.Contains(stories.AppStories.Single(n => n.DisplayName == "Templates").GetAllNodes(), n => n.DisplayName == "StageChipTemplate");
 	}
 
 	/// <summary>The panes turn inactive when the test ends, so that a later test's designer is the only one they talk to (the app has one designer for its lifetime; the tests make one each).</summary>
