@@ -6,7 +6,6 @@ namespace Uno.UI.HotDesign
 	public enum StoriesTab
 	{
 		Controls,
-		App,
-		Templates
+		App
 	}
 }
