@@ -13,10 +13,8 @@ using Microsoft.UI.Xaml.Input;
 using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
-using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.Xaml.Controls;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 using StoriesItem = Uno.UI.HotDesign.Models.StoriesItem;
 
 namespace Uno.UI.HotDesign.Stories;
@@ -111,7 +109,7 @@ internal sealed partial class StoriesViewModel : BaseToolWindowViewModel
 	{
 		Stories = storiesResponse.Stories;
 		ControlStories = GetRootNodesByCategory(Stories, StoriesTab.Controls);
-		AppStories = GetRootNodesByCategory(Stories, StoriesTab.Templates);
+		AppStories = GetRootNodesByCategory(Stories, StoriesTab.App);
 		// Checked again at the end of OnSearchTermChanged, after the visibility flush.
 		VerifyResult();
 		// The new trees start unfiltered, so the current search term is reapplied to them; without

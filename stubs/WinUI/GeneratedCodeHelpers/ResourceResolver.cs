@@ -16,7 +16,7 @@ namespace Uno.UI
 	}
 
 	/// <summary>Resource dictionaries by the address their XAML file has (ms-appx:///, ms-resource:///).</summary>
-	public static class ResourceResolver
+	public static partial class ResourceResolver
 	{
 		private static readonly List<(string Uri, XamlParseContext? Context, Func<ResourceDictionary> Factory)> s_registered = new();
 
@@ -165,6 +165,12 @@ namespace Uno.UI.Xaml
 
 		public WeakResourceInitializer(object? owner, ResourceInitializerWithOwner initializer)
 			=> (_owner, _initializer) = (owner, initializer);
+
+		/// <summary>An initializer of the newer form, also given a list for what the value must dispose of (kept with nothing here).</summary>
+		public WeakResourceInitializer(object? owner, Func<object, List<IDisposable>, object?> initializer)
+			: this(owner, o => initializer(o!, []))
+		{
+		}
 
 		public object? Materialize() => _initializer(_owner);
 	}

@@ -38,6 +38,10 @@ namespace Microsoft.UI.Xaml
 		public DataTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
 		{
 		}
+
+		public DataTemplate(object? owner, NewFrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
 	}
 
 	public sealed partial class Style
@@ -54,7 +58,7 @@ namespace Microsoft.UI.Xaml
 	}
 
 	/// <summary>The names registered in one built tree (a template instance, a dictionary).</summary>
-	public sealed class NameScope
+	public sealed class NameScope : Markup.INameScope
 	{
 		private static readonly ConditionalWeakTable<DependencyObject, NameScope> s_scopes = new();
 		private readonly Dictionary<string, object> _names = new();
@@ -63,6 +67,8 @@ namespace Microsoft.UI.Xaml
 		public DependencyObject? Owner { get; set; }
 
 		public static NameScope? GetNameScope(DependencyObject element) => s_scopes.TryGetValue(element, out var scope) ? scope : null;
+
+		public static void SetNameScope(DependencyObject element, Markup.INameScope? scope) => SetNameScope(element, (NameScope?)scope);
 
 		public static void SetNameScope(DependencyObject element, NameScope? scope)
 		{
@@ -130,11 +136,19 @@ namespace Microsoft.UI.Xaml.Controls
 		public ControlTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
 		{
 		}
+
+		public ControlTemplate(object? owner, NewFrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
 	}
 
 	public sealed partial class ItemsPanelTemplate
 	{
 		public ItemsPanelTemplate(object? owner, FrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
+		{
+		}
+
+		public ItemsPanelTemplate(object? owner, NewFrameworkTemplateBuilder builder) : this(MarkupHelper.Factory(owner, builder))
 		{
 		}
 	}

@@ -17,10 +17,14 @@ internal static class XamlLoader
     }
 
     private static void LoadComponent(object component, Uri uri)
-        => XamlObjectBuilder.Load(Read(uri), component);
+    {
+        var source = uri.AbsolutePath.TrimStart('/');
+        XamlObjectBuilder.Load(Read(uri), component, source);
+        XamlHooks.Loaded(component, source);
+    }
 
     private static ResourceDictionary? LoadDictionary(Uri uri)
-        => XamlAppxResources.ReadText(uri) is { } xaml ? (ResourceDictionary)XamlObjectBuilder.Load(xaml, null) : null;
+        => XamlAppxResources.ReadText(uri) is { } xaml ? (ResourceDictionary)XamlObjectBuilder.Load(xaml, null, uri.AbsolutePath.TrimStart('/')) : null;
 
     private static string Read(Uri uri)
         => XamlAppxResources.ReadText(uri) ?? throw new XamlParseException($"No XAML file is embedded for '{uri}'.");
