@@ -13,6 +13,7 @@ using Uno.Extensions.Navigation;
 using Uno.Extensions.Navigation.Toolkit;
 using Uno.Extensions.Navigation.UI;
 using Uno.Toolkit.UI;
+using Uno.UI;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml;
 using Microsoft.Extensions.Caching.Memory;
@@ -220,6 +221,7 @@ public partial class App : Application
             );
         
         MainWindow = builder.Window;
+        MainWindow.UseStudio(true);
 
         // Navigating to Shell builds the host and shows the first route; Host stays null until
         // this await completes, so nothing may read it earlier in launch.
