@@ -4,9 +4,7 @@ namespace Uno.UI.HotDesign.Client
 	using System.Diagnostics.CodeAnalysis;
 	using System.Runtime.CompilerServices;
 	using Uno;
-	using Uno.Foundation;
 	using Uno.UI;
-	using Uno.UI.Extensions;
 	using Uno.UI.DataBinding;
 
 	using Microsoft.UI.Xaml;
@@ -374,10 +372,10 @@ namespace Uno.UI.HotDesign.Client
 									Name = "DisablePropertiesGrid",
 									Opacity = 0,
 									Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-								}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(dhf ?? (dhf = new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dnu)))
+								}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(dhf ?? (dhf = new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dfw.UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Grid_0)))
 								,
 							}
-						}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(dhg ?? (dhg = new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dnv)))
+						}.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(dhg ?? (dhg = new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dfw.UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Grid_6)))
 						;
 					}
 

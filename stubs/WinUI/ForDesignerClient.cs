@@ -565,3 +565,72 @@ namespace Microsoft.UI.Xaml.Media
 		}
 	}
 }
+
+namespace Microsoft.UI.Xaml.Controls.Primitives
+{
+	public enum ScrollingIndicatorMode { None, TouchIndicator, MouseIndicator }
+
+	/// <summary>A scroll bar (the designer canvas' template shows two): its range, viewport and value (no thumb is dragged here).</summary>
+	public partial class ScrollBar : RangeBase
+	{
+		public static DependencyProperty ViewportSizeProperty { get; } = DependencyProperty.Register(nameof(ViewportSize), typeof(double), typeof(ScrollBar), new PropertyMetadata(0.0));
+
+		public double ViewportSize { get => (double)GetValue(ViewportSizeProperty)!; set => SetValue(ViewportSizeProperty, value); }
+		public Orientation Orientation { get; set; }
+		public ScrollingIndicatorMode IndicatorMode { get; set; }
+		public double LargeChange { get; set; }
+		public double SmallChange { get; set; }
+	}
+}
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	public partial class MenuFlyoutItem
+	{
+		/// <summary>The shortcut text the item shows (no key is bound by it).</summary>
+		public string? KeyboardAcceleratorTextOverride { get; set; }
+	}
+}
+
+namespace Microsoft.UI.Xaml.Markup
+{
+	/// <summary>What a markup extension's value is asked with (the stand-in offers no services).</summary>
+	public interface IXamlServiceProvider
+	{
+		object? GetService(Type type);
+	}
+
+	public interface IMarkupExtensionOverrides
+	{
+		object ProvideValue();
+
+		object ProvideValue(IXamlServiceProvider serviceProvider);
+	}
+
+	/// <summary>A markup extension written in code: generated XAML code asks it for its value.</summary>
+	public abstract class MarkupExtension : IMarkupExtensionOverrides
+	{
+		protected virtual object ProvideValue() => this;
+
+		protected virtual object ProvideValue(IXamlServiceProvider serviceProvider) => ProvideValue();
+
+		object IMarkupExtensionOverrides.ProvideValue() => ProvideValue();
+
+		object IMarkupExtensionOverrides.ProvideValue(IXamlServiceProvider serviceProvider) => ProvideValue(serviceProvider);
+	}
+}
+
+namespace Uno.UI.Helpers
+{
+	public static partial class MarkupHelper
+	{
+		/// <summary>The context a markup extension of generated code is asked in: the target object and property (no services here).</summary>
+		public static Microsoft.UI.Xaml.Markup.IXamlServiceProvider CreateParserContext(object target, Type targetType, string propertyName, Type propertyType, object? rootObject)
+			=> new ParserContext(target, propertyName);
+
+		private sealed record ParserContext(object Target, string PropertyName) : Microsoft.UI.Xaml.Markup.IXamlServiceProvider
+		{
+			public object? GetService(Type type) => null;
+		}
+	}
+}

@@ -169,7 +169,12 @@ public partial class Selector : ItemsControl
                 item.SetCurrentValue(SelectorItem.IsSelectedProperty, i == SelectedIndex);
     }
 
-    internal virtual void OnContainerClicked(SelectorItem container) => SetCurrentValue(SelectedIndexProperty, IndexFromContainer(container));
+    /// <summary>A click selects the container's item; bindings to the selection see it before SelectionChanged is raised.</summary>
+    internal virtual void OnContainerClicked(SelectorItem container)
+    {
+        var index = IndexFromContainer(container);
+        Select(index >= 0 && index < Items.Count ? Items[index] : null, index >= 0 && index < Items.Count ? index : -1, SelectedItem);
+    }
 }
 
 public partial class SelectorItem : ContentControl

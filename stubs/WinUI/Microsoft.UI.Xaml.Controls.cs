@@ -93,7 +93,7 @@ public partial class Control : FrameworkElement
     {
         if (TemplateRoot != null || Template?.Build() is not { } root)
             return false;
-        root.TemplatedParentInternal = this;
+        MarkTemplatedParent(root);
         TemplateRoot = root;
         AddChild(root);
         OnTemplateRootCreated(root);
@@ -102,8 +102,20 @@ public partial class Control : FrameworkElement
         return true;
     }
 
+    /// <summary>The template's elements have this control as their templated parent (content another control of the template presents keeps its own).</summary>
+    private void MarkTemplatedParent(DependencyObject node)
+    {
+        node.TemplatedParentInternal ??= this;
+        foreach (var child in node.InheritanceChildren)
+            MarkTemplatedParent(child);
+    }
+
+    /// <summary>A template part by name; a placeholder of a deferred part builds its element, which is returned.</summary>
     protected DependencyObject? GetTemplateChild(string childName)
-        => TemplateRoot == null ? null : FindDown(TemplateRoot, childName) ?? Markup.XamlNameScope.Find(TemplateRoot, childName) as DependencyObject;
+    {
+        var child = TemplateRoot == null ? null : FindDown(TemplateRoot, childName) ?? (Markup.XamlNameScope.Find(TemplateRoot, childName) ?? NameScope.GetNameScope(TemplateRoot)?.FindName(childName)) as DependencyObject;
+        return child is ElementStub stub ? stub.Materialize() ?? stub : child;
+    }
 
     private protected virtual void OnTemplateRootCreated(UIElement root)
     {

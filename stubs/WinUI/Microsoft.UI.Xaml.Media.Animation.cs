@@ -81,7 +81,7 @@ public sealed partial class Storyboard : Timeline
         foreach (var timeline in Children)
         {
             var target = s_targets.TryGetValue(timeline, out var explicitTarget) ? explicitTarget
-                : GetTargetName(timeline) is { } name && scope != null ? FindNearest(scope, name) : null;
+                : SubjectTarget(timeline) ?? (GetTargetName(timeline) is { } name && scope != null ? FindNearest(scope, name) : null);
             if (target != null && GetTargetProperty(timeline) is { } path && Resolve(target, path) is var (owner, dp) && timeline.FinalValue != DependencyProperty.UnsetValue)
             {
                 owner.SetLayerValue(dp, AnimatedLayer, timeline.FinalValue);

@@ -305,7 +305,7 @@ public partial class DependencyObject
     internal DependencyObject? InheritanceParent { get; private set; }
     internal IReadOnlyList<DependencyObject> InheritanceChildren => (IReadOnlyList<DependencyObject>?)_children ?? [];
 
-    /// <summary>Set on the root of an applied control template: the control it was applied to.</summary>
+    /// <summary>Set on the elements of an applied control template: the control it was applied to.</summary>
     internal DependencyObject? TemplatedParentInternal { get; set; }
 
     /// <summary>Raised on this object and its descendants when their place in the tree changes.</summary>
@@ -734,7 +734,12 @@ public sealed partial class TargetPropertyPath
 
     internal (DependencyObject Target, DependencyProperty Property)? Resolve(DependencyObject scope)
     {
-        var target = Target as DependencyObject ?? (Target is string name ? DependencyObject.FindNearest(scope, name) : null);
+        var target = (Target is Data.ElementNameSubject subject ? subject.ElementInstance ?? subject.Name : Target) switch
+        {
+            DependencyObject element => element,
+            string name => DependencyObject.FindNearest(scope, name),
+            _ => null,
+        };
         var dp = target == null || Path == null ? null : DependencyProperty.Find(target.GetType(), Path.Path);
         return dp == null ? null : (target!, dp);
     }
@@ -933,6 +938,18 @@ public sealed partial class VisualStateGroup : DependencyObject
     {
         if (state == CurrentState)
             return;
+        Apply(state, scope);
+    }
+
+    /// <summary>Applies the current state again, so that its setters reach an element built after it was reached (a placeholder's).</summary>
+    internal void Reapply()
+    {
+        if (CurrentState != null)
+            Apply(CurrentState, InheritanceParent ?? this);
+    }
+
+    private void Apply(VisualState? state, DependencyObject scope)
+    {
         foreach (var (target, dp) in _applied)
             target.SetLayerValue(dp, AnimatedLayer, DependencyProperty.UnsetValue);
         _applied.Clear();

@@ -23,7 +23,7 @@ public class PaneJobTests(DevServerFixture devServer)
 		await UIThread.Enter();
 		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		using var panes = LeaveBusAtEnd(designer);
-		var tree = Pane<HierarchyView>(designer);
+		var tree = await Pane<HierarchyView>(designer);
 		await DesignerHost.Until(() => Nodes(tree).Any(n => n.TypeDisplayName == "Button"));
 		Assert.Equal(["LoginPage", "Grid", "NavigationBar", "StackPanel", "TextBlock", "Button"], Nodes(tree).Select(n => n.TypeDisplayName));
 
@@ -40,7 +40,7 @@ public class PaneJobTests(DevServerFixture devServer)
 		using var panes = LeaveBusAtEnd(designer);
 		var button = designer.View.FindDescendants().OfType<Button>().Single();
 		designer.Send(new Uno.UI.HotDesign.Messages.SelectElementsMessage(true, button.ToElementIdentifier()));
-		var grid = Pane<PropertyGridView>(designer);
+		var grid = await Pane<PropertyGridView>(designer);
 		await DesignerHost.Until(() => grid.FindDescendants().OfType<TextBox>().Any(t => t.Name == "Width"));
 
 		grid.FindDescendants().OfType<TextBox>().First(t => t.Name == "Width").Text = "120";
@@ -55,7 +55,7 @@ public class PaneJobTests(DevServerFixture devServer)
 		await UIThread.Enter();
 		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		using var panes = LeaveBusAtEnd(designer);
-		var tree = (HierarchyViewModel)Pane<HierarchyView>(designer).DataContext!;
+		var tree = (HierarchyViewModel)(await Pane<HierarchyView>(designer)).DataContext!;
 		await DesignerHost.Until(() => Nodes(tree.Root!).Any(n => n.TypeDisplayName == "Button"));
 		var panel = Nodes(tree.Root!).Single(n => n.TypeDisplayName == "StackPanel");
 		panel.InsertPosition = NodeViewModel.AdornerPosition.InsertBefore;
@@ -72,7 +72,7 @@ public class PaneJobTests(DevServerFixture devServer)
 		await UIThread.Enter();
 		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		using var panes = LeaveBusAtEnd(designer);
-		var tree = (HierarchyViewModel)Pane<HierarchyView>(designer).DataContext!;
+		var tree = (HierarchyViewModel)(await Pane<HierarchyView>(designer)).DataContext!;
 		await DesignerHost.Until(() => Nodes(tree.Root!).Any(n => n.TypeDisplayName == "StackPanel"));
 		var panel = Nodes(tree.Root!).Single(n => n.TypeDisplayName == "StackPanel");
 		panel.InsertPosition = NodeViewModel.AdornerPosition.InsertAsChild;
@@ -86,20 +86,30 @@ public class PaneJobTests(DevServerFixture devServer)
 	public async Task The_stories_list_shows_the_apps_stories_and_templates()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
-		using var panes = LeaveBusAtEnd(designer);
-		var stories = (StoriesViewModel)Pane<StoriesView>(designer).DataContext!;
+		devServer.Features.HotDesignStories = true; // as a licence with the stories answers
+		try
+		{
+			using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+			using var panes = LeaveBusAtEnd(designer);
+			await DesignerHost.Until(() => designer.Host.FindDescendants().OfType<Uno.Toolkit.UI.TabBarItem>().Any(i => i.Content is TextBlock { Text: "Design" }));
+			Click(designer.Host.FindDescendants().OfType<Uno.Toolkit.UI.TabBarItem>().Single(i => i.Content is TextBlock { Text: "Design" }));
+			var stories = (StoriesViewModel)(await Pane<StoriesView>(designer)).DataContext!;
 
-		await DesignerHost.Until(() => stories.AppStories.Count > 0);
-		Assert.Contains(stories.AppStories.Single(n => n.DisplayName == "Page").GetAllNodes(), n => n.DisplayName == "LoginPage");
-		Assert.Contains(stories.AppStories.Single(n => n.DisplayName == "Templates").GetAllNodes(), n => n.DisplayName == "StageChipTemplate");
+			await DesignerHost.Until(() => stories.AppStories.Count > 0);
+			Assert.Contains(stories.AppStories.Single(n => n.DisplayName == "Page").GetAllNodes(), n => n.DisplayName == "LoginPage");
+			Assert.Contains(stories.AppStories.Single(n => n.DisplayName == "Templates").GetAllNodes(), n => n.DisplayName == "StageChipTemplate");
+		}
+		finally
+		{
+			devServer.Features.HotDesignStories = false;
+		}
 	}
 
-	/// <summary>The panes turn inactive when the test ends, so that a later test's designer is the only one they talk to (the app has one designer for its lifetime; the tests make one each).</summary>
+	/// <summary>The panes shown turn inactive when the test ends, so that a later test's designer is the only one they talk to (the app has one designer for its lifetime; the tests make one each).</summary>
 	private static IDisposable LeaveBusAtEnd(DesignerHost designer)
 		=> new Leave(() =>
 		{
-			foreach (var pane in new FrameworkElement[] { Pane<HierarchyView>(designer), Pane<PropertyGridView>(designer), Pane<StoriesView>(designer) })
+			foreach (var pane in designer.Host.FindDescendants().OfType<FrameworkElement>().Where(e => e is HierarchyView or PropertyGridView or StoriesView))
 			{
 				if (pane.DataContext is Uno.UI.HotDesign.Logic.Abstractions.BaseToolWindowViewModel viewModel)
 				{
@@ -113,8 +123,12 @@ public class PaneJobTests(DevServerFixture devServer)
 		public void Dispose() => leave();
 	}
 
-	private static T Pane<T>(DesignerHost designer) where T : FrameworkElement
-		=> designer.Host.FindDescendants().OfType<T>().Single();
+	/// <summary>The pane, once the host's template has shown it (its side's state builds it).</summary>
+	private static async Task<T> Pane<T>(DesignerHost designer) where T : FrameworkElement
+	{
+		await DesignerHost.Until(() => designer.Host.FindDescendants().OfType<T>().Any());
+		return designer.Host.FindDescendants().OfType<T>().Single();
+	}
 
 	private static IEnumerable<NodeViewModel> Nodes(HierarchyView tree) => Nodes(((HierarchyViewModel)tree.DataContext!).Root);
 

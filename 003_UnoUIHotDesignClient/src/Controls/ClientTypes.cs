@@ -151,3 +151,34 @@ namespace Uno.UI.HotDesign
 		public bool IsGlobbed { get; set; }
 	}
 }
+
+namespace Uno.UI.HotDesign.Client.Controls
+{
+	/// <summary>The flyout of the toolbar's designer settings button (its content is the zoom and form factor settings the button's data context holds).</summary>
+	internal sealed partial class ZoomSizeFlyout : Flyout
+	{
+	}
+}
+
+namespace Uno.UI.HotDesign.Toolbox
+{
+	/// <summary>The toolbox pane the client host's template places above the element tree (shown while its state asks for it).</summary>
+	internal sealed partial class ToolboxView : Control
+	{
+	}
+}
+
+namespace Uno.UI.HotDesign.CommunityToolkit.Controls
+{
+	/// <summary>The splitter between the client host's panes (its look from its style; no pointer drags it here).</summary>
+	internal sealed partial class GridSplitter : Control
+	{
+		public enum GridResizeBehavior { BasedOnAlignment }
+
+		public enum GridResizeDirection { Columns, Rows }
+
+		public GridResizeBehavior ResizeBehavior { get; set; }
+
+		public GridResizeDirection ResizeDirection { get; set; }
+	}
+}

@@ -6,12 +6,13 @@ using Uno.UI.HotDesign.Client.Controls;
 namespace Uno.UI.HotDesign.Client.Themes;
 
 /// <summary>
-/// The designer's controls take their default styles (their templates) from its Generic.xaml,
+/// The designer's controls whose templates no generated piece holds (the entry button, the canvas
+/// overlay, the story and data template editors) take their default styles from this plain XAML,
 /// loaded by its ms-appx address on the first look-up.
 /// </summary>
 internal sealed class GenericStyles : IXamlResourceDictionaryProvider
 {
-	private const string Source = "ms-appx:///Uno.UI.HotDesign.Client/Themes/Generic.xaml";
+	private const string Source = "ms-appx:///Uno.UI.HotDesign.Client/Themes/PlainTemplates.xaml";
 	private readonly Lazy<ResourceDictionary> _dictionary = new(() => new ResourceDictionary { Source = new Uri(Source) });
 
 	public ResourceDictionary GetResourceDictionary() => _dictionary.Value;
@@ -20,7 +21,7 @@ internal sealed class GenericStyles : IXamlResourceDictionaryProvider
 	internal static void RegisterDefaultStyles()
 	{
 		var provider = new GenericStyles();
-		foreach (var type in (Type[])[typeof(EntryButton), typeof(ShellControlPanel), typeof(ShellToolbarMenu), typeof(HotDesignClientHost), typeof(DesignerOverlay), typeof(StoryEditor), typeof(DataTemplateEditor)])
+		foreach (var type in (Type[])[typeof(EntryButton), typeof(DesignerOverlay), typeof(StoryEditor), typeof(DataTemplateEditor)])
 		{
 			Style.RegisterDefaultStyleForType(type, provider);
 		}

@@ -2,7 +2,6 @@ namespace Uno.UI.HotDesign.Client.__Resources
 {
 	using Microsoft.UI.Xaml;
 	using Uno.Extensions;
-	using Uno.Logging;
 
 	internal partial class __Generic_ee410d91c59ff6c58a12493b1bff17e7
 	{

@@ -20,11 +20,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
     using global::Microsoft.UI.Xaml.Media.Imaging;
     using global::Microsoft.UI.Xaml.Navigation;
     using global::Microsoft.UI.Xaml.Shapes;
-    using global::Microsoft.UI.Xaml.Resources;
     using global::Uno;
-    using global::Uno.UI.Common;
-    using global::Uno.UI.Xaml.Core;
-    using global::Uno.UI.Xaml.Input;
     using global::Uno.UI.DataBinding;
     using global::Uno.UI.Helpers.Xaml;
     
@@ -76,12 +72,12 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             // star column gets the full width. The handlers attached to these
                             // columns may change the widths later.
                             Width = new global::Microsoft.UI.Xaml.GridLength(0, global::Microsoft.UI.Xaml.GridUnitType.Pixel)
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dln)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dln)),
                             Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
                         {
                             Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dlo)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dlo)),
                             new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
                             {
                                 // The centre column is the only star column, so it takes whatever
@@ -93,14 +89,14 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                         new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
                         {
                             Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dlp)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dlp)),
                             Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
                         {
                             // This mirrors the first column, which keeps the layout symmetric when
                             // both side areas are empty.
                             Width = new global::Microsoft.UI.Xaml.GridLength(0, global::Microsoft.UI.Xaml.GridUnitType.Pixel)
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dlq))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler10(__owner.dlq))
                         },
                         Children =
                         {
@@ -169,7 +165,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             // so the hosted app keeps the look its parent gives it instead of
                             // values fixed here.
                             IsParsing = true
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler27(
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler27(
                             (global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) =>
                             {
                                 // Each binding uses TemplatedParent as its source, which only
@@ -233,7 +229,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             }
                         ))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlr)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlr)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Uno.UI.HotDesign.Client.Controls.StoryEditor()
                         {
@@ -242,14 +238,14 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             IsParsing = true,
                             Name = "PART_StoryEditor",
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler40(__owner.dls)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler40(__owner.dls)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.Grid()
                         {
                             IsParsing = true,
                             Name = "PART_EditorsGrid",
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlt)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlt)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.Grid()
                         {
@@ -272,21 +268,21 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
                             VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler35(__owner.dlu)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler35(__owner.dlu)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Uno.UI.HotDesign.Client.Controls.InPlaceEditor()
                         {
                             IsParsing = true,
                             Name = "PART_InPlaceEditor",
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler34(__owner.dlv))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler34(__owner.dlv))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlw))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlw))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlx))
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.dly))
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.dlz))
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler41(__owner.dma)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dlx))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.dly))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.dlz))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler41(__owner.dma)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Uno.UI.HotDesign.Client.Adorners.AdornersLayer()
                         {
@@ -296,11 +292,11 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             Resources = global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(__baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7, "Themes/Generic.xaml") ,
                             Name = "PART_AdornersLayer",
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler36(__owner.dmb)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler36(__owner.dmb)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.ElementStub(__owner.dmc)
                         {
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(__owner.dmf)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(__owner.dmf)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.Grid()
                         {
@@ -321,14 +317,14 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             IsParsing = true,
                             Name = "DataContextNavigation",
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(__owner.dmg))}
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dmh))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler43(__owner.dmg))}
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dmh))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dmi)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dmi)),
                             (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
-                        new global::Microsoft.UI.Xaml.ElementStub(__owner.dmj)
+                        new global::Microsoft.UI.Xaml.ElementStub(__owner.BuildLeftSideGrid)
                         {
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(__owner.dno)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(__owner.ApplyLeftSideGridStub)),
                             (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter()
                         {
@@ -342,7 +338,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             ResizeBehavior = global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter.GridResizeBehavior.BasedOnAlignment,
                             ResizeDirection = global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter.GridResizeDirection.Columns,
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler48(__owner.dnp)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler48(__owner.ApplyLeftSideGridSplitter)),
                             (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter()
                         {
@@ -352,11 +348,11 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             ResizeBehavior = global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter.GridResizeBehavior.BasedOnAlignment,
                             ResizeDirection = global::Uno.UI.HotDesign.CommunityToolkit.Controls.GridSplitter.GridResizeDirection.Columns,
                             Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler48(__owner.dnq)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler48(__owner.ApplyRightSideGridSplitter)),
                             (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
-                        new global::Microsoft.UI.Xaml.ElementStub(__owner.dnr)
+                        new global::Microsoft.UI.Xaml.ElementStub(__owner.BuildRightSideGrid)
                         {
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(__owner.dnw)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(UpdateResourceBindings_Microsoft_UI_Xaml_ElementStub_7)),
                             (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.Border()
                         {
@@ -378,7 +374,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             // 48 = 32 height + 16 bottom margin, so at this offset the top edge of
                             // the toast sits on the bottom edge of the root.
                             Y = 48
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(__owner.dnx)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(UpdateResourceBindings_Microsoft_UI_Xaml_Media_TranslateTransform_8)),
                             Child = (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.StackPanel()
                         {
@@ -396,22 +392,22 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             IsParsing = true,
                             Margin = new global::Microsoft.UI.Xaml.Thickness(0),
                             VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler15(__owner.dny)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler15(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_PathIcon_9)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.TextBlock()
                         {
                             IsParsing = true,
                             VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(__owner.dnz))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_TextBlock_10))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler21(
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler21(
                             (global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
                             {
                                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
                                 __p1.CreationComplete();
                             }
                         ))
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.doa)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Border_11)),
                             (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.Border()
                         {
@@ -437,7 +433,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                         new global::Microsoft.UI.Xaml.Controls.Border()
                         {
                             IsParsing = true
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.dob)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Border_12)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.Grid()
                         {
@@ -481,7 +477,7 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             Width = 32,
                             Height = 32,
                             VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler52(__owner.doc)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler52(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_ProgressRing_13)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.StackPanel()
                         {
@@ -498,15 +494,15 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             IsParsing = true,
                             Name = "InterstitialMessage",
                             Text = "Updating"
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(__owner.dod)),
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_TextBlock_14)),
                                 (global::Microsoft.UI.Xaml.UIElement)Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new global::Microsoft.UI.Xaml.Controls.TextBlock()
                         {
                             IsParsing = true,
                             Text = "This may take a few seconds..."
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(__owner.doe))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler12(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_TextBlock_15))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler21(
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler21(
                             (global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
                             {
                                 // Column 1 is the star column, which puts the text to the right of
@@ -517,13 +513,13 @@ namespace Uno.UI.HotDesign.Client.__Resources {
                             }
                         ))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dof))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Grid_16))
                             }
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.dog))
-                        }, new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(__owner.doh))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Grid_17))
+                        }, new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler5(UpdateResourceBindings_Microsoft_UI_Xaml_Controls_Border_18))
                         }
                     },
-                    new global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.doi)
+                    new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(__owner.doi)
                 );
                 // The Loading and Unloaded hooks are added only when the root is a
                 // FrameworkElement; the root built above is always a Grid, so they are always

@@ -3,13 +3,10 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using Microsoft.UI.Xaml.Media.Media3D;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Shapes;
-using Microsoft.UI.Xaml.Ink;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
-using Microsoft.UI.Xaml.Resources;
 using Uno.Extensions;
 namespace Uno.UI.HotDesign.Client.__Resources
 {
@@ -214,15 +211,15 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					__that._component_0 = __p1;
 					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, cmg.__nameScope);
-					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_FlyoutToolBarPresenterStyle", typeof(global::Microsoft.UI.Xaml.Style),global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_FlyoutToolBarPresenterStyle", typeof(global::Microsoft.UI.Xaml.Style),global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 				}
 				internal void cnh(global::Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_1 = __p1;
 					cmg.__nameScope.RegisterName("HotReloadIcon", __p1);
 					__that.HotReloadIcon = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "EntryToolingButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "HotReloadIconProgress", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "EntryToolingButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "HotReloadIconProgress", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase.SetAttachedFlyout(__p1, Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Flyout()
 					{
@@ -275,14 +272,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				internal void cni(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_2 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LabelStrongTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources. ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LabelStrongTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 					__p1.CreationComplete();
 				}
 				internal void cnj(global::Microsoft.UI.Xaml.Controls.ItemsRepeater __p1)
 				{
 					__that._component_3 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "OperationTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources. ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "OperationTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
@@ -304,14 +301,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					__that._component_4 = __p1;
 					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, cmg.__nameScope);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Flyout.FlyoutPresenterStyleProperty, "HotReloadFlyoutPresenterStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources. ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Flyout.FlyoutPresenterStyleProperty, "HotReloadFlyoutPresenterStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 				}
 				internal void cnm(global::Microsoft.UI.Xaml.Controls.TeachingTip __p1)
 				{
 					__that._component_5 = __p1;
 					cmg.__nameScope.RegisterName("PART_LaunchHotReloadTeachingTip", __p1);
 					__that.PART_LaunchHotReloadTeachingTip = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MessageTeachingTipStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources. ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MessageTeachingTipStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TeachingTip.TargetProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						ElementName = cmg._HotReloadIconSubject
@@ -325,7 +322,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 					__that._component_6 = __p1;
 					cmg.__nameScope.RegisterName("PART_MessageHotReloadTeachingTip", __p1);
 					__that.PART_MessageHotReloadTeachingTip = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MessageAndLinkTeachingTipStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources. ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MessageAndLinkTeachingTipStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TeachingTip.TitleProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						Path = @"StatusMessage.TipTitle"

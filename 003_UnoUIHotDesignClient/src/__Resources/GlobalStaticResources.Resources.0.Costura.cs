@@ -4,19 +4,13 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Uno.Disposables;
 using Uno.Extensions;
-using Uno.UI.Extensions;
-using Uno.UI.Data;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Controls;
 
-using Uno.UI.HotDesign.Components;
 
-using Uno.UI.HotDesign.ComponentsHost;
 
-using Uno.UI.HotDesign.DockShell;
 
 #pragma warning restore 105
 
@@ -91,15 +85,15 @@ namespace Uno.UI.HotDesign.Client.__Resources
 							// The ??= keeps one delegate per field and reuses it on later builds;
 							// the delegate captures dfw and __that from the first call, so it
 							// assumes the same instances every time this state is built.
-							dhk ??= (global::Microsoft.UI.Xaml.Setter f) =>
+							dhk ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter f) =>
 							{
 								__that._component_36 = f;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_36, dfw.__nameScope);
 								// Resolving the brush here sets an initial value right away, while
 								// the theme-resource setup above handles later theme changes.
 								f.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_CanvasBackgroundBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-							};
-							__p1.Setters.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(backgroundSetter, dhk));
+							});
+							__p1.Setters.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(backgroundSetter, dhk));
 
 							// The design area's column and zoom values are applied by this
 							// storyboard rather than by setters, so they only take effect at the
@@ -112,7 +106,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 							// Grid.Column moves from its old value to 2 in one step after the
 							// delay.
 							var columnKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { Value = "2" };
-							dhl ??= (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame g) =>
+							dhl ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler28((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame g) =>
 							{
 								__that._component_37 = g;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_37, dfw.__nameScope);
@@ -121,76 +115,76 @@ namespace Uno.UI.HotDesign.Client.__Resources
 								// change and zoom switch all happen at the same moment; changing
 								// one key time on its own would make the layout jump in stages.
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(g, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-							};
-							columnAnimation.KeyFrames.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnKeyFrame, dhl));
-							dhm ??= (global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames i) =>
+							});
+							columnAnimation.KeyFrames.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnKeyFrame, dhl));
+							dhm ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler29((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames i) =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(i, "DesignArea");
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(i, dfw._DesignAreaSubject);
 								// The attached-property path must name the owning type in full,
 								// because Grid.Column is not a property of the target itself.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(i, "(Microsoft.UI.Xaml.Controls:Grid.Column)");
-							};
-							storyboard.Children.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnAnimation, dhm));
+							});
+							storyboard.Children.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnAnimation, dhm));
 
 							var columnSpanAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							// Along with column 2, a span of 1 keeps the design area in a single
 							// column; leaving the span out would keep whatever span was set before
 							// the state changed.
 							var columnSpanKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { Value = "1" };
-							dhn ??= (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame n) =>
+							dhn ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler28((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame n) =>
 							{
 								__that._component_39 = n;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_39, dfw.__nameScope);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(n, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-							};
-							columnSpanAnimation.KeyFrames.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnSpanKeyFrame, dhn));
-							dho ??= (global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames o) =>
+							});
+							columnSpanAnimation.KeyFrames.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnSpanKeyFrame, dhn));
+							dho ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler29((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames o) =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(o, "DesignArea");
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(o, dfw._DesignAreaSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(o, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
-							};
-							storyboard.Children.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnSpanAnimation, dho));
+							});
+							storyboard.Children.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(columnSpanAnimation, dho));
 
 							var zoomActiveAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							// The value is the string "true" and is converted to the property's
 							// type when the animation is applied; if the type of IsActive changes,
 							// this value must still convert.
 							var zoomActiveKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { Value = "true" };
-							dhp ??= (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame p) =>
+							dhp ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler28((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame p) =>
 							{
 								__that._component_40 = p;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_40, dfw.__nameScope);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-							};
-							zoomActiveAnimation.KeyFrames.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomActiveKeyFrame, dhp));
-							dhq ??= (global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames r) =>
+							});
+							zoomActiveAnimation.KeyFrames.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomActiveKeyFrame, dhp));
+							dhq ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler29((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames r) =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(r, "PART_ZoomContainer");
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(r, dfw._PART_ZoomContainerSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(r, "IsActive");
-							};
-							storyboard.Children.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomActiveAnimation, dhq));
+							});
+							storyboard.Children.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomActiveAnimation, dhq));
 
 							var zoomMarginAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							// The string "20" becomes AdditionalMargin on the zoom container,
 							// applied at the same key time as the zoom activation.
 							var zoomMarginKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { Value = "20" };
-							dhr ??= (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame s) =>
+							dhr ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler28((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame s) =>
 							{
 								__that._component_41 = s;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_41, dfw.__nameScope);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(s, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "LongPlusAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-							};
-							zoomMarginAnimation.KeyFrames.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomMarginKeyFrame, dhr));
-							dhs ??= (global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames t) =>
+							});
+							zoomMarginAnimation.KeyFrames.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomMarginKeyFrame, dhr));
+							dhs ??= new global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler29((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames t) =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(t, "PART_ZoomContainer");
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(t, dfw._PART_ZoomContainerSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(t, "AdditionalMargin");
-							};
-							storyboard.Children.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomMarginAnimation, dhs));
+							});
+							storyboard.Children.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(zoomMarginAnimation, dhs));
 
 							__p1.Storyboard = storyboard;
 						}

@@ -24,7 +24,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				this.DisablePropertiesGrid = __p1;
 				// The theme resource is looked up again when the theme changes, so the dimmed
 				// backdrop follows light and dark themes. Hot reload is turned off for this value.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "SmokeFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "SmokeFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 				global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection __BehaviorCollection_Microsoft_UI_Xaml_Controls_Grid_0 = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
 				global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection __BehaviorCollection_Microsoft_UI_Xaml_Controls_Grid_1 = __BehaviorCollection_Microsoft_UI_Xaml_Controls_Grid_0;
 
@@ -58,7 +58,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				_component_26 = __p1;
 				__nameScope.RegisterName("PART_RightSideGrid", __p1);
 				this.PART_RightSideGrid = __p1;
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "HD_BackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "HD_BackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 				// Column 4 places this panel in the last column of the five spanned by the
 				// notification and overlay hosts, which take a column span of 5.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 4);
@@ -97,9 +97,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				_component_28 = __p1;
 				// The icon geometry and style are not theme resources, so they are resolved once.
 				// Only the foreground brush follows theme changes.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, PathIcon.DataProperty, "HR_Icon_Copy_Large", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "PathIcon24x24Style", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, IconElement.ForegroundProperty, "HD_FixOnBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, PathIcon.DataProperty, "HR_Icon_Copy_Large", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "PathIcon24x24Style", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, IconElement.ForegroundProperty, "HD_FixOnBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();
@@ -113,8 +113,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				// Foreground is set directly while Style is applied after it. A local value takes
 				// precedence over a style setter, so the style's foreground never overrides this
 				// brush.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, TextBlock.ForegroundProperty, "HD_FixOnBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "HD_LabelMultilineTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, TextBlock.ForegroundProperty, "HD_FixOnBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "HD_LabelMultilineTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 				((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "NotificationMessage" });
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
@@ -129,7 +129,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				// Spanning 5 columns lets the banner stretch across the full layout, the right
 				// side panel included.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 5);
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "HD_FixBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "HD_FixBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();
@@ -142,7 +142,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				_component_31 = __p1;
 				// The loading overlay reuses the same smoke brush as the dimmed panel, so both
 				// backdrops look alike.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "SmokeFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "SmokeFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();
@@ -158,7 +158,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "InterstitialOverlayProgressRingAvailable" });
 				// The accent brush is a theme resource, so the ring's color changes when the theme
 				// switches.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Control.ForegroundProperty, "AccentFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Control.ForegroundProperty, "AccentFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();
@@ -173,7 +173,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				// set through the InterstitialMessage field.
 				__nameScope.RegisterName("InterstitialMessage", __p1);
 				this.InterstitialMessage = __p1;
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "HD_TitleLightTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "HD_TitleLightTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();
@@ -186,7 +186,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				_component_34 = __p1;
 				// Only a style is applied here, with no text or binding, unlike the notification
 				// message block.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "HD_LabelMultilineTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.StyleProperty, "HD_LabelMultilineTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();
@@ -199,8 +199,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				_component_35 = __p1;
 				// Border brush and background both follow the theme. Whether a border is drawn
 				// depends on a thickness that is not set here.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "SurfaceStrokeColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "SurfaceStrokeColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Client.GlobalStaticResources.ResourceDictionarySingleton__Generic_ee410d91c59ff6c58a12493b1bff17e7.GetParseContext());
 
 				Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 				__p1.CreationComplete();

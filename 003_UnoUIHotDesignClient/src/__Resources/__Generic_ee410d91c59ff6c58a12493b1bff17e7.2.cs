@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using Uno.UI.Xaml.Core;
 using Uno.UI.Xaml;
-using Windows.UI.Popups;
 using static Uno.Toolkit.UI.NavigationBar;
 using Uno.Toolkit.UI;
 using Uno.UI.HotDesign;

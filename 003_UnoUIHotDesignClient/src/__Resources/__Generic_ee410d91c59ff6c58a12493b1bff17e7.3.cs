@@ -117,30 +117,30 @@ namespace Uno.UI.HotDesign.Client.__Resources
                         dgf ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler45(ApplyAppModeTabBar)));
                     contentGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         appModeTabBarGrid,
-                        dgg ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dmr)));
+                        dgg ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyAppModeTabBarGrid)));
 
                     // The 2 top padding keeps the tools content just below the tab bar strip.
                     var toolsHostGrid = new Grid { IsParsing = true, Padding = new Thickness(0d, 2d, 0d, 0d) };
                     var appToolsGrid = new Grid { IsParsing = true, Name = "AppToolsGrid" };
                     appToolsGrid.RenderTransform = Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new TranslateTransform { X = 0d },
-                        dgh ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(dms));
+                        dgh ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler14(ApplyAppToolsGridTranslateTransform));
                     // The two star rows share the height 1:1 around the Auto row between them. For
                     // example, 600 of spare height gives 300 each. Their apply handlers may change
                     // these heights afterwards.
                     appToolsGrid.RowDefinitions.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new RowDefinition { Height = new GridLength(1d, GridUnitType.Star) },
-                        dgi ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(dmt)));
+                        dgi ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(ApplyToolboxRow)));
                     appToolsGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1d, GridUnitType.Auto) });
                     appToolsGrid.RowDefinitions.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new RowDefinition { Height = new GridLength(1d, GridUnitType.Star) },
-                        dgj ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(dmu)));
+                        dgj ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler30(ApplyHierarchyRow)));
 
                     // ElementStub holds only a factory delegate, so the real content is created
                     // when the stub is materialized, not while this tree is built.
                     appToolsGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
-                        new ElementStub(dgm ??= new Func<object>(dmv)),
-                        dgn ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(dmy)));
+                        new ElementStub(dgm ??= new Func<object>(BuildToolboxContainer)),
+                        dgn ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(ApplyToolboxContainerStub)));
                     appToolsGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new GridSplitter
                         {
@@ -151,24 +151,24 @@ namespace Uno.UI.HotDesign.Client.__Resources
                             ResizeDirection = GridSplitter.GridResizeDirection.Rows,
                             Visibility = Visibility.Collapsed,
                         },
-                        dgo ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler48(dmz)));
+                        dgo ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler48(ApplyLeftMiddleGridSplitter)));
                     appToolsGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
-                        new ElementStub(dgr ??= new Func<object>(dna)),
-                        dgs ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(dnd)));
+                        new ElementStub(dgr ??= new Func<object>(BuildHierarchyContainer)),
+                        dgs ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(ApplyHierarchyContainerStub)));
 
                     toolsHostGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         appToolsGrid,
-                        dgt ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dne)));
+                        dgt ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyAppToolsGrid)));
                     toolsHostGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
-                        new ElementStub(dgy ??= new Func<object>(dnf)),
-                        dgz ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(dnk)));
+                        new ElementStub(dgy ??= new Func<object>(BuildDesignToolsGrid)),
+                        dgz ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler42(ApplyDesignToolsGridStub)));
                     contentGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         toolsHostGrid,
-                        dha ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dnl)));
+                        dha ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyBackgroundGrid)));
 
                     leftSideGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         contentGrid,
-                        oq.dcr ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(oq.dco.deh)));
+                        oq.dcr ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyGrid)));
 
                     // This grid is added after contentGrid, so it comes later in the children and
                     // sits above contentGrid in the same cell. Opacity 0 keeps it invisible even
@@ -182,13 +182,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
                     };
                     leftSideGrid.Children.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         disableToolboxAndElementsGrid,
-                        dhb ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dnm)));
+                        dhb ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyDisableToolboxAndElementsGrid)));
 
                     // The outer grid gets its own apply handler last, after all of its children
                     // have been attached.
                     return Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         leftSideGrid,
-                        dhc ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(dnn));
+                        dhc ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler6(ApplyLeftSideGrid));
                 }
 
                 internal void ApplyLeftSideGridTranslateTransform(TranslateTransform transform)
@@ -246,7 +246,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
                     var selectionChangedTrigger = new EventTriggerBehavior { EventName = "SelectionChanged" };
                     selectionChangedTrigger.Actions.Add(Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(
                         new InvokeCommandAction(),
-                        dge ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler46(dmq)));
+                        dge ??= new Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.XamlApplyHandler46(ApplyAppModeInvokeCommandAction)));
                     behaviors.Add(selectionChangedTrigger);
 
                     CompleteCreation(tabBar);

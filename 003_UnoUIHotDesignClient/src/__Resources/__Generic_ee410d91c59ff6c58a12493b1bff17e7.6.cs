@@ -43,7 +43,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 												Items = 
 												{
 													
-													this._component_0 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
+													(this._component_0 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
 													{
 														IsParsing = true,
 														Text = "Show Tools In-App",
@@ -54,8 +54,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 														// lambda, so the element already stored in
 														// _component_0 is what the menu uses.
 														__owner3 = XamlHelper_005734_StyΞ19_Set_ValΞ19_ConTem(__that, __owner3, __owner3);
-													}),
-													this._component_1 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
+													})),
+													(this._component_1 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
 													{
 														IsParsing = true,
 													}, __owner4 => 
@@ -66,9 +66,9 @@ namespace Uno.UI.HotDesign.Client.__Resources
 														// XamlHelper_005742. Changing XamlHelper_005742
 														// changes all four separators that use it.
 														__owner4 = XamlHelper_005735_StyΞ20_Set_ValΞ20_ConTem(__that, __owner4, __owner4);
-													}),
+													})),
 													
-													this._component_2 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
+													(this._component_2 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
 													{
 														// The four tool toggles start disabled, and these
 														// initializers never enable them.
@@ -84,8 +84,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 													}, __owner5 => 
 													{
 														__owner5 = XamlHelper_005737_StyΞ22_Set_ValΞ22_ConTem(__that, __owner5, __owner5);
-													}),
-													this._component_3 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
+													})),
+													(this._component_3 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
 													{
 														IsParsing = true,
 														Name = "ToggleToolboxMenuItem",
@@ -95,8 +95,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 													}, __owner6 => 
 													{
 														__owner6 = XamlHelper_005738_StyΞ23_Set_ValΞ23_ConTem(__that, __owner6, __owner6);
-													}),
-													this._component_4 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
+													})),
+													(this._component_4 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
 													{
 														IsParsing = true,
 														Name = "ToggleElementsMenuItem",
@@ -106,8 +106,8 @@ namespace Uno.UI.HotDesign.Client.__Resources
 													}, __owner7 => 
 													{
 														__owner7 = XamlHelper_005739_StyΞ24_Set_ValΞ24_ConTem(__that, __owner7, __owner7);
-													}),
-													this._component_5 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
+													})),
+													(this._component_5 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem()
 													{
 														IsParsing = true,
 														Name = "TogglePropertiesMenuItem",
@@ -117,16 +117,16 @@ namespace Uno.UI.HotDesign.Client.__Resources
 													}, __owner8 => 
 													{
 														__owner8 = XamlHelper_005740_StyΞ25_Set_ValΞ25_ConTem(__that, __owner8, __owner8);
-													}),
+													})),
 													
-													this._component_6 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
+													(this._component_6 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
 													{
 														IsParsing = true,
 													}, __owner9 => 
 													{
 														__owner9 = XamlHelper_005742_StyΞ27_Set_ValΞ27_ConTem(__that, __owner9, __owner9);
-													}),
-													this._component_7 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+													})),
+													(this._component_7 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 													{
 														IsParsing = true,
 														Text = "Shortcuts",
@@ -134,13 +134,13 @@ namespace Uno.UI.HotDesign.Client.__Resources
 													}, __owner10 => 
 													{
 														__owner10 = XamlHelper_005744_StyΞ29_Set_ValΞ29_ConTem(__that, __owner10, __owner10);
-													}),
+													})),
 												},
 											};
 				// __windowsItem is built in full before it is added, so all of its children
 				// already exist when it joins the flyout.
 				__flyout.Items.Add(
-											this._component_8 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__windowsItem, __owner11 => 
+											this._component_8 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__windowsItem, __owner11 => 
 											{
 												__owner11 = XamlHelper_005722_StyΞ0_Set_ValΞ0_ConTem(__that, __owner11, __owner11);
 											}));
@@ -148,7 +148,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 												
 												this._component_9 = 
 												
-												global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
+												global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
 												{
 													IsParsing = true,
 												}, __owner12 => 
@@ -156,19 +156,19 @@ namespace Uno.UI.HotDesign.Client.__Resources
 													__owner12 = XamlHelper_005742_StyΞ27_Set_ValΞ27_ConTem(__that, __owner12, __owner12);
 												}));
 				__flyout.Items.Add(
-												this._component_13 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
+												this._component_13 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
 												{
 													IsParsing = true,
 													Text = "Help",
 													Items = 
 													{
-														this._component_10 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
+														(this._component_10 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
 														{
 															IsParsing = true,
 															Text = "Documentation",
 															Items = 
 															{
-																global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+																global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 																{
 																	IsParsing = true,
 																	Text = "Overview",
@@ -186,7 +186,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 																	global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner13, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 																	__owner13.CreationComplete();
 																}),
-																global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+																global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 																{
 																	IsParsing = true,
 																	Text = "Getting Started",
@@ -197,7 +197,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 																	global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner14, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 																	__owner14.CreationComplete();
 																}),
-																global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+																global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 																{
 																	IsParsing = true,
 																	Text = "Counter App Tutorial",
@@ -212,14 +212,14 @@ namespace Uno.UI.HotDesign.Client.__Resources
 														}, __owner16 => 
 														{
 															__owner16 = XamlHelper_005750_StyΞ35_Set_ValΞ35_ConTem(__that, __owner16, __owner16);
-														}),
-														this._component_11 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
+														})),
+														(this._component_11 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
 														{
 															IsParsing = true,
 															Text = "Feedback",
 															Items = 
 															{
-																global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+																global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 																{
 																	IsParsing = true,
 																	Text = "Report an issue/bug",
@@ -230,7 +230,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 																	global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner17, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 																	__owner17.CreationComplete();
 																}),
-																global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+																global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 																{
 																	IsParsing = true,
 																	Text = "Suggest a feature",
@@ -241,7 +241,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 																	global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner18, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 																	__owner18.CreationComplete();
 																}),
-																global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+																global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 																{
 																	IsParsing = true,
 																	Text = "Ask a question",
@@ -258,16 +258,16 @@ namespace Uno.UI.HotDesign.Client.__Resources
 															// Each submenu keeps its own style helper, while its
 															// children were configured inline above.
 															__owner20 = XamlHelper_005751_StyΞ36_Set_ValΞ36_ConTem(__that, __owner20, __owner20);
-														}),
+														})),
 														
-														this._component_12 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
+														(this._component_12 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
 														{
 															IsParsing = true,
 														}, __owner21 => 
 														{
 															__owner21 = XamlHelper_005742_StyΞ27_Set_ValΞ27_ConTem(__that, __owner21, __owner21);
-														}),
-														global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+														})),
+														global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 														{
 															IsParsing = true,
 															Text = "Discord server",
@@ -278,7 +278,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 															global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner22, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 															__owner22.CreationComplete();
 														}),
-														global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+														global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 														{
 															IsParsing = true,
 															Text = "YouTube channel",
@@ -298,7 +298,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 												
 												this._component_14 = 
 												
-												global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
+												global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
 												{
 													IsParsing = true,
 												}, __owner25 => 
@@ -309,21 +309,21 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				// stored in a _component field. Its callback only sets the base URI and completes
 				// creation.
 				__flyout.Items.Add(
-												global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
+												global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem()
 												{
 													IsParsing = true,
 													Text = "License and legal info",
 													Items = 
 													{
 														
-														this._component_15 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
+														(this._component_15 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
 														{
 															IsParsing = true,
 															Text = "Open Studio",
 														}, __owner26 => 
 														{
 															__owner26 = XamlHelper_005756_StyΞ41_Set_ValΞ41_ConTem(__that, __owner26, __owner26);
-														}),
+														})),
 													},
 												}, __owner27 => 
 												{
@@ -332,10 +332,10 @@ namespace Uno.UI.HotDesign.Client.__Resources
 												}));
 				// The flyout's apply callback is empty. Nothing sets its base URI or calls
 				// CreationComplete, unlike the elements around it.
-				__button.Flyout = this._component_16 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__flyout, __owner2 => 
+				__button.Flyout = this._component_16 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__flyout, __owner2 => 
 										{
 										});
-				__button.Content = this._component_18 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.PathIcon()
+				__button.Content = this._component_18 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.PathIcon()
 										{
 											IsParsing = true,
 										}, __owner28 => 
@@ -348,12 +348,12 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				// The button is added to the Grid after its Flyout and Content are assigned, so it
 				// enters the tree fully built.
 				__grid.Children.Add(
-										this._component_17 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__button, __owner29 => 
+										this._component_17 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__button, __owner29 => 
 										{
 											global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner29, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 											__owner29.CreationComplete();
 										}));
-				this.__rootInstance = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__grid, __owner30 => 
+				this.__rootInstance = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__grid, __owner30 => 
 									{
 										global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner30, __baseUri_Generic_ee410d91c59ff6c58a12493b1bff17e7);
 										__owner30.CreationComplete();

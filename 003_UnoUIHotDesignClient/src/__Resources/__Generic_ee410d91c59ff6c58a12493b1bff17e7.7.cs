@@ -130,7 +130,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			#line 44 "Themes/Generic.xaml"
 			// The presenter is created and configured before the canvas is added to the grid, so
 			// the canvas already holds its only child when it joins the tree.
-			var _1 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+			var _1 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 			{
 				IsParsing = true,
 				Name = @"PART_Presenter",
@@ -182,7 +182,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 				{
 					Children = new global::Microsoft.UI.Xaml.Media.TransformCollection()
 					{
-						global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.ScaleTransform(), __Symbol______owner_1 => 
+						global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.ScaleTransform(), __Symbol______owner_1 => 
 						{
 							#line 75 "Themes/Generic.xaml"
 							// The zoom centre is in the presenter's own coordinates; with a centre
@@ -214,7 +214,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
 						}),
-						global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(), __Symbol______owner_1 => 
+						global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(), __Symbol______owner_1 => 
 						{
 							#line 84 "Themes/Generic.xaml"
 							__Symbol______owner_1.SetBinding(global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, new global::Microsoft.UI.Xaml.Data.Binding()
@@ -248,7 +248,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			// Children are added in this order: canvas, then the vertical bar, then the horizontal
 			// bar. Later children draw on top, so the scroll bars stay above zoomed content that
 			// spills out of its cell.
-			__elements_0.Add(global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(_0, __Symbol______owner_0 => 
+			__elements_0.Add(global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(_0, __Symbol______owner_0 => 
 			{
 				__nameScope.RegisterName(@"PART_Canvas", __Symbol______owner_0);
 				__that.PART_Canvas = __Symbol______owner_0;
@@ -261,7 +261,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			#line 95 "Themes/Generic.xaml"
 			// The vertical bar is in row 0, column 1 and the horizontal bar in row 1, column 0, so
 			// the corner cell at 1,1 stays empty.
-			var _2 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar()
+			var _2 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar()
 			{
 				// LargeChange and SmallChange are fixed at 10 and 1 in scroll units. Clicking the
 				// track moves by 10 whatever the viewport size, so these steps do not scale with
@@ -332,7 +332,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			__elements_0.Add(_2);
 
 			#line 118 "Themes/Generic.xaml"
-			var _3 = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar()
+			var _3 = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(new global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar()
 			{
 				IsParsing = true,
 				Name = @"PART_ScrollH",
@@ -388,7 +388,7 @@ namespace Uno.UI.HotDesign.Client.__Resources
 			#line 29 "Themes/Generic.xaml"
 			__elements_0.Add(_3);
 			#line 25 "Themes/Generic.xaml"
-			__rootInstance = global::Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__element_0_Grid, __Symbol______owner_0 => 
+			__rootInstance = global::Uno.UI.HotDesign.Client.Generic_ee410d91c59ff6c58a12493b1bff17e7XamlApplyExtensions.Generic_ee410d91c59ff6c58a12493b1bff17e7_XamlApply(__element_0_Grid, __Symbol______owner_0 => 
 			{
 				__nameScope.RegisterName(@"PART_RootGrid", __Symbol______owner_0);
 				__that.PART_RootGrid = __Symbol______owner_0;

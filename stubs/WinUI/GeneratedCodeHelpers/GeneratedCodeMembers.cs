@@ -130,13 +130,17 @@ namespace Microsoft.UI.Xaml.Media.Animation
 
 	public sealed partial class Storyboard
 	{
-		/// <summary>The target given by the subject of an x:Name: its element once built, else that name.</summary>
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Timeline, Data.ElementNameSubject> s_subjectTargets = new();
+
+		/// <summary>The target given by the subject of an x:Name: the element it holds when the storyboard begins (the built element once a placeholder is replaced), else that name.</summary>
 		public static void SetTarget(Timeline timeline, Data.ElementNameSubject target)
 		{
-			if (target.ElementInstance is DependencyObject element)
-				SetTarget(timeline, element);
-			else
+			s_subjectTargets.AddOrUpdate(timeline, target);
+			if (target.Name != null)
 				SetTargetName(timeline, target.Name);
 		}
+
+		private static DependencyObject? SubjectTarget(Timeline timeline)
+			=> s_subjectTargets.TryGetValue(timeline, out var subject) ? subject.ElementInstance as DependencyObject : null;
 	}
 }

@@ -52,7 +52,7 @@ namespace Microsoft.UI.Xaml
 
 namespace Uno.UI.Helpers
 {
-	public static class MarkupHelper
+	public static partial class MarkupHelper
 	{
 		private static readonly TemplateMaterializationSettings s_settings = new();
 		private static readonly Microsoft.UI.Xaml.TemplateMaterializationSettings s_newSettings = new();

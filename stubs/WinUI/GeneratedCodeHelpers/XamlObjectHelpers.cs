@@ -95,7 +95,17 @@ namespace Microsoft.UI.Xaml
 	{
 		private Func<UIElement?>? _builder;
 
-		public ElementStub(Func<UIElement?> builder) => _builder = builder;
+		/// <summary>The placeholder starts collapsed: the element is built once it is made visible (by a binding, a setter or code).</summary>
+		public ElementStub(Func<UIElement?> builder)
+		{
+			_builder = builder;
+			Visibility = Visibility.Collapsed;
+		}
+
+		/// <summary>A placeholder whose builder, as the generated code declares it, returns an object.</summary>
+		public ElementStub(Func<object> builder) : this(() => builder() as UIElement)
+		{
+		}
 
 		/// <summary>The element built in the placeholder's place, once built.</summary>
 		public UIElement? Materialized { get; private set; }
@@ -113,18 +123,29 @@ namespace Microsoft.UI.Xaml
 			TryMaterialize();
 		}
 
-		/// <summary>Builds the element and puts it where the placeholder is, when the placeholder is visible in a panel.</summary>
+		/// <summary>Builds the element when the placeholder is made visible (it shows the element).</summary>
 		private void TryMaterialize()
 		{
-			if (Materialized != null || Visibility != Visibility.Visible || _builder == null || Parent is not Panel panel)
-				return;
+			if (Visibility == Visibility.Visible && Materialize() is { } element)
+				element.Visibility = Visibility.Visible;
+		}
+
+		/// <summary>Builds the element and puts it where the placeholder is in its panel (as when the element is looked up by its name).</summary>
+		internal UIElement? Materialize()
+		{
+			if (Materialized != null || _builder == null || Parent is not Panel panel)
+				return Materialized;
 			var index = panel.Children.IndexOf(this);
 			if (index < 0 || _builder() is not { } element)
-				return;
+				return null;
 			Materialized = element;
 			if (element is FrameworkElement fe && string.IsNullOrEmpty(fe.Name))
 				fe.Name = Name;
 			panel.Children[index] = element;
+			for (DependencyObject? node = panel; node != null; node = node.InheritanceParent)
+				foreach (var group in VisualStateManager.GetGroupsIfAny(node))
+					group.Reapply();
+			return element;
 		}
 	}
 }
@@ -208,8 +229,8 @@ namespace Microsoft.UI.Xaml
 {
 	public sealed partial class TargetPropertyPath
 	{
-		/// <summary>A visual state setter's target given by the subject of an x:Name: found by that name.</summary>
-		public TargetPropertyPath(Data.ElementNameSubject target, string path) : this((object?)target.Name ?? target.ElementInstance!, new PropertyPath(path))
+		/// <summary>A visual state setter's target given by the subject of an x:Name: the element the subject holds when the setter applies (the built element once a placeholder is replaced), else the element of that name.</summary>
+		public TargetPropertyPath(Data.ElementNameSubject target, string path) : this((object)target, new PropertyPath(path))
 		{
 		}
 	}

@@ -390,9 +390,13 @@ namespace Uno.UI.HotDesign.HotDesign
 
 namespace Uno.UI.HotDesign.Client.Controls.MarkupExtensions
 {
-	/// <summary>An image embedded in one of the app's assemblies, by resource name.</summary>
-	internal static class EmbeddedImageExtension
+	/// <summary>An image embedded in one of the app's assemblies, by resource name (as a markup extension, its ResourcePath).</summary>
+	internal sealed class EmbeddedImageExtension : Microsoft.UI.Xaml.Markup.MarkupExtension
 	{
+		public string? ResourcePath { get; set; }
+
+		protected override object ProvideValue() => FromResource(ResourcePath ?? "");
+
 		public static ImageSource FromResource(string resourceName) => new BitmapImage(new Uri("ms-appx:///" + resourceName));
 	}
 }
