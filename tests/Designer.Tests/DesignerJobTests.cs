@@ -3,6 +3,7 @@ using Uno.UI.HotDesign.Client;
 using Uno.UI.HotDesign.Client.Logic;
 using SalesApp.Presentation;
 using Uno.UI.HotDesign;
+using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
 

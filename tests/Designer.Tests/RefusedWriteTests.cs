@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml.Controls;
 using SalesApp.Presentation;
 using Uno.UI.HotDesign;
+using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Client.Controls;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;

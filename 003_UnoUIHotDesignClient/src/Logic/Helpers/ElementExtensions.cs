@@ -46,8 +46,6 @@ internal static class ElementExtensions
 
 	public static IEnumerable<DependencyObject> FindDescendants(this FrameworkElement element, IObjectDescriptor objectDescriptor) => element.GetDescendants();
 
-	public static T? FindDescendant<T>(this DependencyObject element) where T : DependencyObject => element.GetDescendants().OfType<T>().FirstOrDefault();
-
 	public static IEnumerable<T> NestedChildrenOfType<T>(this FrameworkElement element) where T : DependencyObject => element.GetDescendants().OfType<T>();
 
 	/// <summary>The element and its ancestors, nearest first.</summary>
