@@ -26,7 +26,7 @@ public class RefusedWriteTests(DevServerFixture devServer)
 		Assert.Equal("Sign in", designer.View.FindDescendant<Button>()!.Content);
 		Assert.Contains("<Button Content=\"Login\"", designer.WrittenXaml);
 		var dialog = DesignerHost.ShownDialog<ToolWindowDialog>()!;
-		DesignerHost.Click(dialog.GetDescendants().OfType<Button>().First(b => b.Name == "PrimaryButton"));
+		DesignerHost.Click(dialog.FindDescendants().OfType<Button>().First(b => b.Name == "PrimaryButton"));
 
 		await DesignerHost.Until(() => "Login".Equals(designer.View.FindDescendant<Button>()!.Content));
 		Assert.Contains("<Button Content=\"Login\"", designer.WrittenXaml);

@@ -31,22 +31,9 @@ internal static class ElementExtensions
 		}
 	}
 
-	/// <summary>Every element under <paramref name="element"/>, depth first.</summary>
-	public static IEnumerable<DependencyObject> GetDescendants(this DependencyObject element)
-	{
-		foreach (var child in element.GetChildren())
-		{
-			yield return child;
-			foreach (var descendant in child.GetDescendants())
-			{
-				yield return descendant;
-			}
-		}
-	}
+	public static IEnumerable<DependencyObject> FindDescendants(this FrameworkElement element, IObjectDescriptor objectDescriptor) => element.FindDescendants();
 
-	public static IEnumerable<DependencyObject> FindDescendants(this FrameworkElement element, IObjectDescriptor objectDescriptor) => element.GetDescendants();
-
-	public static IEnumerable<T> NestedChildrenOfType<T>(this FrameworkElement element) where T : DependencyObject => element.GetDescendants().OfType<T>();
+	public static IEnumerable<T> NestedChildrenOfType<T>(this FrameworkElement element) where T : DependencyObject => element.FindDescendants().OfType<T>();
 
 	/// <summary>The element and its ancestors, nearest first.</summary>
 	public static IEnumerable<FrameworkElement> GetSelfAndAncestors(this FrameworkElement element)
@@ -67,7 +54,7 @@ internal static class ElementExtensions
 	/// </summary>
 	public static FrameworkElement? GetContentPresenterRootChild(this FrameworkElement element)
 	{
-		foreach (var host in new DependencyObject[] { element }.Concat(element.GetDescendants()))
+		foreach (var host in new DependencyObject[] { element }.Concat(element.FindDescendants()))
 		{
 			switch (host)
 			{
@@ -88,7 +75,7 @@ internal static class ElementExtensions
 
 	/// <summary>The elements under <paramref name="root"/> that have an <c>x:Name</c> (with the root when <paramref name="includeRoot"/>).</summary>
 	public static IReadOnlyList<(string name, FrameworkElement element)> GetNamedDescendents(this FrameworkElement root, IObjectDescriptor objectDescriptor, bool includeRoot)
-		=> [.. (includeRoot ? [root] : Enumerable.Empty<DependencyObject>()).Concat(root.GetDescendants())
+		=> [.. (includeRoot ? [root] : Enumerable.Empty<DependencyObject>()).Concat(root.FindDescendants())
 			.OfType<FrameworkElement>()
 			.Where(e => !string.IsNullOrEmpty(e.Name))
 			.Select(e => (e.Name, e))];
@@ -141,7 +128,7 @@ internal static class ElementExtensions
 	public static bool TryGetTemplateAtPoint(this FrameworkElement element, FrameworkElement root, Point point, IObjectDescriptor objectDescriptor, out int index, out FrameworkElement? itemsOwner, out PropertyName? contentPropertyName, out Type? containingType, out FrameworkElement? templateElement)
 	{
 		var owner = element.GetSelfAndAncestors().FirstOrDefault(e => e is ItemsControl or ItemsRepeater);
-		foreach (var container in owner?.GetDescendants().OfType<FrameworkElement>() ?? [])
+		foreach (var container in owner?.FindDescendants().OfType<FrameworkElement>() ?? [])
 		{
 			if (container.GetAbsoluteBoundsRect() is { Width: > 0 } bounds && bounds.Contains(point) && owner is ItemsControl itemsControl && itemsControl.IndexFromContainer(container) is var i and >= 0)
 			{
@@ -179,7 +166,7 @@ internal static class ElementExtensions
 	/// given) that is not the dragged element or inside it; the root when none is.
 	/// </summary>
 	public static FrameworkElement? GetContainer(this Point point, IObjectDescriptor objectDescriptor, FrameworkElement root, FrameworkElement overlay, FrameworkElement? draggedElement, FrameworkElement? currentTarget, Type? containerType)
-		=> new[] { root }.Concat(root.GetDescendants().OfType<FrameworkElement>())
+		=> new[] { root }.Concat(root.FindDescendants().OfType<FrameworkElement>())
 			.Where(e => containerType is null ? e is Panel : containerType.IsInstanceOfType(e))
 			.Where(e => e != overlay && (draggedElement is null || !e.GetSelfAndAncestors().Contains(draggedElement)))
 			.LastOrDefault(e => e == root || e.GetAbsoluteBoundsRect().Contains(point))
