@@ -183,9 +183,6 @@ namespace Microsoft.UI.Xaml
 
 		public Task<Windows.ApplicationModel.DataTransfer.DataPackageOperation> StartDragAsync(Microsoft.UI.Input.PointerPoint pointerPoint)
 			=> Task.FromResult(Windows.ApplicationModel.DataTransfer.DataPackageOperation.None);
-
-		/// <summary>Raises PointerReleased as the pointer device would.</summary>
-		internal void RaisePointerReleased(Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e) => PointerReleased?.Invoke(this, e);
 	}
 
 	public partial class FrameworkElement
@@ -326,13 +323,11 @@ namespace Microsoft.UI.Input
 	{
 		public Windows.Foundation.Point Position { get; } = position;
 
-		public PointerPointProperties Properties { get; } = new() { IsLeftButtonPressed = true };
+		public PointerPointProperties Properties { get; } = new();
 	}
 
 	public sealed class PointerPointProperties
 	{
-		public bool IsLeftButtonPressed { get; init; }
-		public bool IsRightButtonPressed { get; init; }
 		public bool IsMiddleButtonPressed { get; init; }
 	}
 }
@@ -354,8 +349,6 @@ namespace Windows.ApplicationModel.DataTransfer
 		public Dictionary<string, object?> Properties { get; } = [];
 
 		public DataPackageOperation RequestedOperation { get; set; }
-
-		public DataPackageView GetView() => new(Properties);
 	}
 
 	public sealed class DataPackageView(IReadOnlyDictionary<string, object?>? properties = null)

@@ -152,11 +152,11 @@ namespace Microsoft.UI.Input
 
 	public sealed partial class InputSystemCursor : InputCursor
 	{
-		private InputSystemCursor(InputSystemCursorShape shape) => CursorShape = shape;
+		private InputSystemCursor()
+		{
+		}
 
-		public InputSystemCursorShape CursorShape { get; }
-
-		public static InputSystemCursor Create(InputSystemCursorShape type) => new(type);
+		public static InputSystemCursor Create(InputSystemCursorShape type) => new();
 	}
 
 	public static partial class InputKeyboardSource
