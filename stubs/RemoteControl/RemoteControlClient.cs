@@ -57,7 +57,6 @@ public sealed class RemoteControlClient : IRemoteControlClient
 
 	private static readonly object _gate = new();
 	private static RemoteControlClient? _instance;
-	private static readonly List<Action<RemoteControlClient>> _waiting = [];
 
 	private readonly SemaphoreSlim _writeLock = new(1, 1);
 	private StreamWriter? _writer;
