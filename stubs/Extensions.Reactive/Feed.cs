@@ -37,6 +37,11 @@ public interface IFeed
 {
 	/// <summary>Sends the feed's current state to <paramref name="onMessage"/> at once, then each new one, until disposed.</summary>
 	IDisposable Subscribe(Action<FeedMessage> onMessage);
+
+	/// <summary>Asks the feed to load its value again: the loads it stands on run again (a feed that loads nothing has nothing to do).</summary>
+	void Refresh()
+	{
+	}
 }
 
 /// <summary>A feed of values of type <typeparamref name="T"/>.</summary>

@@ -26,9 +26,9 @@ public static class Feed
 	public static IFeed<TResult> SelectAsync<T, TResult>(this IFeed<T> feed, Func<T, CancellationToken, ValueTask<TResult>> selector)
 		=> new AsyncFeed<T, TResult>(feed, selector);
 
-	/// <summary>A list loaded from each value of the feed, from its first page on.</summary>
-	public static IListFeed<TItem> SelectPaginatedAsync<T, TItem>(this IFeed<T> feed, Func<T, PageRequest, CancellationToken, ValueTask<IImmutableList<TItem>>> getPage)
-		=> new ListFeedView<TItem>(new AsyncFeed<T, IImmutableList<TItem>>(feed, (value, ct) => getPage(value, new PageRequest(0), ct)));
+	/// <summary>A list loaded from each value of the feed, from its first page on, and again from the same value each time <paramref name="refresh"/> is raised.</summary>
+	public static IListFeed<TItem> SelectPaginatedAsync<T, TItem>(this IFeed<T> feed, Func<T, PageRequest, CancellationToken, ValueTask<IImmutableList<TItem>>> getPage, Signal? refresh = null)
+		=> new ListFeedView<TItem>(new AsyncFeed<T, IImmutableList<TItem>>(feed, (value, ct) => getPage(value, new PageRequest(0), ct), refresh));
 
 	public static IListFeed<T> AsListFeed<T>(this IFeed<IImmutableList<T>> feed) => new ListFeedView<T>(feed);
 

@@ -153,7 +153,7 @@ public partial class ItemsControl : Control
         Refill();
     }
 
-    private void OnSourceCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e) => Screen.RunOnUIThread(Refill);
+    private void OnSourceCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e) => Screen.RunOnUIThread(Refill, DispatcherQueue);
 
     private void Refill()
     {
@@ -334,7 +334,7 @@ public partial class ItemsRepeater : FrameworkElement
         Realize();
     }
 
-    private void OnCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e) => Screen.RunOnUIThread(Realize);
+    private void OnCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e) => Screen.RunOnUIThread(Realize, DispatcherQueue);
 
     private void Realize()
     {

@@ -39,6 +39,7 @@ public partial class ButtonBase : ContentControl
 /// <summary>The command of a button or menu item: whether it can execute (followed as it changes), and running it.</summary>
 internal sealed class CommandSource
 {
+    private readonly Microsoft.UI.Dispatching.DispatcherQueue? _queue = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
     private ICommand? _command;
     private object? _parameter;
 
@@ -58,7 +59,7 @@ internal sealed class CommandSource
         UpdateCanExecute();
     }
 
-    private void OnCanExecuteChanged(object? sender, EventArgs e) => Screen.RunOnUIThread(UpdateCanExecute);
+    private void OnCanExecuteChanged(object? sender, EventArgs e) => Screen.RunOnUIThread(UpdateCanExecute, _queue);
 
     private void UpdateCanExecute()
     {

@@ -155,7 +155,7 @@ public sealed partial class BindingExpression : BindingExpressionBase
                     return;
                 }
                 if (track)
-                    _subscriptions.Add(_steps[i].Subscribe(current, () => Screen.RunOnUIThread(Refresh)));
+                    _subscriptions.Add(_steps[i].Subscribe(current, () => Screen.RunOnUIThread(Refresh, _target.DispatcherQueue)));
                 if (i == _steps.Length - 1)
                     _leafOwner = current;
                 if (!_steps[i].TryGet(current, out current))

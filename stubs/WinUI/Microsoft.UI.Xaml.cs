@@ -167,8 +167,9 @@ public partial class DependencyObject
     private List<DependencyObject>? _children;
     private static long s_nextToken;
 
-    public Microsoft.UI.Dispatching.DispatcherQueue? DispatcherQueue
-        => Microsoft.UI.Dispatching.DispatcherQueue.Main ?? Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
+    /// <summary>The queue of the UI thread the object was made on (the application's, for one made off a UI thread).</summary>
+    public Microsoft.UI.Dispatching.DispatcherQueue? DispatcherQueue { get; }
+        = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread() ?? Microsoft.UI.Dispatching.DispatcherQueue.Main;
 
     public object? GetValue(DependencyProperty dp)
         => _entries.TryGetValue(dp, out var e) && e.Effective != Unset ? e.Effective : dp.DefaultValue;

@@ -2,9 +2,10 @@
 // The UI loop runs the one UI thread; when it goes idle after a change, the window's visible tree
 // is printed as indented text, one line per element that shows something. Commands are read from
 // standard input, one a line: click <name or shown text>, type <name, text or placeholder> <text>,
-// select <name or placeholder> <index>, dump, quit (a box without a name also goes by the caption
-// shown before it). At the end of input the program quits. While a device asks (the file picker,
-// the camera), the screen shows its question and the next line is the answer.
+// select <name or placeholder> <index>, pull <name or shown text> (pulls down the refresh container
+// around it), dump, quit (a box without a name also goes by the caption shown before it). At the
+// end of input the program quits. While a device asks (the file picker, the camera), the screen
+// shows its question and the next line is the answer.
 using System.Collections.Concurrent;
 using System.Text;
 using Microsoft.UI.Dispatching;
@@ -46,13 +47,14 @@ internal static class Screen
 
     internal static void Quit() => s_quit = true;
 
-    internal static void RunOnUIThread(Action action)
+    /// <summary>Runs the action on the UI thread of <paramref name="queue"/> (else the application's): at once when on it, else queued there.</summary>
+    internal static void RunOnUIThread(Action action, DispatcherQueue? queue = null)
     {
-        var main = DispatcherQueue.Main;
-        if (main == null || main.HasThreadAccess)
+        queue ??= DispatcherQueue.Main;
+        if (queue == null || queue.HasThreadAccess)
             action();
         else
-            main.TryEnqueue(() => action());
+            queue.TryEnqueue(() => action());
     }
 
     /// <summary>A line from a device the program drove (a launched address, a phone call).</summary>
@@ -66,17 +68,15 @@ internal static class Screen
         return s_asking.Value.Answer.Task;
     }
 
-    /// <summary>An input line: the answer to the open question, else a command.</summary>
-    internal static void Input(string line)
+    /// <summary>An input line: the answer to the open question, else a command; whether it was taken (a command's target was shown).</summary>
+    internal static bool Input(string line)
     {
         if (s_asking is not { } asking)
-        {
-            Command(line.Trim());
-            return;
-        }
+            return Command(line.Trim());
         s_asking = null;
         Invalidate();
         asking.Answer.SetResult(line.Trim());
+        return true;
     }
 
     /// <summary>The UI loop: runs queued work; once idle, prints the screen if it changed, then takes the next command.</summary>
@@ -198,41 +198,51 @@ internal static class Screen
 
     // ---- the input device ----
 
-    private static void Command(string line)
+    private static bool Command(string line)
     {
         var (verb, rest) = Split(line);
         switch (verb)
         {
             case "":
-                break;
+                return false;
             case "dump":
                 Print();
-                break;
+                return true;
             case "quit":
                 s_quit = true;
-                break;
+                return true;
             case "click":
                 // What can be clicked first: a caption that only reads the same stays out of the way.
-                if ((Find(rest, e => ClickTarget(e) != null, quiet: true) ?? Find(rest, _ => true)) is { } element)
-                    Click(element, rest);
-                break;
+                if ((Find(rest, e => ClickTarget(e) != null, quiet: true) ?? Find(rest, _ => true)) is not { } element)
+                    return false;
+                Click(element, rest);
+                return true;
             case "type":
                 // The name is the most leading words that name a shown element taking text (a name, its text or placeholder).
                 var words = rest.Split(' ');
-                if (!Enumerable.Range(1, words.Length).Reverse().Any(n => Shown().Any(e => Matches(e, string.Join(' ', words[..n])) && e.AcceptText(string.Join(' ', words[n..])))) && !TypeByCaption(rest))
-                    Say($"nothing named '{words[0]}' takes text");
-                break;
+                if (Enumerable.Range(1, words.Length).Reverse().Any(n => Shown().Any(e => Matches(e, string.Join(' ', words[..n])) && e.AcceptText(string.Join(' ', words[n..])))) || TypeByCaption(rest))
+                    return true;
+                Say($"nothing named '{words[0]}' takes text");
+                return false;
+            case "pull":
+                if (Find(rest, e => RefreshContainerAround(e) != null) is not { } pulled)
+                    return false;
+                RefreshContainerAround(pulled)!.RequestRefresh();
+                return true;
             case "select":
                 var at = rest.LastIndexOf(' ');
                 var (target, index) = at < 0 ? (rest, "") : (rest[..at], rest[(at + 1)..]);
                 if (!int.TryParse(index, out var i))
                     Say("select <name> <index>");
                 else if (Find(target, e => e is Selector) is Selector selector)
+                {
                     selector.SetCurrentValue(Selector.SelectedIndexProperty, i);
-                break;
+                    return true;
+                }
+                return false;
             default:
-                Say("commands: click <name or text>, type <name> <text>, select <name> <index>, dump, quit");
-                break;
+                Say("commands: click <name or text>, type <name> <text>, select <name> <index>, pull <name or text>, dump, quit");
+                return false;
         }
     }
 
@@ -331,14 +341,23 @@ internal static class Screen
         }
     }
 
+    /// <summary>The refresh container the element is in (a pull down on it asks for a refresh).</summary>
+    private static RefreshContainer? RefreshContainerAround(UIElement element)
+    {
+        for (DependencyObject? node = element; node != null; node = node.InheritanceParent)
+            if (node is RefreshContainer container)
+                return container;
+        return null;
+    }
+
     /// <summary>A check box without content of its own, clicked through the caption just after it in its panel.</summary>
     private static UIElement? CaptionedToggle(UIElement caption)
         => caption.InheritanceParent is Panel panel && panel.Children.IndexOf(caption) is > 0 and var i && panel.Children[i - 1] is ToggleButton { Content: null } toggle ? toggle : null;
 
-    /// <summary>A click outside an open flyout or light-dismiss popup closes it.</summary>
+    /// <summary>A click outside an open flyout or light-dismiss popup of the window closes it.</summary>
     private static void LightDismiss(UIElement clicked)
     {
-        foreach (var overlay in s_overlays.ToArray())
+        foreach (var overlay in s_overlays.Where(o => s_overlayWindows[o] == Window.Current).ToArray())
         {
             var inside = false;
             for (DependencyObject? node = clicked; node != null && !inside; node = node.InheritanceParent)

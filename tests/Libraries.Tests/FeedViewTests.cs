@@ -12,15 +12,16 @@ internal sealed class TestFeed(FeedMessage current) : IFeed<object>
 {
     private Action<FeedMessage>? _onMessage;
 
-    public int Subscriptions { get; private set; }
+    public int Refreshes { get; private set; }
 
     public IDisposable Subscribe(Action<FeedMessage> onMessage)
     {
-        Subscriptions++;
         _onMessage = onMessage;
         onMessage(current);
         return new Subscription(() => _onMessage = null);
     }
+
+    public void Refresh() => Refreshes++;
 
     public void Send(FeedMessage message)
     {
@@ -97,7 +98,7 @@ public class FeedViewTests
         var feed = new TestFeed(FeedMessage.Loaded("Smith"));
         var view = Screen.Show(new FeedView { Source = feed, ValueTemplate = Template("Deals:") });
         view.State.Refresh.Execute(null);
-        Assert.Equal(2, feed.Subscriptions);
+        Assert.Equal(1, feed.Refreshes);
 
         var refreshes = 0;
         var command = new Command(() => refreshes++);
@@ -107,7 +108,7 @@ public class FeedViewTests
         RefreshContainerExtensions.SetCommand(container, command);
         container.RequestRefresh();
         Assert.Equal(2, refreshes);
-        Assert.Equal(2, feed.Subscriptions);
+        Assert.Equal(1, feed.Refreshes);
     }
 
     private sealed class Command(Action execute) : ICommand

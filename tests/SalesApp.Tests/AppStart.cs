@@ -23,6 +23,8 @@ public abstract class AppStart : IAsyncLifetime
 
     public async Task DisposeAsync()
     {
+        // The app's UI thread ends first: what the app queued there (a toast, a sign-out) never runs against the next test's app.
+        Screen.EndUIThread();
         _app?.Host?.Dispose();
         // The app has ended: the next tests get one that was never launched (StageChip reads the current app's host).
         _ = new App();
@@ -39,14 +41,5 @@ public abstract class AppStart : IAsyncLifetime
         return Window.Current!;
     }
 
-    protected static async Task Until(Func<bool> probe)
-    {
-        for (var i = 0; i < 500; i++)
-        {
-            if (probe())
-                return;
-            await Task.Delay(20);
-        }
-        throw new TimeoutException();
-    }
+    protected static Task Until(Func<bool> probe) => Screen.Until(probe);
 }

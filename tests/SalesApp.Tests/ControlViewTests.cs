@@ -77,17 +77,7 @@ public class DueBillViewerTests
     {
         await Screen.ToUIThread();
         var dialog = Screen.Show(new Presentation.Dialogs.DueBillViewerDialog("http://crm.test/x", "bill.pdf", new HttpClient(new Server(HttpStatusCode.NotFound, []))));
-        await Until(() => Screen.Text(dialog).Contains("could not be loaded") ? dialog : null);
-    }
-
-    private static async Task<T> Until<T>(Func<T?> probe) where T : class
-    {
-        for (var i = 0; i < 100; i++)
-        {
-            if (probe() is { } found)
-                return found;
-            await Task.Delay(20);
-        }
-        throw new TimeoutException();
+        await Screen.Until(() => Screen.Text(dialog).Contains("could not be loaded"));
+        Screen.EndUIThread();
     }
 }

@@ -41,6 +41,20 @@ public sealed class DealJobTests : AppStart
     }
 
     [Fact]
+    public async Task A_pull_on_the_deal_list_reads_the_deals_again_with_what_changed_in_the_CRM()
+    {
+        await Screen.ToUIThread();
+        await Start();
+
+        // Jane Cooper's deal moves on to Working in the CRM: the list read before still shows it Assigned, until pulled.
+        Crm.Store.Update("telririo_saleses", Guid.Parse("b0f00000-0000-4000-8000-000000000001"), new JsonObject { ["activestageid@odata.bind"] = $"/processstages({DealStage.Working.Id})" });
+        Assert.Contains("Jane Cooper Assigned Email", Deals());
+        Assert.True(Screen.Input("pull Jane Cooper"));
+        await Until(() => Deals().Contains("Jane Cooper Working Email"));
+        Assert.Equal(5, Deals().Count);
+    }
+
+    [Fact]
     public async Task A_deal_row_opens_the_deal_with_its_contact_stages_timeline_units_and_due_bill()
     {
         await Screen.ToUIThread();

@@ -12,10 +12,9 @@ public abstract class ScreenJob : AppStart
 {
     private Window _window = null!;
 
-    /// <summary>Starts the app and waits for the deal list.</summary>
+    /// <summary>Starts the app on the test's UI thread (the test awaits <see cref="Screen.ToUIThread"/> first, so that all its steps run there) and waits for the deal list.</summary>
     protected async Task Start()
     {
-        await Screen.ToUIThread();
         _window = Launch();
         await Shows("Lena Ortiz");
     }
@@ -24,13 +23,13 @@ public abstract class ScreenJob : AppStart
     protected string Shown()
         => string.Join(" ", new[] { _window.Content! }.Concat(Screen.Shown().Where(e => e is ContentDialog or Popup)).Select(Screen.Text));
 
-    /// <summary>Types the lines as the screen device takes them: each once the UI thread has settled after the one before.</summary>
+    /// <summary>Types the lines as the screen device takes them: each once the UI thread has settled after the one before, and the screen shows what it names (an answer once the picker asks).</summary>
     protected static async Task Type(params string[] lines)
     {
         foreach (var line in lines)
         {
-            Screen.Input(line);
             await Task.Delay(100);
+            await Until(() => Screen.Input(line));
         }
     }
 
@@ -63,6 +62,7 @@ public sealed class DueBillJobTests : ScreenJob
     public async Task A_due_bill_is_uploaded_viewed_replaced_and_deleted_from_the_deal_page()
     {
         var (first, second) = (TempFile("bill.pdf", "%PDF first"), TempFile("bill-2.pdf", "%PDF second"));
+        await Screen.ToUIThread();
         await Start();
         await Type("click Marcus Reed");
         await Shows("Step 2: Submit to the tub");
@@ -97,6 +97,7 @@ public sealed class TagUnitsJobTests : ScreenJob
     [Fact]
     public async Task The_unit_dialog_tags_the_chosen_units_a_unit_is_removed_and_cancel_changes_nothing()
     {
+        await Screen.ToUIThread();
         await Start();
         await Type("click Marcus Reed");
         await Shows("Link Units");
@@ -135,6 +136,7 @@ public sealed class EmailJobTests : ScreenJob
     public async Task An_email_is_composed_with_recipients_attachments_and_units_sent_replied_to_and_discarded()
     {
         var (quote, photo, snap) = (TempFile("quote.pdf", "%PDF quote"), TempFile("rv.jpg", "jpeg"), TempFile("snap.jpg", "jpeg"));
+        await Screen.ToUIThread();
         await Start();
         await Type("click Jane Cooper");
         await Shows("Palazzo brochure");

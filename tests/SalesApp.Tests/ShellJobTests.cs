@@ -13,6 +13,7 @@ public sealed class InventoryJobTests : ScreenJob
     [Fact]
     public async Task Search_text_and_filters_narrow_the_units()
     {
+        await Screen.ToUIThread();
         await Start();
         await Type("click Inventory");
         await Units(8);
@@ -49,6 +50,7 @@ public sealed class NotificationJobTests : ScreenJob
                 ["telririo_name"] = "Team meeting", ["telririo_message"] = "Sales meeting at 9.", ["telririo_senton"] = DateTime.UtcNow.ToString("O"),
                 ["telririo_activitytype"] = "Other", ["telririo_isread"] = false, ["ownerid@odata.bind"] = $"/systemusers({Data.SamSeller})",
             });
+            await Screen.ToUIThread();
             await Start();
             await Shows("[Icon_Notifications] 3 [Icon_Filled_Menu]");
 
@@ -80,6 +82,7 @@ public sealed class QuickCreateJobTests : ScreenJob
     [Fact]
     public async Task The_form_loads_its_choices_shows_its_errors_and_creates_the_lead()
     {
+        await Screen.ToUIThread();
         await Start();
         await Type("click [Add]");
         await Until(() => Screen.Shown().OfType<ComboBox>().Select(c => c.Items.Count).SequenceEqual([3, 4]));
@@ -106,6 +109,7 @@ public sealed class ReportAndTrainingJobTests : ScreenJob
     [Fact]
     public async Task The_report_page_embeds_the_report_with_the_users_token_and_training_opens_in_the_launcher()
     {
+        await Screen.ToUIThread();
         await Start();
         await Type("click [Icon_Filled_Menu]", "click Leaderboard Report");
         await Shows("CRM Sales Leaderboard");
@@ -136,6 +140,7 @@ public sealed class ToastJobTests : ScreenJob
     [Fact]
     public async Task A_toast_shows_its_message_after_a_save_and_a_failure_and_closes_after_its_duration()
     {
+        await Screen.ToUIThread();
         await Start();
         await Type("click Nora Blake");
         await Shows("Link Units");

@@ -15,6 +15,8 @@ public partial record MainModel : IAsyncDisposable
 
   private DealsSearch? _lastSearch;
 
+  private readonly Signal _refresh = new();
+
   public MainModel(IDealService dealService, INavigator navigator)
   {
     _dealService = dealService;
@@ -24,7 +26,7 @@ public partial record MainModel : IAsyncDisposable
   }
 
   public IListFeed<DealSearchModel> Deals => Feed
-    .SelectPaginatedAsync(_filterFeed, GetDeals);
+    .SelectPaginatedAsync(_filterFeed, GetDeals, _refresh);
 
 
 public async ValueTask NavigateToDeal(DealSearchModel deal)
@@ -101,6 +103,8 @@ private async ValueTask<IImmutableList<DealSearchModel>> GetDeals(
   {
     
     var selectedFilter = await _filterFeed;
+    // The deals of the same chip and search are read again.
+    _refresh.Raise();
   }
 
 }

@@ -54,6 +54,8 @@ namespace Uno.Extensions.Reactive.Bindings.Collections
 
 		public IDisposable Subscribe(Action<FeedMessage> onMessage) => _state.Subscribe(onMessage);
 
+		public void Refresh() => _state.Refresh();
+
 		public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
 
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -27,6 +27,13 @@ internal abstract class DerivedFeed<T>(IFeed[] sources) : FeedSource, IFeed<T>
 		})).ToArray();
 	}
 
+	/// <summary>The sources load again (and this feed is computed again from them).</summary>
+	public override void Refresh()
+	{
+		foreach (var source in sources)
+			source.Refresh();
+	}
+
 	protected override void Stop()
 	{
 		foreach (var subscription in Interlocked.Exchange(ref _subscriptions, []))
@@ -80,10 +87,10 @@ internal sealed class CombineFeed<T>(IFeed[] sources, Func<object?[], T> combine
 
 /// <summary>
 /// A value loaded asynchronously from each new value of the source (from nothing when there is no
-/// source); a new source value drops the load still running. It is loading while its own load or
-/// its source is.
+/// source), and again from the same value when its refresh signal is raised; a new load drops the
+/// load still running. It is loading while its own load or its source is.
 /// </summary>
-internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, CancellationToken, ValueTask<T>> load)
+internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, CancellationToken, ValueTask<T>> load, Signal? refresh = null)
 	: DerivedFeed<T>(source is null ? [] : [source])
 {
 	private static readonly object NoInput = new();
@@ -94,12 +101,16 @@ internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, Cancell
 	protected override void Start()
 	{
 		base.Start();
+		if (refresh != null)
+			refresh.Raised += Reload;
 		if (Sources.Length == 0)
 			Load(default!);
 	}
 
 	protected override void Stop()
 	{
+		if (refresh != null)
+			refresh.Raised -= Reload;
 		Interlocked.Exchange(ref _loading, null)?.Cancel();
 		_input = NoInput;
 		base.Stop();
@@ -122,6 +133,17 @@ internal sealed class AsyncFeed<TSource, T>(IFeed? source, Func<TSource, Cancell
 		}
 		else
 			Publish(current => current with { IsLoading = _sourceLoading || _loading != null });
+	}
+
+	public override void Refresh() => Reload();
+
+	/// <summary>Loads again from the source value loaded last (from nothing when there is no source).</summary>
+	private void Reload()
+	{
+		if (Sources.Length == 0)
+			Load(default!);
+		else if (_input != NoInput)
+			Load(As<TSource>(_input));
 	}
 
 	private void Load(TSource input)
@@ -151,6 +173,8 @@ internal sealed class SelectionListFeed<T>(IListFeed<T> source, Func<IImmutableL
 {
 	public IDisposable Subscribe(Action<FeedMessage> onMessage) => source.Subscribe(onMessage);
 
+	public void Refresh() => source.Refresh();
+
 	internal ValueTask Select(IImmutableList<T> items) => select(items);
 }
 
@@ -158,4 +182,6 @@ internal sealed class SelectionListFeed<T>(IListFeed<T> source, Func<IImmutableL
 internal sealed class ListFeedView<T>(IFeed source) : IListFeed<T>
 {
 	public IDisposable Subscribe(Action<FeedMessage> onMessage) => source.Subscribe(onMessage);
+
+	public void Refresh() => source.Refresh();
 }

@@ -35,6 +35,10 @@ internal abstract class FeedSource : IFeed
 		});
 	}
 
+	public virtual void Refresh()
+	{
+	}
+
 	/// <summary>Makes the next message from the current one and tells it, unless nothing changed.</summary>
 	protected void Publish(Func<FeedMessage, FeedMessage> change)
 	{
@@ -137,6 +141,15 @@ internal class StateSource<T> : FeedSource, IState<T>, IAsyncDisposable
 					Publish(current => current.Failed(error));
 			}
 		});
+	}
+
+	/// <summary>A state with a loader loads again; one following a feed asks the feed.</summary>
+	public override void Refresh()
+	{
+		if (_load != null)
+			Reload();
+		else
+			_source?.Refresh();
 	}
 
 	/// <summary>The value a message holds, as the updaters get it.</summary>

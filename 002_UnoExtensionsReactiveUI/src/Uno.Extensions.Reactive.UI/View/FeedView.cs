@@ -66,7 +66,7 @@ public partial class FeedView : Control
 		GoToStates();
 	}
 
-	/// <summary>Loads the feed again: the refresh command given to the view if there is one, else a new subscription to the feed.</summary>
+	/// <summary>Loads the feed again: the refresh command given to the view if there is one, else the feed's own refresh.</summary>
 	internal void Refresh()
 	{
 		if (RefreshContainerExtensions.GetCommand(this) is { } command)
@@ -75,7 +75,7 @@ public partial class FeedView : Control
 				command.Execute(null);
 			return;
 		}
-		Subscribe(Source);
+		(Source as IFeed)?.Refresh();
 	}
 
 	private void Subscribe(object? source)
