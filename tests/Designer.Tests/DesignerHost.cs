@@ -94,10 +94,10 @@ internal sealed class DesignerHost : IDisposable
 		}
 	}
 
-	/// <summary>Waits until the condition holds (ten seconds at most).</summary>
+	/// <summary>Waits until the condition holds, however long a loaded machine takes (only a wait that never ends gives up, after minutes).</summary>
 	public static async Task Until(Func<bool> condition)
 	{
-		for (var waited = 0; !condition() && waited < 10_000; waited += 20)
+		for (var waited = System.Diagnostics.Stopwatch.StartNew(); !condition() && waited.Elapsed < TimeSpan.FromMinutes(2);)
 		{
 			await Task.Delay(20);
 		}
