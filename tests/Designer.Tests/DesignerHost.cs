@@ -7,6 +7,7 @@ using Uno.UI.HotDesign.Client.Logic.AppFeatures;
 using Uno.UI.HotDesign.Client.Logic.DevServer;
 using Uno.UI.HotDesign.Client.Logic.Hosting;
 using Uno.UI.HotDesign.Client.ToolboxItemProviders;
+using Uno.UI.HotDesign.CommunityToolkit;
 using Uno.UI.HotDesign.Messages;
 
 namespace Designer.Tests;
@@ -16,7 +17,7 @@ namespace Designer.Tests;
 /// entry button launches it once the licence allows (the tests start behind that check), with the
 /// dev-server stand-in writing the app's files under a temporary copy.
 /// </summary>
-internal sealed class DesignerHost : IDisposable
+internal sealed class DesignerHost : IAsyncDisposable
 {
 	private readonly Tool _tool = new();
 	private readonly IMessageBrokerRegistration _registration;
@@ -57,7 +58,8 @@ internal sealed class DesignerHost : IDisposable
 		hosting.AttachHotDesignLaunchButton();
 		hosting.LaunchHotDesign();
 		var host = (HotDesignClientHost)window.Content;
-		await Until(() => host.ViewModel is { HotDesignActive: true });
+		// Launched once its layout is shown: what the launch has yet to do must not run after the test.
+		await Until(() => host.ViewModel is { HotDesignActive: true, IsInitializingLayout: false });
 		return new DesignerHost(devServer, view, file, host);
 	}
 
@@ -105,11 +107,22 @@ internal sealed class DesignerHost : IDisposable
 		Assert.True(condition());
 	}
 
-	/// <summary>The tool leaves the bus, and so does the designer's message handler, so that a later test's designer is the only one hearing the tools (the app has one designer for its lifetime; the tests make one each).</summary>
-	public void Dispose()
+	/// <summary>
+	/// The designer ends what it started: the file updates it queued are written, so that none lands in a
+	/// later test's copy of the file. Then the tool leaves the bus, and so does the designer's message
+	/// handler, and the tool windows the host shows turn inactive, so that a later test's designer is the
+	/// only one hearing the tools and they hear no earlier designer's (the app has one designer for its
+	/// lifetime; the tests make one each).
+	/// </summary>
+	public async ValueTask DisposeAsync()
 	{
+		await Host.AppUpdater!.ProcessAllXamlUpdateMessagesAndUpdateRunningApp();
 		_registration.Dispose();
 		((IDisposable)typeof(HotDesignClientHost).GetField("_clientMessageHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.GetValue(Host)!).Dispose();
+		foreach (var toolWindow in Host.FindDescendants().OfType<FrameworkElement>().Select(e => e.DataContext).OfType<Uno.UI.HotDesign.Logic.Abstractions.BaseToolWindowViewModel>().Distinct())
+		{
+			toolWindow.IsActive = false;
+		}
 	}
 
 	/// <summary>A tool window that hears what the client tells the tools.</summary>

@@ -18,7 +18,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task An_element_is_selected_by_message()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var button = designer.View.FindDescendant<Button>()!;
 
 		designer.Send(new SelectElementsMessage(true, button.ToElementIdentifier()));
@@ -30,7 +30,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task A_property_change_rewrites_the_xaml_and_the_live_element_and_is_undone_and_redone()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var button = designer.View.FindDescendant<Button>()!;
 
 		designer.Send(new ChangeMultiplePropertiesMessage([new ElementPropertyChange(button.ToElementIdentifier(), new PropertyName("Content"), PropertyValueBase.FromValue("Sign in"))]));
@@ -49,7 +49,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task An_element_is_selected_from_the_canvas_and_the_tools_hear_of_it()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var text = designer.View.FindDescendant<TextBlock>()!;
 
 		designer.Host.SelectElement(text);
@@ -62,7 +62,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task An_element_is_added_from_the_toolbox()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		// The catalogue's plain combo box (its check box carries a design-time attribute, d:Content, that the login page's file has no prefix for).
 		var item = ToolboxItemsLogic.CreateCachedLogic(devServer.Features).ToolboxItems().First(i => i?.Xaml.Trim() == "<ComboBox />");
 
@@ -76,7 +76,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task An_element_is_deleted()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 
 		designer.Send(DeleteElementMessage.Create(designer.View.FindDescendant<TextBlock>()!.ToElementIdentifier()));
 
@@ -87,7 +87,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task An_element_is_moved_on_the_canvas()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var panel = designer.View.FindDescendant<StackPanel>()!;
 
 		// As the overlay does when a drag on the canvas ends.
@@ -101,7 +101,7 @@ public class DesignerJobTests(DevServerFixture devServer)
 	public async Task An_element_is_wrapped_in_a_parent()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 
 		designer.Send(new AddParentToElementMessage(designer.View.FindDescendant<Button>()!.ToElementIdentifier(), new PropertyName("Border")));
 

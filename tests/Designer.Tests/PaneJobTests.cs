@@ -21,8 +21,7 @@ public class PaneJobTests(DevServerFixture devServer)
 	public async Task The_tree_lists_the_views_elements_and_selecting_a_node_selects_its_element()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
-		using var panes = LeaveBusAtEnd(designer);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var tree = await Pane<HierarchyView>(designer);
 		await DesignerHost.Until(() => Nodes(tree).Any(n => n.TypeDisplayName == "Button"));
 		Assert.Equal(["LoginPage", "Grid", "NavigationBar", "StackPanel", "TextBlock", "Button"], Nodes(tree).Select(n => n.TypeDisplayName));
@@ -36,8 +35,7 @@ public class PaneJobTests(DevServerFixture devServer)
 	public async Task A_property_edited_in_the_grid_rewrites_the_xaml_and_the_live_element()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
-		using var panes = LeaveBusAtEnd(designer);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var button = designer.View.FindDescendants().OfType<Button>().Single();
 		designer.Send(new Uno.UI.HotDesign.Messages.SelectElementsMessage(true, button.ToElementIdentifier()));
 		var grid = await Pane<PropertyGridView>(designer);
@@ -53,8 +51,7 @@ public class PaneJobTests(DevServerFixture devServer)
 	public async Task An_element_moved_in_the_tree_lands_in_the_file()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
-		using var panes = LeaveBusAtEnd(designer);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var tree = (HierarchyViewModel)(await Pane<HierarchyView>(designer)).DataContext!;
 		await DesignerHost.Until(() => Nodes(tree.Root!).Any(n => n.TypeDisplayName == "Button"));
 		var panel = Nodes(tree.Root!).Single(n => n.TypeDisplayName == "StackPanel");
@@ -70,8 +67,7 @@ public class PaneJobTests(DevServerFixture devServer)
 	public async Task An_element_added_from_the_toolbox_into_a_node_lands_in_the_file()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
-		using var panes = LeaveBusAtEnd(designer);
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 		var tree = (HierarchyViewModel)(await Pane<HierarchyView>(designer)).DataContext!;
 		await DesignerHost.Until(() => Nodes(tree.Root!).Any(n => n.TypeDisplayName == "StackPanel"));
 		var panel = Nodes(tree.Root!).Single(n => n.TypeDisplayName == "StackPanel");
@@ -89,8 +85,7 @@ public class PaneJobTests(DevServerFixture devServer)
 		devServer.Features.HotDesignStories = true; // as a licence with the stories answers
 		try
 		{
-			using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
-			using var panes = LeaveBusAtEnd(designer);
+			await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
 			await DesignerHost.Until(() => designer.Host.FindDescendants().OfType<Uno.Toolkit.UI.TabBarItem>().Any(i => i.Content is TextBlock { Text: "Design" }));
 			Click(designer.Host.FindDescendants().OfType<Uno.Toolkit.UI.TabBarItem>().Single(i => i.Content is TextBlock { Text: "Design" }));
 			var stories = (StoriesViewModel)(await Pane<StoriesView>(designer)).DataContext!;
@@ -103,24 +98,6 @@ public class PaneJobTests(DevServerFixture devServer)
 		{
 			devServer.Features.HotDesignStories = false;
 		}
-	}
-
-	/// <summary>The panes shown turn inactive when the test ends, so that a later test's designer is the only one they talk to (the app has one designer for its lifetime; the tests make one each).</summary>
-	private static IDisposable LeaveBusAtEnd(DesignerHost designer)
-		=> new Leave(() =>
-		{
-			foreach (var pane in designer.Host.FindDescendants().OfType<FrameworkElement>().Where(e => e is HierarchyView or PropertyGridView or StoriesView))
-			{
-				if (pane.DataContext is Uno.UI.HotDesign.Logic.Abstractions.BaseToolWindowViewModel viewModel)
-				{
-					viewModel.IsActive = false;
-				}
-			}
-		});
-
-	private sealed class Leave(Action leave) : IDisposable
-	{
-		public void Dispose() => leave();
 	}
 
 	/// <summary>The pane, once the host's template has shown it (its side's state builds it).</summary>

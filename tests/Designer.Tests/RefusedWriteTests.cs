@@ -15,7 +15,7 @@ public class RefusedWriteTests(DevServerFixture devServer)
 	public async Task A_change_whose_file_the_dev_server_refuses_to_write_is_undone_once_the_user_agrees()
 	{
 		await UIThread.Enter();
-		using var designer = await DesignerHost.Launch<LoginPage>(devServer, "Presentation/LoginPage.xaml");
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, "Presentation/LoginPage.xaml");
 		var button = designer.View.FindDescendant<Button>()!;
 		devServer.Server.WritesToRefuse = 1;
 
