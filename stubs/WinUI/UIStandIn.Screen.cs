@@ -213,10 +213,7 @@ internal static class Screen
                 return true;
             case "click":
                 // What can be clicked first: a caption that only reads the same stays out of the way.
-                if ((Find(rest, e => ClickTarget(e) != null, quiet: true) ?? Find(rest, _ => true)) is not { } element)
-                    return false;
-                Click(element, rest);
-                return true;
+                return (Find(rest, e => ClickTarget(e) != null, quiet: true) ?? Find(rest, _ => true)) is { } element && Click(element, rest);
             case "type":
                 // The name is the most leading words that name a shown element taking text (a name, its text or placeholder).
                 var words = rest.Split(' ');
@@ -304,19 +301,19 @@ internal static class Screen
         return null;
     }
 
-    /// <summary>Clicks the nearest clickable element at or above the one found: its Click and Command, a toggle, a selection, or Tapped.</summary>
-    private static void Click(UIElement element, string what)
+    /// <summary>Clicks the nearest clickable element at or above the one found: its Click and Command, a toggle, a selection, or Tapped; whether it could.</summary>
+    private static bool Click(UIElement element, string what)
     {
         var target = ClickTarget(element) ?? CaptionedToggle(element);
         if (target == null)
         {
             Say($"'{what}' can't be clicked");
-            return;
+            return false;
         }
         if (target is Control { IsEffectivelyEnabled: false })
         {
             Say($"'{what}' is disabled");
-            return;
+            return false;
         }
         LightDismiss(target);
         switch (target)
@@ -339,6 +336,7 @@ internal static class Screen
                     (node as UIElement)?.RaiseTapped(args);
                 break;
         }
+        return true;
     }
 
     /// <summary>The refresh container the element is in (a pull down on it asks for a refresh).</summary>

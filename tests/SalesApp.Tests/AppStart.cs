@@ -1,6 +1,9 @@
 using System.Reflection;
 using CrmServer;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using SalesApp.Presentation;
+using Uno.Extensions.Reactive;
 
 namespace SalesApp.Tests;
 
@@ -42,4 +45,18 @@ public abstract class AppStart : IAsyncLifetime
     }
 
     protected static Task Until(Func<bool> probe) => Screen.Until(probe);
+
+    /// <summary>
+    /// Waits until the deal page's model is not busy (a busy model drops what is asked of it): not loading or saving, as its call
+    /// button, enabled, tells, and its deal not loading again (a save reloads it, busy again, once the button is enabled).
+    /// </summary>
+    protected static Task Idle() => Until(() => Screen.Shown().OfType<Button>().Any(b => Screen.Text(b) == "[Icon_Phone]" && b.IsEnabled)
+        && Screen.Shown().OfType<DealPage>().FirstOrDefault()?.DataContext is DealViewModel { Model: var model } && !Loading(model.Deal));
+
+    private static bool Loading(IFeed feed)
+    {
+        var loading = true;
+        feed.Subscribe(message => loading = message.IsLoading).Dispose();
+        return loading;
+    }
 }

@@ -252,9 +252,6 @@ public sealed class DealJobTests : AppStart
         Screen.Input($"click {icon}");
     }
 
-    /// <summary>Waits until the deal page's model is not busy (loading or saving), as its call button, enabled, tells (a busy model drops what is asked of it).</summary>
-    private static Task Idle() => Until(() => Screen.Shown().OfType<Button>().Any(b => Screen.Text(b) == "[Icon_Phone]" && b.IsEnabled));
-
     /// <summary>Types the line and waits for the dialog it opens (reading the text given).</summary>
     private static async Task Dialog(string line, string reading = "")
     {

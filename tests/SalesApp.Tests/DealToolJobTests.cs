@@ -70,7 +70,8 @@ public sealed class DueBillJobTests : ScreenJob
         await Until(() => Screen.Shown().OfType<UploadDueBillDialog>().Any());
 
         // Nothing picked yet, then a cancelled pick: nothing to upload.
-        await Type("click UploadButton", "click SelectFileButton", "", "click UploadButton");
+        Assert.False(Screen.Shown().OfType<Button>().Single(b => b.Name == "UploadButton").IsEnabled);
+        await Type("click SelectFileButton", "");
         Assert.False(Screen.Shown().OfType<Button>().Single(b => b.Name == "UploadButton").IsEnabled);
         await Type("click SelectFileButton", first, "click UploadButton");
         await Shows("bill.pdf View");
@@ -101,6 +102,7 @@ public sealed class TagUnitsJobTests : ScreenJob
         await Start();
         await Type("click Marcus Reed");
         await Shows("Link Units");
+        await Idle();
         await Type("click Link Units");
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any());
         await Type("type Search units by name or stock no. jayco");
@@ -111,6 +113,7 @@ public sealed class TagUnitsJobTests : ScreenJob
         await Type("click Add", "type winnebago", "click Tag to Deal");
         await Shows("3 units have been tagged to this deal.");
         Assert.Equal(["O3002", "P2001", "T1002"], UnitsOf(Data.MarcusReed));
+        await Idle();
 
         await Type("click Link Units");
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any());
@@ -124,6 +127,7 @@ public sealed class TagUnitsJobTests : ScreenJob
         // Remove, down to the last unit.
         foreach (var left in new[] { 2, 1, 0 })
         {
+            await Idle();
             await Type("click Remove");
             await Until(() => UnitsOf(Data.MarcusReed).Count() == left && Screen.Shown().OfType<UnitControl>().Count() == left);
         }
