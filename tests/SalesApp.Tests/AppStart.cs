@@ -48,15 +48,22 @@ public abstract class AppStart : IAsyncLifetime
 
     /// <summary>
     /// Waits until the deal page's model is not busy (a busy model drops what is asked of it): not loading or saving, as its call
-    /// button, enabled, tells, and its deal not loading again (a save reloads it, busy again, once the button is enabled).
+    /// button, enabled, tells, and its deal not loading. After a save, give the deal it held when the test acted
+    /// (<see cref="DealNow"/>): the save sets the model not busy just before it reloads the deal, so the wait goes on until the
+    /// reloaded deal is there.
     /// </summary>
-    protected static Task Idle() => Until(() => Screen.Shown().OfType<Button>().Any(b => Screen.Text(b) == "[Icon_Phone]" && b.IsEnabled)
-        && Screen.Shown().OfType<DealPage>().FirstOrDefault()?.DataContext is DealViewModel { Model: var model } && !Loading(model.Deal));
+    protected static Task Idle(object? before = null) => Until(() => Screen.Shown().OfType<Button>().Any(b => Screen.Text(b) == "[Icon_Phone]" && b.IsEnabled)
+        && Current(Model()?.Deal) is { IsLoading: false, Data: var deal } && !ReferenceEquals(deal, before));
 
-    private static bool Loading(IFeed feed)
+    /// <summary>The deal the model of the deal page on the window (under a dialog too) holds now.</summary>
+    protected static object? DealNow() => Current(Model()?.Deal)?.Data;
+
+    private static DealModel? Model() => Screen.Descendants(Window.Current!.Content!).OfType<DealPage>().FirstOrDefault()?.DataContext is DealViewModel { Model: var model } ? model : null;
+
+    private static FeedMessage? Current(IFeed? feed)
     {
-        var loading = true;
-        feed.Subscribe(message => loading = message.IsLoading).Dispose();
-        return loading;
+        FeedMessage? current = null;
+        feed?.Subscribe(message => current = message).Dispose();
+        return current;
     }
 }

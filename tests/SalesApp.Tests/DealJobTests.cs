@@ -85,8 +85,9 @@ public sealed class DealJobTests : AppStart
         // Not reachable: the answer is saved, the deal stays.
         await Dialog("click Was the customer reachable?");
         Screen.Input("click No");
+        var answered = DealNow();
         await Until(() => Crm.Store.Retrieve("opportunities", Data.JaneCooper, null)["telririo_abletocontact"]?.GetValue<bool>() == false);
-        await Idle();
+        await Idle(answered);
         Assert.Equal(DealStage.Assigned.Id, JanesStage());
         await Dialog("click Was the customer reachable?");
         Screen.Input("click Yes");
@@ -97,8 +98,9 @@ public sealed class DealJobTests : AppStart
         // Pushed with no calendared unit: the deal stays in Working.
         await Dialog("click Push to SalesPoint");
         Screen.Input("click Confirm");
+        var pushed = DealNow();
         await Until(() => Crm.Store.Retrieve("opportunities", Data.JaneCooper, null)["telririo_testdrive"]?.GetValue<bool>() == false);
-        await Idle();
+        await Idle(pushed);
         Assert.Equal(DealStage.Working.Id, JanesStage());
         await Dialog("click Push to SalesPoint");
         await Dialog("click SelectUnitButton", "Calendar");

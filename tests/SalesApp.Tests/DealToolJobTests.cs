@@ -109,11 +109,12 @@ public sealed class TagUnitsJobTests : ScreenJob
         await Until(() => Screen.Text(Overlay<LinkUnitsDialog>()).Contains("Jayco") && !Screen.Text(Overlay<LinkUnitsDialog>()).Contains("Palazzo"));
         await Type("click Add", "type jayco winnebago");
         await Until(() => Screen.Text(Overlay<LinkUnitsDialog>()).Contains("Winnebago View 24D Stock # O3002 · Orlando $118,500 · 12,040 mi · 65 days in stock Add"));
+        var untagged = DealNow();
         // The search is emptied, else the next opening of the dialog lists the same units.
         await Type("click Add", "type winnebago", "click Tag to Deal");
         await Shows("3 units have been tagged to this deal.");
         Assert.Equal(["O3002", "P2001", "T1002"], UnitsOf(Data.MarcusReed));
-        await Idle();
+        await Idle(untagged);
 
         await Type("click Link Units");
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any());
@@ -125,9 +126,11 @@ public sealed class TagUnitsJobTests : ScreenJob
         Assert.Equal(3, Screen.Shown().OfType<UnitControl>().Count());
 
         // Remove, down to the last unit.
+        object? before = null;
         foreach (var left in new[] { 2, 1, 0 })
         {
-            await Idle();
+            await Idle(before);
+            before = DealNow();
             await Type("click Remove");
             await Until(() => UnitsOf(Data.MarcusReed).Count() == left && Screen.Shown().OfType<UnitControl>().Count() == left);
         }

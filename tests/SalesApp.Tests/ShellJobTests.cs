@@ -147,6 +147,7 @@ public sealed class ToastJobTests : ScreenJob
         await Idle();
         await Type("click Link Units");
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any(d => Screen.Text(d).Contains("Add")));
+        var untagged = DealNow();
         await Type("click Add", "click Tag to Deal");
         await Shows("Units Tagged 2025 Thor Palazzo 33.6 has been tagged to this deal.");
         // It closes, and not before its three seconds (a loaded machine only sees it close later).
@@ -156,7 +157,7 @@ public sealed class ToastJobTests : ScreenJob
 
         // The deal is gone from the CRM meanwhile: the next save fails.
         Crm.Store.Delete("opportunities", Data.NoraBlake);
-        await Idle();
+        await Idle(untagged);
         await Type("click Remove");
         await Shows("Error Failed to tag units to deal. Please try again.");
     }
