@@ -28,7 +28,7 @@ namespace Uno.Toolkit.UI.Material
 				}))));
 				resource.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter {
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty,
-					Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
+					Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Left
 				}));
 				// The vertical bar uses NavigationTabBarWidthOrHeight as a minimum width, while
 				// the bottom bar uses the same resource as a minimum height. Changing that one
