@@ -55,16 +55,15 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     Height = 2,
                     Opacity = 0
                 };
-                // The bottom margin of 2 together with a height of 2 lifts the rectangle off the
-                // presenter's bottom edge. The presenter itself is only 2 tall, so part of the
-                // rectangle can fall outside that box.
+                // With no margin and a height of 2, the rectangle sits on the presenter's bottom
+                // edge. The presenter itself is only 2 tall, so the rectangle fills that box.
                 global::Microsoft.UI.Xaml.Controls.Border indicatorRect = new global::Microsoft.UI.Xaml.Controls.Border
                 {
                     IsParsing = true,
                     Name = "SelectionIndicatorRect",
                     HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
                     VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
-                    Margin = new global::Microsoft.UI.Xaml.Thickness(0, 0, 0, 2),
+                    Margin = new global::Microsoft.UI.Xaml.Thickness(0, 0, 0, 0),
                     Height = 2
                 };
                 indicatorPresenter.Content = GlobalStaticResources.__PreserveProperties(mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.mergedpages_v1_b162b4b1656458208433e35a0eb52ab9_XamlApply(indicatorRect, new mergedpages_v1_b162b4b1656458208433e35a0eb52ab9XamlApplyExtensions.XamlApplyHandler5(__p1 =>
