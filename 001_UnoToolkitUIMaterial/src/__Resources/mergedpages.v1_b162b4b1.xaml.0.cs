@@ -177,7 +177,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 						Name = "SelectionIndicatorRect",
 						HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 						VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
-						Margin = new global::Microsoft.UI.Xaml.Thickness(0D, 0D, 0D, 2D),
+						Margin = new global::Microsoft.UI.Xaml.Thickness(0D, 0D, 0D, 0D),
 						Height = 2D
 					}, __applied =>
 					{
