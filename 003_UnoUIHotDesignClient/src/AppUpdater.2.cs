@@ -410,7 +410,7 @@ namespace Uno.UI.HotDesign.Client
 		private void EnqueueUpdateOperation(FileUpdateOperation operation)
 		{
 			// If any item fails the XAML check, the whole operation is dropped and its completion
-			// is never set by this method.
+			// is set so that anyone awaiting it resumes.
 			if (operation.OperationItems.All(CheckValidXamlSource))
 				{
 				// An older queued operation that touches the same set of files is replaced. The
@@ -428,6 +428,10 @@ namespace Uno.UI.HotDesign.Client
 
 				// This wakes ProcessUpdateMessages if it is waiting on the current signal.
 				_messageQueueEvent.TrySetResult();
+			}
+			else
+			{
+				operation.TaskCompletion.TrySetResult();
 			}
 		}
 
