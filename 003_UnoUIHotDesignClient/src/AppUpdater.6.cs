@@ -231,9 +231,24 @@ namespace Uno.UI.HotDesign.Client
 				var childXamlModifier = new ShadowXamlModifier(xaml, namespaces);
 				xaml = childXamlModifier.AddChild(childXaml);
 				var childFrameworkElement = childInstance as FrameworkElement;
-				// The factory returns the same element on every call rather than creating a new
-				// one.
-				UIElement FactoryMethod() => childFrameworkElement!;
+				// The factory returns the created element on its first call and loads a new one
+				// from the child XAML on each later call.
+				var firstInstanceUsed = false;
+				UIElement FactoryMethod()
+				{
+					if (!firstInstanceUsed)
+					{
+						firstInstanceUsed = true;
+						return childFrameworkElement!;
+					}
+
+					// The child XAML carries the designer's Sxid attributes, which the XAML loader does
+					// not know; the copy takes the first instance's shadow details instead.
+					var copyXaml = new ShadowXamlModifier(childXaml, namespaces).GetWithoutShadowXamlInlineAttribute();
+					var copy = (UIElement)XamlReader.Load(XamlParser.EnsureIncludeRequiredNamespaces(copyXaml, namespaces));
+					ShadowDomHelper.SetShadowDetails(copy, childFrameworkElement!.GetShadowDetails());
+					return copy;
+				}
 				var nativeDataTemplate = childFrameworkElement != null
 					? new DataTemplate(FactoryMethod)
 					: new DataTemplate();
