@@ -200,7 +200,7 @@ namespace Uno.UI.HotDesign.Client
 				}
 
 				foreach (var kvp in propertiesFromXaml.Where(kvp =>
-					kvp.Key.Name != "x" && kvp.Key.XamlPrefix != "xmlns" && !kvp.Key.IsPseudoProperty).Skip(1))
+					kvp.Key.Name != "x" && kvp.Key.XamlPrefix != "xmlns" && !kvp.Key.IsPseudoProperty))
 				{
 					changes.Add(XamlChange.SetProperty(fileName, kvp.Key, kvp.Value.ToString()!, message.Namespaces, PropertyType.Normal));
 				}
@@ -222,16 +222,19 @@ namespace Uno.UI.HotDesign.Client
 							message.Namespaces,
 							propertyName: null);
 
-						// Send the actual template update to the control
-						contentProperty.TrySetValue(control, element);
+						if (element is not null)
+						{
+							// Send the actual template update to the control
+							contentProperty.TrySetValue(control, element);
 
-						// set the property in the XAML document to be <Type>...</Type>
-						changes.Add(XamlChange.SetProperty(
-							fileName,
-							contentProperty.Metadata.Name,
-							output,
-							message.Namespaces,
-							PropertyType.ContentProperty));
+							// set the property in the XAML document to be <Type>...</Type>
+							changes.Add(XamlChange.SetProperty(
+								fileName,
+								contentProperty.Metadata.Name,
+								output,
+								message.Namespaces,
+								PropertyType.ContentProperty));
+						}
 					}
 				}
 
@@ -307,8 +310,8 @@ namespace Uno.UI.HotDesign.Client
 
 							// In design mode, a resource in an ancestor whose key equals the
 							// property name replaces the literal value. The log text shows the
-							// StaticResource reference, but the markup below still receives the
-							// raw string.
+							// StaticResource reference, and the markup below receives that
+							// reference.
 							if (owner is FrameworkElement fe)
 							{
 								if (PropertyResolver.TryFindParentResource(fe, target!.Name, valueType, out var resource))
@@ -327,7 +330,7 @@ namespace Uno.UI.HotDesign.Client
 
 							// Only string values reach the markup; numbers and bools change the
 							// live UI only.
-							if (prop.Value is string stringValue)
+							if (xamlValue is string stringValue)
 							{
 								xamlChanges.Add(XamlChange.SetProperty(change.ElementIdentifier.Id.GetFileLocationIdentifier(), prop.Property, stringValue, null, PropertyType.Normal));
 							}

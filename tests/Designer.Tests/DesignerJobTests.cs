@@ -107,4 +107,20 @@ public class DesignerJobTests(DevServerFixture devServer)
 
 		await DesignerHost.Until(() => designer.WrittenXaml.Contains("<Border>") && designer.View.FindDescendant<Button>()?.Parent is Border);
 	}
+
+	[Fact]
+	public async Task A_template_whose_child_cannot_be_placed_leaves_the_content()
+	{
+		await UIThread.Enter();
+		await using var designer = await DesignerHost.Launch<LoginPage>(devServer, LoginPageFile);
+		var panel = designer.View.FindDescendant<StackPanel>()!;
+
+		// A brush is no child a panel takes: the template's content is not built.
+		await ApplicationChangeWrapper.ChangeApplication(designer.Host, designer.Host.AppUpdater!,
+			new ApplyTemplateMessage(panel.ToElementIdentifier(), "<StackPanel xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\"><SolidColorBrush Color=\"Red\" /></StackPanel>", new Dictionary<string, string>()));
+		await designer.Host.AppUpdater!.ProcessAllXamlUpdateMessagesAndUpdateRunningApp();
+
+		Assert.Contains("<TextBlock", designer.WrittenXaml);
+		Assert.Equal(2, designer.View.FindDescendant<StackPanel>()!.Children.Count);
+	}
 }
