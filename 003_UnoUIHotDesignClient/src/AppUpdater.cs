@@ -265,8 +265,12 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                 out errorText))
             {
                 // The update carries the whole in-memory file contents, not a diff.
-                string[] fileXaml = shadowXamlDom.GetFileContents(fileKey);
-                var fileUpdateOperation = FileUpdateOperation.Create([FileUpdateOperationItem.Create(message.NewPlacement.Container.FileName ?? string.Empty, fileXaml)], revertIdentifier, false);
+                string[] fileXaml = shadowXamlDom.GetFileContents(message.NewPlacement.Container.GetFileLocationIdentifier());
+                string targetFileName = message.NewPlacement.Container.FileName ?? string.Empty;
+                string sourceFileName = message.ElementToMove.FileName ?? string.Empty;
+                var fileUpdateOperation = sourceFileName == targetFileName
+                    ? FileUpdateOperation.Create([FileUpdateOperationItem.Create(targetFileName, fileXaml)], revertIdentifier, false)
+                    : FileUpdateOperation.Create([FileUpdateOperationItem.Create(targetFileName, fileXaml), FileUpdateOperationItem.Create(sourceFileName, shadowXamlDom.GetFileContents(fileKey))], revertIdentifier, false);
 
                 return fileUpdateOperation;
             }

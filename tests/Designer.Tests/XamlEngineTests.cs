@@ -149,6 +149,20 @@ public class XamlEngineTests
 		Assert.DoesNotContain("<Button", files.Text("p.xaml"));
 	}
 
+	[Fact]
+	public void An_element_moved_into_a_container_of_another_file_is_written_to_both_files()
+	{
+		var files = new MemoryFiles().Add("a.xaml", Page("    <Button />")).Add("b.xaml", Page("    <TextBlock />"));
+		var operation = Uno.UI.HotDesign.Client.AppUpdater.InternalPrepareMoveElementInXaml(new ShadowXamlDom(files),
+			new MoveElementInXamlMessage(new ElementIdentifier(0, "Button", "a.xaml", 3, 6),
+				new PlacementIdentifier { Container = new ElementIdentifier(0, "StackPanel", "b.xaml", 2, 4), Index = 0 }), "move");
+
+		var written = operation!.OperationItems.ToDictionary(i => i.FilePath, i => string.Join("\n", i.Sources));
+		Assert.Contains("<Button", written["b.xaml"]);
+		Assert.Contains("<TextBlock", written["b.xaml"]);
+		Assert.DoesNotContain("<Button", written["a.xaml"]);
+	}
+
 	private sealed class OneFile(string path, string xaml) : IXamlProvider
 	{
 		public bool FileExists(string file, out string? hash) => (hash = file == path ? "1" : null) is not null;
