@@ -423,7 +423,19 @@ namespace Uno.UI.HotDesign.Client.Controls
 				return;
 			}
 
-			ViewModel.PreviewElement = await GetPreviewFromToolBox(e);
+			try
+			{
+				ViewModel.PreviewElement = await GetPreviewFromToolBox(e);
+			}
+			catch (Exception ex)
+			{
+				if (this.Log().IsEnabled(LogLevel.Error))
+				{
+					this.Log().LogError(ex, "Error handling OverlayDragEnter in DesignerOverlay: " + ex.Message);
+				}
+
+				return;
+			}
 
 			if (ViewModel.PreviewElement is not null)
 			{
@@ -587,8 +599,8 @@ namespace Uno.UI.HotDesign.Client.Controls
 					.ToString();
 
 				xaml = XamlParser.EnsureIncludeRequiredNamespaces(xaml, designItem.XamlNamespaces);
-				// XamlReader.Load throws on invalid markup. Callers such as OverlayDragEnter have
-				// no handler of their own.
+				// XamlReader.Load throws on invalid markup. Callers such as OverlayDragEnter catch
+				// the exception themselves.
 				newItem = XamlReader.Load(xaml);
 				SetPreviewContentTag(newItem);
 
