@@ -99,10 +99,10 @@ internal sealed partial class ShellToolbarMenuViewModel : BaseToolWindowViewMode
 			return;
 
 		_broker.SendMessage(new ToolWindowMessage(
-			PropertiesVisible: null,
+			PropertiesVisible: RightSideVisible,
 			ToolboxVisible: ToolboxVisible,
 			ElementsVisible: TreeVisible,
-			ErrorListVisible: RightSideVisible));
+			ErrorListVisible: null));
 	}
 
 	private void ToggleAll()
