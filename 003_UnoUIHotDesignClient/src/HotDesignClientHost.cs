@@ -219,8 +219,8 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		_objectDescriptor = objectDescriptor;
 		_remoteControlService = remoteControlService;
 		// Subscribed before any template exists. The handler marshals to the dispatcher, and the
-		// handler there reads ViewModel, so a status change before OnApplyTemplate reaches a null
-		// view model.
+		// handler there reads the view model, so a status change before OnApplyTemplate finds no
+		// view model and is ignored.
 		_remoteControlService.StatusChanged += OnRemoteControlStatusChanged;
 		Features = appFeatures;
 		Settings = settings;
@@ -314,7 +314,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 	// started, in connection error, or not yet initialized.
 	private void OnRemoteControlStatusChanged()
 	{
-		var mustDeactivate = ViewModel.HotDesignActive;
+		var mustDeactivate = _viewModel?.HotDesignActive ?? false;
 		mustDeactivate = mustDeactivate
 			&& (_remoteControlService?.Status is
 				IRemoteControlService.HotDesignStatus.Unlicensed or
@@ -1235,8 +1235,8 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 
 	public bool ClearSelection() => RemoveFromSelection(_ => true);
 
-	// Keeps only items for which the predicate returns true. Despite the name, a predicate of "_
-	// => true" keeps everything. With a single item, a true predicate empties the selection.
+	// Removes the items for which the predicate returns true. A predicate of "_ => true" empties
+	// the selection.
 	// Returns false when nothing changed, and then no event fires.
 	public bool RemoveFromSelection(Func<ElementSelection, bool> predicate)
 	{
@@ -1252,8 +1252,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		{
 			if (predicate(CurrentSelection[0]))
 			{
-				// The one-item case runs opposite to the multi-item branch below: a match here
-				// empties the selection, while a match below keeps the item.
+				// The one-item case matches the multi-item branch below: a match removes the item.
 				CurrentSelection = Array.Empty<ElementSelection>();
 			}
 			else
@@ -1263,7 +1262,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		}
 		else
 		{
-			var newSelectedItems = CurrentSelection.Where(predicate).ToArray();
+			var newSelectedItems = CurrentSelection.Where(x => !predicate(x)).ToArray();
 			if (newSelectedItems.Length == oldItems.Count)
 			{
 				// Not changed, don't do anything

@@ -24,6 +24,12 @@ public class DesignerJobTests(DevServerFixture devServer)
 		designer.Send(new SelectElementsMessage(true, button.ToElementIdentifier()));
 
 		await DesignerHost.Until(() => designer.Host.CurrentSelection is [{ Element: Button }]);
+
+		// A selection of two is cleared whole.
+		designer.Host.SelectElement(designer.View.FindDescendant<TextBlock>()!, replaceSelection: false);
+		Assert.Equal(2, designer.Host.CurrentSelection.Count);
+		Assert.True(designer.Host.ClearSelection());
+		Assert.Empty(designer.Host.CurrentSelection);
 	}
 
 	[Fact]
