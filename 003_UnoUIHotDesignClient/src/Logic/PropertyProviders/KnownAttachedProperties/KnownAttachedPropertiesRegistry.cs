@@ -201,8 +201,8 @@ internal sealed class KnownAttachedPropertiesRegistry
 		{
 			throw new ArgumentException("Type must be a DependencyObject", nameof(elementType));
 		}
-		// Unlike the generic overload, this builder is created for parentType, not elementType.
-		var descriptor = new KnownAttachedPropertiesDescriptorBuilder(parentType);
+		// Like the generic overload, this builder is created for elementType.
+		var descriptor = new KnownAttachedPropertiesDescriptorBuilder(elementType);
 		elementTypeRegistrations.Add((elementType, default, descriptor));
 
 		return descriptor;
