@@ -110,6 +110,7 @@ internal sealed class LanbeNexItemsProvider : IToolboxItemsProvider
 		items.AddRange(NavigationItems(appFeatures));
 		items.AddRange(SectionItems(appFeatures));
 		items.AddRange(CardItems(appFeatures));
+		items.RemoveAll(static item => item is null);
 		return items;
 	}
 
