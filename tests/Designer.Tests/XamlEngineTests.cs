@@ -163,6 +163,10 @@ public class XamlEngineTests
 		Assert.DoesNotContain("<Button", written["a.xaml"]);
 	}
 
+	[Fact]
+	public void A_child_that_cannot_be_added_leaves_the_snippet()
+		=> Assert.Contains("<Button />", new Uno.UI.HotDesign.Client.XamlUpdates.ShadowXamlModifier("<StackPanel><Button /></StackPanel>").AddChild("<TextBlock"));
+
 	private sealed class OneFile(string path, string xaml) : IXamlProvider
 	{
 		public bool FileExists(string file, out string? hash) => (hash = file == path ? "1" : null) is not null;

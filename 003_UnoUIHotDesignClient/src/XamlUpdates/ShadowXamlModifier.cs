@@ -60,9 +60,11 @@ internal sealed class ShadowXamlModifier : IXamlFileActions
 		if (!_xamlFileModifier.TryAddXaml(XamlQuerier.IgnorePathRootLocation, childXaml, _namespaces, out var error))
 		{
 			this.Log().LogError($"Failed to add child in ShadowXamlModifier({childXaml}) : {error}");
+
+			// On failure the namespaced original is returned, not the last modified text.
+			return _originalXaml;
 		}
 
-		// Returns the last modified text even when the add fails; before any write that is empty.
 		return ModifiedXaml;
 	}
 
