@@ -35,7 +35,7 @@ namespace Uno.UI.HotDesign
 				BindingType = BindingTypeValue,
 				Path = Path,
 				Mode = Mode.ToString(),
-				UpdateSourceTrigger = UpdateSourceTrigger.ToString(),
+				UpdateSourceTrigger = UpdateSourceTrigger?.ToString(),
 				TargetNullValue = TargetNullValue,
 				Source = Source,
 				RelativeSource = RelativeSource?.ToString(),
