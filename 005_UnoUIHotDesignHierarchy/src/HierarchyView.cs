@@ -251,6 +251,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 					}
 					else
 					{
+						DropLocationViewModel = null;
 						args.AcceptedOperation = DataPackageOperation.None;
 					}
 					return;
@@ -261,6 +262,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 				// types must accept the dragged content.
 				if (parentVm is null || !IsValidSupportedTypesWhenDrop(dragOverVm))
 				{
+					DropLocationViewModel = null;
 					args.AcceptedOperation = DataPackageOperation.None;
 					return;
 				}
@@ -293,6 +295,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 					// also accept the dragged content.
 					if (!IsValidSupportedTypesWhenDrop(dragOverVm.Parent!))
 					{
+						DropLocationViewModel = null;
 						args.AcceptedOperation = DataPackageOperation.None;
 						return;
 					}
@@ -300,17 +303,18 @@ namespace Uno.UI.HotDesign.Hierarchy
 					// Find the index to insert within the property children
 					var dropTargetIndex = parentVm.Children.IndexOf(dragOverVm);
 
-					// A single dragged item sitting right after the target would land in the same
-					// slot, so that drop is refused.
+					// A single dragged item already sitting on the side of the target where it would
+					// be inserted would land in the same slot, so that drop is refused.
 					bool DoesPriorChildContainDraggedIds()
 					{
 						if (_draggedHierarchyItems!.Length == 1)
 						{
 							var draggedItem = _draggedHierarchyItems![0];
 							var draggedItemIndex = parentVm.Children.IndexOf(draggedItem);
-							// Example: target at index 2 and dragged item at index 3 gives 3 - 1
-							// == 2, so the drop is rejected.
-							if (draggedItemIndex - 1 == dropTargetIndex)
+							// Example: target at index 2 and dragged item at index 3 with an insert
+							// after (or at index 1 with an insert before), so the drop is rejected.
+							var sameSlotIndex = insertPosition == NodeViewModel.AdornerPosition.InsertBefore ? dropTargetIndex - 1 : dropTargetIndex + 1;
+							if (draggedItemIndex >= 0 && draggedItemIndex == sameSlotIndex)
 							{
 								return true;
 							}
