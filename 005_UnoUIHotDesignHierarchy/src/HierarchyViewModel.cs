@@ -121,7 +121,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 			// Any change to the selection invalidates the cached tree positions.
 			_selectionIndexes = null;
 
-			if (e.OldItems?.Cast<ElementNodeViewModel>() is { } oldItems)
+			if (e.OldItems?.OfType<NodeViewModel>() is { } oldItems)
 			{
 				foreach (var item in oldItems)
 				{

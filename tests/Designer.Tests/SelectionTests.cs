@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml.Controls;
 using Uno.UI.HotDesign;
+using Uno.UI.HotDesign.Hierarchy;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
@@ -51,6 +52,28 @@ public class SelectionTests
 
 		Assert.True(new[] { selection }.SelectionIsEqual([ElementSelection.Create(grid, gridId, selection.SubSelection)]));
 		Assert.False(new[] { selection }.SelectionIsEqual([ElementSelection.Create(new Grid(), gridId, selection.SubSelection)]));
+	}
+
+	[Fact]
+	public async Task A_selected_property_node_is_deselected()
+	{
+		var grid = new ElementIdentifier(7, "Grid", "Page.xaml", 2, 2);
+		var vm = new HierarchyViewModel(new NoAnalytics());
+		var content = new PropertyName("Content");
+		var property = new HierarchyItem(HierarchyItemType.Property, "Content", "Object", null, []) { PropertyName = content };
+		await vm.ProcessMessage(new HierarchyResponseMessage(new HierarchyItem(HierarchyItemType.Element, "Grid", "Grid", grid, [property]), []));
+		var propertyPath = (ElementIdentifierWithPath)grid + new ElementSelectionPath(grid, content);
+		await vm.ProcessMessage(new SelectedElementsResponseMessage([new ElementIdentifierWithAssignedName(propertyPath, null, DropTargetType.None)]));
+		var node = Assert.IsType<PropertyNodeViewModel>(Assert.Single(vm.SelectedItems));
+
+		await vm.ProcessMessage(new SelectedElementsResponseMessage([new ElementIdentifierWithAssignedName(grid, null, DropTargetType.None)]));
+		Assert.False(node.IsSelected);
+		Assert.IsType<ElementNodeViewModel>(Assert.Single(vm.SelectedItems));
+	}
+
+	private sealed class NoAnalytics : IAnalyticsService
+	{
+		public void TrackEvent(AnalyticsEvent e, params (string Name, string Value)[] p) { }
 	}
 
 	private sealed class ChildrenProperty : IProperty, IPropertyMetadata
