@@ -24,7 +24,7 @@ namespace Uno.UI.HotDesign
 		/// <summary>
 		/// Collection (ItemsSource) controls.
 		/// </summary>
-		public const string Collections = "Categories";
+		public const string Collections = "Collections";
 
 		/// <summary>
 		/// User/project-defined custom controls.
