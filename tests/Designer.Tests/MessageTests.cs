@@ -67,6 +67,9 @@ public class MessageTests
 		Assert.Equal("Grid", attached.XamlClassName);
 		Assert.Equal(attached, PropertyName.FromSerializedString(attached.ToSerializedString()));
 		Assert.Equal("x:Name", new PropertyName("Name", "x", xamlNamespace: "http://schemas.microsoft.com/winfx/2006/xaml").ToString());
+		var qualified = new PropertyName("Row", xamlName: "Grid.Row", xamlNamespace: "http://schemas.microsoft.com/winfx/2006/xaml/presentation");
+		Assert.Equal(attached, qualified);
+		Assert.Contains(qualified, new HashSet<PropertyName> { attached });
 
 		var pseudo = new PropertyName("Items").CreateCollectionWithIndexPseudoProperty(3);
 		Assert.True(PropertyName.TryGetCollectionPropertyNameWithIndexFromPseudoPropertyName(pseudo, out var collection, out var index));

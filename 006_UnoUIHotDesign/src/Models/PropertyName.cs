@@ -223,7 +223,7 @@ internal sealed partial record PropertyName
 	}
 
 	public override int GetHashCode()
-		=> HashCode.Combine(GetXamlName(), XamlNamespace);
+		=> GetXamlName().GetHashCode(StringComparison.Ordinal);
 
 	/// <summary>
 	/// Gets the name of the property including the pseudo-class
