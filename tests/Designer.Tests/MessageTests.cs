@@ -79,6 +79,14 @@ public class MessageTests
 		Assert.Throws<ArgumentException>(() => PropertyName.FromSerializedString(Convert.ToBase64String("a|b"u8.ToArray())));
 	}
 
+	[Fact]
+	public void A_binding_value_without_its_binding_type_is_read()
+	{
+		var value = Serializer.Deserialize<PropertyValueBase>("""{"PropertyValueType":"BindingExpression;","Path":"Name","Mode":"TwoWay"}""");
+		var binding = Assert.IsType<BindingExpressionValue>(value);
+		Assert.Equal(("Binding", "Name", "TwoWay"), (binding.BindingType, binding.Path, binding.Mode));
+	}
+
 	private sealed class Recorder : ThrottlingAsyncQueueProcessor<(string Key, int N)>
 	{
 		public List<(string, int)> Processed { get; } = [];

@@ -150,7 +150,7 @@ internal sealed class PropertyValueBaseConverter : JsonConverter<PropertyValueBa
                 return JsonSerializer.Deserialize<BindingExpressionValue>(ref reader, options);
             }
 
-            return JsonSerializer.Deserialize<PropertyValueBase>(ref reader, options);
+            return JsonSerializer.Deserialize(ref reader, type, options) as PropertyValueBase;
         }
 
         // Every kind not handled above is deserialized as its concrete type from the untouched
