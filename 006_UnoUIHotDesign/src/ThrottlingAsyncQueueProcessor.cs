@@ -67,9 +67,9 @@ namespace Uno.UI.HotDesign
 				// Triggerring a call to ScheduleProcess(...) using a canceled CTS.
 				var newCts = new CancellationTokenSource();
 
-				// Keeps the existing item and its delay, so when an equivalent arrives the waiting
-				// item is not swapped for the new one.
-				var result = existingItem with { Cts = newCts };
+				// Keeps the existing delay but swaps the waiting item for the new one, so the newer
+				// item is the one published.
+				var result = existingItem with { Item = item, Cts = newCts };
 
 				ctsToCancel = existingItem.Cts;
 				updatedItem = result;
@@ -79,7 +79,7 @@ namespace Uno.UI.HotDesign
 
 			if (droppedThisCall)
 			{
-				// WaitingWorker: we found an item, we don't need the change of the item that was passed to the current call
+				// WaitingWorker: we found an item and replaced it with the one passed to the current call
 				localCts.Dispose(); // we won't need the new ones we prepared outside
 				// Cancelling the old token makes its pending ScheduleEnqueue take the cancel path,
 				// removing nothing because its Cts is no longer in the list.
@@ -219,7 +219,7 @@ namespace Uno.UI.HotDesign
 		}
 
 		/// <summary>
-		/// Record so 'with' can copy the item and delay while swapping only the Cts.
+		/// Record so 'with' can copy the delay while swapping the item and the Cts.
 		/// </summary>
 		private record WaitingItem(T Item, CancellationTokenSource Cts, TimeSpan Delay);
 	}

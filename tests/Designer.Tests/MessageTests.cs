@@ -107,7 +107,7 @@ public class MessageTests
 	}
 
 	[Fact]
-	public async Task Throttling_queue_keeps_the_waiting_item_restarts_its_delay_and_lets_unthrottled_items_pass()
+	public async Task Throttling_queue_replaces_the_waiting_item_restarts_its_delay_and_lets_unthrottled_items_pass()
 	{
 		using var queue = new Recorder();
 		queue.Enqueue(("a", 1));
@@ -119,7 +119,7 @@ public class MessageTests
 
 		Assert.True(await queue.WaitForEmptyQueue());
 
-		Assert.Equal([("now", 1), ("b", 1), ("a", 1)], queue.Processed);
+		Assert.Equal([("now", 1), ("b", 1), ("a", 2)], queue.Processed);
 		Assert.Equal(1, queue.ItemsDropped);
 	}
 }
