@@ -1255,7 +1255,7 @@ internal class XamlFileModifier
 											{
 												noMoreLines = true;
 												// Search ahead for end element before possible next opening one...
-												foreach (var nextLine in outputLines.Skip(destLine - 1))
+												foreach (var nextLine in outputLines.Skip(destLine + 1))
 												{
 													if (nextLine.Contains(propertySearchString))
 													{
@@ -1336,7 +1336,7 @@ internal class XamlFileModifier
 											// The substring runs from just after '<' to the name's
 											// end, giving the property tag's name so its closing
 											// tag can be matched later.
-											var removed = currentLine.Substring(indexOfOpening + 1, endProperty - indexOfOpening + 1);
+											var removed = currentLine.Substring(indexOfOpening + 1, endProperty - 1);
 
 											foundClosingLineEnd = $"</{removed}";
 
@@ -2389,7 +2389,7 @@ internal class XamlFileModifier
 							else
 							{
 								insertionLine = line;
-								insertionPosition = closingPos - 1;
+								insertionPosition = closingPos;
 								insertionType = InsertionType.Inline;
 							}
 

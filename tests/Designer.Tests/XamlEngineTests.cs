@@ -1,3 +1,4 @@
+using System.Xml.Linq;
 using Uno.UI.HotDesign.Client.Core.XamlProvider;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
@@ -108,6 +109,27 @@ public class XamlEngineTests
 		Assert.True(dom.CreateXamlModifier().TryMoveChild($"p.xaml:{text.line}:{text.column}", 0, out var moveMessage), moveMessage);
 		lines = dom.GetFileContents("p.xaml");
 		Assert.True(Array.FindIndex(lines, l => l.Contains("<TextBlock")) < Array.FindIndex(lines, l => l.Contains("<CheckBox")));
+	}
+
+	[Fact]
+	public void Setting_content_keeps_property_elements_after_a_sibling_and_at_deep_indent()
+	{
+		foreach (var (pad, before, loc) in new[] { ("    ", "    <Button>\n    </Button>\n", "p.xaml:5:6"), (new string(' ', 16), "", "p.xaml:3:18") })
+		{
+			var files = new MemoryFiles().Add("p.xaml", $"<Page {Ns}>\n  <StackPanel>\n{before}{pad}<Button>\n{pad}  <Button.Flyout>\n{pad}    <Flyout />\n{pad}  </Button.Flyout>\n{pad}</Button>\n  </StackPanel>\n</Page>");
+			Assert.True(new XamlFileModifier(files).TrySetProperty(loc, "Content", "Hi", PropertyType.ContentProperty, null, out var message), message);
+			XDocument.Parse(files.Text("p.xaml"));
+			Assert.Matches("<Button Content=\"Hi\" >\\s*<Button.Flyout>\\s*<Flyout />\\s*</Button.Flyout>\\s*</Button>", files.Text("p.xaml"));
+		}
+	}
+
+	[Fact]
+	public void Adding_to_a_collection_inserts_before_the_closing_tag_after_a_property_element()
+	{
+		var files = new MemoryFiles().Add("p.xaml", $"<Page {Ns}>\n  <StackPanel>\n    <StackPanel.Tag>x</StackPanel.Tag></StackPanel>\n</Page>");
+		Assert.True(new XamlFileModifier(files).TryAddXaml("p.xaml:2:4", "<Button />", -1, null, "Children", false, out var message), message);
+		XDocument.Parse(files.Text("p.xaml"));
+		Assert.Contains("</StackPanel.Tag>", files.Text("p.xaml"));
 	}
 
 	[Fact]
