@@ -272,6 +272,7 @@ internal static partial class XamlParser
 
 					// Capture design properties for this element before processing XML attributes
 					var path = currentPath;
+					var pushedPathCount = pathStack.Count;
 
 					// Process ALL attributes to find design properties
 					if (xmlReader.HasAttributes)
@@ -361,9 +362,9 @@ internal static partial class XamlParser
 						}
 					}
 
-					// After a manual read the reader sits on an end tag, whose IsEmptyElement is
-					// false, so this branch does not pop a second time.
-					if (xmlReader.IsEmptyElement)
+					// Manual reads already popped the stacks, including for self-closing elements,
+					// so this branch only pops when the stack still holds this element.
+					if (xmlReader.IsEmptyElement && pathStack.Count == pushedPathCount)
 					{
 						// Empty elements have no end element, clean up here
 						if (pathStack.Count > 0) pathStack.Pop();
@@ -592,9 +593,9 @@ internal static partial class XamlParser
 				for (int i = 0; i < reader.AttributeCount; i++)
 				{
 					reader.MoveToAttribute(i);
-					// Attribute values are written back as they were decoded, with no re-escaping,
-					// and are wrapped in double quotes.
-					sb.Append(' ').Append(reader.Name).Append("=\"").Append(reader.Value).Append('"');
+					// Attribute values are re-escaped after decoding and are wrapped in double
+					// quotes.
+					sb.Append(' ').Append(reader.Name).Append("=\"").Append(EscapeAttributeValue(reader.Value)).Append('"');
 				}
 				reader.MoveToElement();
 			}
@@ -636,7 +637,7 @@ internal static partial class XamlParser
 					for (int i = 0; i < reader.AttributeCount; i++)
 					{
 						reader.MoveToAttribute(i);
-						sb.Append(' ').Append(reader.Name).Append("=\"").Append(reader.Value).Append('"');
+						sb.Append(' ').Append(reader.Name).Append("=\"").Append(EscapeAttributeValue(reader.Value)).Append('"');
 					}
 					reader.MoveToElement();
 				}
@@ -657,7 +658,7 @@ internal static partial class XamlParser
 			{
 				// Only elements, end tags and text are copied; comments, CDATA and whitespace
 				// nodes are dropped from the extracted content.
-				sb.Append(reader.Value);
+				sb.Append(EscapeText(reader.Value));
 			}
 		}
 
@@ -666,6 +667,14 @@ internal static partial class XamlParser
 		// Apply namespace remapping if needed
 		return RemapDesignTimeNamespaces(contentXml, designTimeMapping);
 	}
+
+	// Decoded text is escaped again only where it would start markup or an entity ('<', '&'); an
+	// attribute value, written in double quotes, also has its '"' escaped.
+	private static string EscapeText(string value)
+		=> value.Replace("&", "&amp;", StringComparison.Ordinal).Replace("<", "&lt;", StringComparison.Ordinal);
+
+	private static string EscapeAttributeValue(string value)
+		=> EscapeText(value).Replace("\"", "&quot;", StringComparison.Ordinal);
 
 	/// <summary>
 	/// Clears namespaces from the provided XAML content.

@@ -112,6 +112,28 @@ public class XamlEngineTests
 	}
 
 	[Fact]
+	public void Self_closing_property_or_design_elements_keep_later_design_time_values()
+	{
+		foreach (var inner in new[] { "<Border.Background />", "<d:Button />" })
+		{
+			Assert.True(XamlParser.TryParseIntoTree($"<Grid {Ns}><Border>{inner}</Border><TextBlock d:Text=\"Sample\" /></Grid>", out var tree));
+			Assert.Equal("Sample", Assert.Single(tree.Children[1].DesignTimeProperties!).Value.ToString());
+		}
+	}
+
+	[Fact]
+	public void Design_element_content_is_well_formed_and_keeps_valid_text_as_written()
+	{
+		Assert.True(XamlParser.TryParseIntoTree($"<Grid {Ns}><Border><d:TextBlock Text=\"A &amp; &quot;B&quot; &lt; C\">x &amp; y</d:TextBlock></Border></Grid>", out var tree));
+		var element = XElement.Parse(Assert.Single(tree.Children[0].DesignTimeProperties!).Value.ToString().Replace("d:", ""));
+		Assert.Equal("A & \"B\" < C", (string?)element.Attribute("Text"));
+		Assert.Equal("x & y", element.Value);
+
+		Assert.True(XamlParser.TryParseIntoTree($"<Grid {Ns}><Border><d:TextBlock Text=\"{{Binding Name, FallbackValue='n/a'}}\">a > b</d:TextBlock></Border></Grid>", out tree));
+		Assert.Equal("<d:TextBlock Text=\"{Binding Name, FallbackValue='n/a'}\">a > b</d:TextBlock>", Assert.Single(tree.Children[0].DesignTimeProperties!).Value.ToString());
+	}
+
+	[Fact]
 	public void Setting_content_keeps_property_elements_after_a_sibling_and_at_deep_indent()
 	{
 		foreach (var (pad, before, loc) in new[] { ("    ", "    <Button>\n    </Button>\n", "p.xaml:5:6"), (new string(' ', 16), "", "p.xaml:3:18") })
