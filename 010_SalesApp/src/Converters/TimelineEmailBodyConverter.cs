@@ -24,10 +24,7 @@ public sealed class TimelineEmailBodyConverter : IValueConverter
             .Replace("</p>", "\n")
             .Replace("<div>", "\n")
             .Replace("</div>", "\n")
-            .Replace("&nbsp;", " ")
-            .Replace("&lt;", "<")
-            .Replace("&gt;", ">")
-            .Replace("&amp;", "&");
+            .Replace("&nbsp;", " ");
 
         // Remove other HTML tags
         while (cleaned.Contains("<") && cleaned.Contains(">"))
@@ -45,6 +42,11 @@ public sealed class TimelineEmailBodyConverter : IValueConverter
                 break;
             }
         }
+
+        cleaned = cleaned
+            .Replace("&lt;", "<")
+            .Replace("&gt;", ">")
+            .Replace("&amp;", "&");
 
         // Handle email thread formatting
         cleaned = FormatEmailThread(cleaned);
