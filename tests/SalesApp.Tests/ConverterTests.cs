@@ -69,6 +69,15 @@ public class ConverterTests
     public void TimelineEmailBody_turns_html_into_text(string body, string expected)
         => Assert.Equal(expected, Convert(new TimelineEmailBodyConverter(), body));
 
+    [Theory]
+    [InlineData("<p>Use &lt;b&gt; for bold</p>", "Use <b> for bold")]
+    [InlineData("if a &lt; b and c &gt; d then &lt;stop&gt;", "if a < b and c > d then <stop>")]
+    public void TimelineEmailBody_keeps_escaped_angle_brackets_as_text(string body, string expected)
+    {
+        Assert.Equal(expected, Convert(new TimelineEmailBodyConverter(), body));
+        Assert.Equal(expected, Convert(new TimelineUnifiedConverter(), body, "EmailBody"));
+    }
+
     [Fact]
     public void TimelineEmailBody_passes_other_values_through()
     {

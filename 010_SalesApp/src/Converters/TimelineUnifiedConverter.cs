@@ -140,10 +140,7 @@ public class TimelineUnifiedConverter : IValueConverter
             .Replace("</p>", "\n")
             .Replace("<div>", "\n")
             .Replace("</div>", "\n")
-            .Replace("&nbsp;", " ")
-            .Replace("&lt;", "<")
-            .Replace("&gt;", ">")
-            .Replace("&amp;", "&");
+            .Replace("&nbsp;", " ");
 
         // Remove other HTML tags
         while (cleaned.Contains("<") && cleaned.Contains(">"))
@@ -160,6 +157,11 @@ public class TimelineUnifiedConverter : IValueConverter
                 break;
             }
         }
+
+        cleaned = cleaned
+            .Replace("&lt;", "<")
+            .Replace("&gt;", ">")
+            .Replace("&amp;", "&");
 
         // Handle email thread formatting
         cleaned = FormatEmailThread(cleaned);
