@@ -206,12 +206,12 @@ public partial record InventoryModel
             var conditionFilters = GetFilteredConditions(search.Filters?.Conditions ?? UnitCondition.All());
             var classFilters = GetFilteredClasses(search.Filters?.Classes ?? UnitClass.All());
 
-            // PageNumber is always sent as 0, and the page size comes from the paging request,
+            // PageNumber is the index of the requested page, and the page size comes from the paging request,
             // falling back to 25 when it gives none. The tagged units are read here on each call,
             // so changing them alone does not start a new search.
             search = search with
             {
-                PageNumber = 0, PageSize = pageRequest.DesiredSize ?? 25,
+                PageNumber = pageRequest.Index, PageSize = pageRequest.DesiredSize ?? 25,
                 Filters = new UnitFilters(locationFilters, conditionFilters, classFilters), TaggedUnits = _taggedUnits
             };
             var searchResult = await _inventoryService.SearchUnits(search, cancellationToken);
