@@ -3,18 +3,21 @@ using CommunityToolkit.Mvvm.Messaging;
 using SalesApp.Messages;
 using SalesApp.Models;
 using SalesApp.Services;
+using SalesApp.Services.Exceptions;
 
 namespace SalesApp.Presentation;
 
 [ReactiveBindable]
-public partial record NavigationShellModel
+public partial record NavigationShellModel : IDisposable
 {
+    private readonly CancellationTokenSource _pollingCts = new();
     private readonly INavigator _navigator;
     private readonly INotificationService _notificationService;
     private readonly IMessenger _messenger;
     private readonly AppConfig _appConfig;
     private readonly ILocalStorage _localStorage;
     private readonly IAuthenticationManager _authManager;
+    private readonly ILogger<NavigationShellModel> _logger;
 
     public IState<NotificationBadge> Notifications => State.Async(
         this, async ct =>
@@ -29,13 +32,15 @@ public partial record NavigationShellModel
         IMessenger messenger,
         IOptions<AppConfig> appConfig,
         ILocalStorage localStorage,
-        IAuthenticationManager authManager)
+        IAuthenticationManager authManager,
+        ILogger<NavigationShellModel> logger)
     {
         _navigator = navigator;
         _notificationService = notificationService;
         _messenger = messenger;
         _appConfig = appConfig.Value;
         _localStorage = localStorage;
+        _logger = logger;
 
         _messenger.Register<NotificationBadge>(
             this,
@@ -52,22 +57,49 @@ public partial record NavigationShellModel
 
     private void StartPollingNotifications()
     {
+        var token = _pollingCts.Token;
         _ = Task.Run(async () =>
         {
-            var token = CancellationToken.None;
-            while (true)
+            while (!token.IsCancellationRequested)
             {
-                var notifications = await _notificationService.GetNotifications(token);
+                try
+                {
+                    var notifications = await _notificationService.GetNotifications(token);
 
-                _messenger.Send(new NotificationsUpdateMessage(notifications));
+                    _messenger.Send(new NotificationsUpdateMessage(notifications));
 
-                var newNotifications = FilterNewNotifications(notifications);
+                    var newNotifications = FilterNewNotifications(notifications);
 
-                await Notifications.Update(_ => new NotificationBadge(newNotifications.Count), token);
-                await Task.Delay(TimeSpan.FromSeconds(_appConfig.NotificationsPollingIntervalSeconds), token);
+                    await Notifications.Update(_ => new NotificationBadge(newNotifications.Count), token);
+                }
+                catch (OperationCanceledException) when (token.IsCancellationRequested)
+                {
+                    break;
+                }
+                catch (DynamicsApiException ex) when (ex.StatusCode == 401)
+                {
+                    // The session has ended and the user is signed out; the next sign-in makes a
+                    // new shell, which polls again.
+                    break;
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogWarning(ex, "Notification polling failed; it goes on at the next interval");
+                }
+
+                try
+                {
+                    await Task.Delay(TimeSpan.FromSeconds(_appConfig.NotificationsPollingIntervalSeconds), token);
+                }
+                catch (OperationCanceledException)
+                {
+                    break;
+                }
             }
-        });
+        }, token);
     }
+
+    public void Dispose() => _pollingCts.Cancel();
     private IImmutableList<NotificationModel> FilterNewNotifications(IImmutableList<NotificationModel> notifications)
     {
         var lastClickedAt = _localStorage.GetValue<DateTime?>("LastNotificationClick") ?? DateTime.MinValue;
@@ -76,7 +108,10 @@ public partial record NavigationShellModel
     }
 
     public async ValueTask Logout(CancellationToken token)
-        => await _authManager.SignOutAsync(this, _navigator, token);
+    {
+        await _authManager.SignOutAsync(this, _navigator, token);
+        _pollingCts.Cancel();
+    }
 
     public record NotificationBadge(int Count);
 }

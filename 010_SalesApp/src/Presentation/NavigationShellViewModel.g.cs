@@ -14,8 +14,8 @@ namespace SalesApp.Presentation
 	[Bindable(typeof(NavigationShellModel))]
 	public class NavigationShellViewModel : BindableViewModelBase
 	{
-		public NavigationShellViewModel(INavigator navigator, INotificationService notificationService, IMessenger messenger, IOptions<AppConfig> appConfig, ILocalStorage localStorage, IAuthenticationManager authManager)
-			: this(new NavigationShellModel(navigator, notificationService, messenger, appConfig, localStorage, authManager))
+		public NavigationShellViewModel(INavigator navigator, INotificationService notificationService, IMessenger messenger, IOptions<AppConfig> appConfig, ILocalStorage localStorage, IAuthenticationManager authManager, ILogger<NavigationShellModel> logger)
+			: this(new NavigationShellModel(navigator, notificationService, messenger, appConfig, localStorage, authManager, logger))
 		{
 		}
 
