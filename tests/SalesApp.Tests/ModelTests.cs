@@ -67,6 +67,19 @@ public class ModelTests(CrmFixture crm) : IClassFixture<CrmFixture>
     }
 
     [Fact]
+    public async Task A_phone_typed_with_its_country_code_gets_the_code_once()
+    {
+        var metadata = crm.Get<IMetadataService>();
+        var model = new QuickCreateModel(_navigator, crm.Get<ILeadService>(), metadata, _messenger, crm.Get<ILogger<QuickCreateModel>>());
+        await model.Form.SetAsync(new QuickCreateModel.FormState("Ivy", "Quinn", Phone: "1 (813) 555-0124",
+            LeadSource: (await metadata.GetLeadSourceSelections(CancellationToken.None))[0],
+            Dealership: (await metadata.GetAllDealerships(CancellationToken.None))[0]));
+        await model.Submit(CancellationToken.None);
+        var lead = crm.Server.Store.Records("lead").Single(l => (string?)l["lastname"] == "Quinn");
+        Assert.Equal("+18135550124", (string?)lead["mobilephone"]);
+    }
+
+    [Fact]
     public async Task Notifications_are_listed_closed_and_replaced_by_newer_ones()
     {
         var model = new NotificationsModel(crm.Get<INotificationService>(), _navigator, _messenger);

@@ -68,6 +68,10 @@ public partial record QuickCreateModel
             // Keeps only the digits and adds a "+1" prefix, so "(555) 123-4567" is sent as
             // "+15551234567". Validation has already ensured there are at least 10 digits.
             string trimmedPhone = new string(form.Phone.Where(char.IsDigit).ToArray());
+            if (trimmedPhone.Length == 11 && trimmedPhone[0] == '1')
+            {
+                trimmedPhone = trimmedPhone.Substring(1);
+            }
             form = form with { Phone = "+1" + trimmedPhone };
         }
 
