@@ -247,7 +247,7 @@ public class ActivityService(
                 TimelineType.Email.Id   // 4202
             ])
             .EndFilter()
-            .AddOrder("modifiedon")
+            .AddOrder("modifiedon", true)
             .Build();
 
         var dynamicsCrmResponse = await FetchXmlAsync<ActivityResponse>("activitypointers", fetchXml, cancellationToken);
