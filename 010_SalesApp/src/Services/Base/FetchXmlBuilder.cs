@@ -5,6 +5,7 @@ namespace SalesApp.Services.Base
         private readonly System.Text.StringBuilder _fetchXml = new System.Text.StringBuilder();
         private bool _isEntityStarted;
         private bool _isFilterStarted;
+        private int _filterDepth;
 
         public static FetchXmlBuilder Create()
         {
@@ -14,7 +15,7 @@ namespace SalesApp.Services.Base
         public FetchXmlBuilder WithCount(uint count)
         {
             if (_isEntityStarted) throw new System.InvalidOperationException("Count must be set before starting entity");
-            _fetchXml.Append($"<fetch count='{count}'");
+            _fetchXml.Append($" count='{count}'");
             return this;
         }
 
@@ -46,10 +47,10 @@ namespace SalesApp.Services.Base
             // another entity element inside the same fetch without closing the first one.
             if (!_isEntityStarted)
             {
-                // Page, paging cookie and distinct only append attributes, so they rely on
-                // WithCount having opened "<fetch" first. This line opens the tag only when
-                // nothing has done so yet, and line 52 then closes the start tag.
-                if (!_fetchXml.ToString().StartsWith("<fetch")) _fetchXml.Append("<fetch");
+                // Count, page, paging cookie and distinct only append attributes. This line puts
+                // "<fetch" in front of them when nothing has done so yet, and the next line
+                // closes the start tag.
+                if (!_fetchXml.ToString().StartsWith("<fetch")) _fetchXml.Insert(0, "<fetch");
                 _fetchXml.Append(">");
             }
 
@@ -77,6 +78,7 @@ namespace SalesApp.Services.Base
         {
             if (!_isEntityStarted) throw new System.InvalidOperationException("Entity must be started before adding filters");
             _fetchXml.Append($"<filter type='{type}'>");
+            _filterDepth++;
             _isFilterStarted = true;
             return this;
         }
@@ -133,7 +135,7 @@ namespace SalesApp.Services.Base
         {
             if (!_isFilterStarted) throw new System.InvalidOperationException("No filter to end");
             _fetchXml.Append("</filter>");
-            _isFilterStarted = false;
+            _isFilterStarted = --_filterDepth > 0;
             return this;
         }
 
@@ -178,8 +180,8 @@ namespace SalesApp.Services.Base
         {
             var result = _fetchXml.ToString();
 
-            // Only one filter is tracked by a single flag. After nested StartFilter calls, one
-            // EndFilter clears the flag, and Build will not close any outer filter left open.
+            // Only one open filter is closed here. After nested StartFilter calls, Build will not
+            // close any outer filter left open.
             if (_isFilterStarted)
             {
                 result += "</filter>";
