@@ -746,10 +746,12 @@ public class DealService : BaseDynamicsService, IDealService
         // Stage ids are sorted so that the same set of stages maps to one key whatever order the
         // caller passed them in. Page is left out of the key on purpose, because all pages of one
         // search share a cookie map.
-        var filterKey = string.Join(
-            ",",
-            search.StageFilters.Select(s => s.Id.ToString()).OrderBy(x => x)
-        );
+        var filterKey = search.StageFilters == null
+            ? "none"
+            : string.Join(
+                ",",
+                search.StageFilters.Select(s => s.Id.ToString()).OrderBy(x => x)
+            );
         // "empty" stands in for a missing query, so a null query and the literal text "empty"
         // produce the same key.
         var queryKey = search.Query ?? "empty";
