@@ -191,7 +191,6 @@ internal sealed partial class DesignerOverlayViewModel : ObservableObject
 		if (TargetElement is not null)
 		{
 			// This is a way to make sure that no double registration occurs due to the preview placeholder.
-			// This situation is observed as issue #86902.
 			TargetElement.Tag = null;
 		}
 
