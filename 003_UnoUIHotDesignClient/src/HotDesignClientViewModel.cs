@@ -24,7 +24,7 @@ namespace Uno.UI.HotDesign.Client;
 internal sealed partial class HotDesignClientViewModel : ObservableObject, ITemplateUpdater, IDisposable
 {
 	private const double DefaultLeftSideColumnWidth = 240;
-	private const double DefaultrightSideColumnWidth = 375;
+	private const double DefaultRightSideColumnWidth = 375;
 	private readonly IAppFeatures _appFeatures;
 	private readonly IHotDesignSettings _settings;
 	private readonly IAppInfoProvider _appInfoProvider;
@@ -53,7 +53,7 @@ internal sealed partial class HotDesignClientViewModel : ObservableObject, ITemp
 	public double NegativeLeftSideWidth => -LeftSideWidth;
 
 	[ObservableProperty]
-	private double _rightSideWidth = DefaultrightSideColumnWidth;
+	private double _rightSideWidth = DefaultRightSideColumnWidth;
 
 	[ObservableProperty]
 	[NotifyPropertyChangedFor(nameof(InterstitialOverlayVisible))]
