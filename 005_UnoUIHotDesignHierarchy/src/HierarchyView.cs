@@ -71,8 +71,8 @@ namespace Uno.UI.HotDesign.Hierarchy
 		{
 			DefaultStyleKey = typeof(HierarchyView);
 
-			var analyt = MessageBroker.Register("Elements-Analytics");
-			var analytics = new AnalyticsService(analyt);
+			var analyticsBroker = MessageBroker.Register("Elements-Analytics");
+			var analytics = new AnalyticsService(analyticsBroker);
 			var viewModel = new HierarchyViewModel(analytics);
 
 			// Subscribing on Loaded and unsubscribing on Unloaded keeps the view model from
