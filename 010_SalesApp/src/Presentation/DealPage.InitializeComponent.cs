@@ -1,7 +1,7 @@
 // The part of DealPage that its XAML generator would write and that the checked-in generator output
 // lacks (DealPage.xaml itself is not in the project): InitializeComponent, which creates the page's
 // elements, hands each to its builder method (the DealPageComponentBuilder, aby and abx methods and
-// the hand-written Configure*/Bind* methods of DealPage.3/.4) and puts them together; the builders'
+// the hand-written Bind*/Configure* methods of DealPage.Bindings.cs and DealPage.StageSteps.cs) and puts them together; the builders'
 // page fields; the phone boxes' TextChanged handlers; the two item templates; and the bindings object.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -457,7 +457,7 @@ namespace SalesApp.Presentation
 
 			public partial class __PagΞ0_GriΞ1_RefConΞ0_ScrVieΞ0_AutLayΞ6_ExpΞ0_StaPanΞ0_ScrVieΞ0_IteRep_IteTemΞ0_DatTem
 			{
-				/// <summary>One interested unit (DealPage.2.xaml.cs builds its content).</summary>
+				/// <summary>One interested unit (DealPage.InterestedUnitItem.cs builds its content).</summary>
 				public UIElement Build(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					__ResourceOwner_1 = __owner;
