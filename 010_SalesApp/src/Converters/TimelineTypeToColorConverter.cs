@@ -18,13 +18,13 @@ public sealed class TimelineTypeToColorConverter : IValueConverter
         // Matched on Name, case-sensitive; Text and Closed share Tertiary60.
         return type.Name switch
         {
-            "Email"			=> (object)Application.Current.Resources["Primary50"],
-            "Phone Call"	=> (object)Application.Current.Resources["Secondary60"],
-            "Text"			=> (object)Application.Current.Resources["Tertiary60"],
-            "Task"			=> (object)Application.Current.Resources["Primary60"],
-            "Note"			=> (object)Application.Current.Resources["Primary0"],
-            "Closed"		=> (object)Application.Current.Resources["Tertiary60"],
-            _ 				=> (object)Application.Current.Resources["OnSurface"],
+            "Email"			=> Application.Current.Resources["Primary50"],
+            "Phone Call"	=> Application.Current.Resources["Secondary60"],
+            "Text"			=> Application.Current.Resources["Tertiary60"],
+            "Task"			=> Application.Current.Resources["Primary60"],
+            "Note"			=> Application.Current.Resources["Primary0"],
+            "Closed"		=> Application.Current.Resources["Tertiary60"],
+            _ 				=> Application.Current.Resources["OnSurface"],
         };
     }
 

@@ -18,13 +18,13 @@ public sealed class TimelineTypeToIconConverter : IValueConverter
         // Matched on Name, case-sensitive; Task and Closed share one icon.
         return type.Name switch
         {
-            "Email" 		=> (object)Application.Current.Resources["Icon_Mail"],
-            "Phone Call" 	=> (object)Application.Current.Resources["Icon_Phone"],
-            "Text" 			=> (object)Application.Current.Resources["Icon_Sms"],
-            "Task"			=> (object)Application.Current.Resources["Icon_Check_Circle"],
-            "Note" 			=> (object)Application.Current.Resources["Icon_Note"],
-            "Closed"		=> (object)Application.Current.Resources["Icon_Check_Circle"],
-            _ 				=> (object)Application.Current.Resources["Icon_Circle"],
+            "Email" 		=> Application.Current.Resources["Icon_Mail"],
+            "Phone Call" 	=> Application.Current.Resources["Icon_Phone"],
+            "Text" 			=> Application.Current.Resources["Icon_Sms"],
+            "Task"			=> Application.Current.Resources["Icon_Check_Circle"],
+            "Note" 			=> Application.Current.Resources["Icon_Note"],
+            "Closed"		=> Application.Current.Resources["Icon_Check_Circle"],
+            _ 				=> Application.Current.Resources["Icon_Circle"],
         };
     }
 

@@ -47,7 +47,7 @@ namespace SalesApp.Presentation.Controls
         {
             get
             {
-                return (object)this.GetValue(HeaderContentProperty);
+                return this.GetValue(HeaderContentProperty);
             }
             set
             {
@@ -71,7 +71,7 @@ namespace SalesApp.Presentation.Controls
         {
             get
             {
-                return (object)this.GetValue(ContentProperty);
+                return this.GetValue(ContentProperty);
             }
             set
             {
