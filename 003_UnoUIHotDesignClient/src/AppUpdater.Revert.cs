@@ -276,8 +276,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	{
 		var xamlNamespaces = GetOriginalXamlFromShadowDom(elementIdentifier);
 
-		var properties = ObjectDetailsLogicHelper.GetPropertiesFromXaml(xamlNamespaces.xaml, xamlNamespaces.namespaces);
-		return properties;
+		return ObjectDetailsLogicHelper.GetPropertiesFromXaml(xamlNamespaces.xaml, xamlNamespaces.namespaces);
 	}
 
 	/// <summary>

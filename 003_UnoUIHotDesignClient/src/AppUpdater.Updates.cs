@@ -533,8 +533,7 @@ namespace Uno.UI.HotDesign.Client
 
 		public async Task<(ChangeInfo, ElementIdentifierWithPath)> ChangeApplication(BaseRevertibleMessage message)
 		{
-			var result = await ChangeApplication(message, addToRevertStack: true);
-			return result;
+			return await ChangeApplication(message, addToRevertStack: true);
 		}
 
 		private async Task<(ChangeInfo Change, ElementIdentifierWithPath)> ChangeApplication(BaseRevertibleMessage message, bool addToRevertStack)

@@ -171,8 +171,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
         // against an empty namespace.
         var typeNamespace = dataTypeXamlValue.Value.Namespaces?.FirstOrDefault().Value ?? string.Empty;
 
-        var type = NamespaceHelper.ResolveTypeFromTypeAndNamespace(typeNamespace, dataTypeXamlValue.Value.ToString());
-        return type;
+        return NamespaceHelper.ResolveTypeFromTypeAndNamespace(typeNamespace, dataTypeXamlValue.Value.ToString());
     }
 
     private bool InternalMoveElementInXaml(MoveElementInXamlMessage message, string revertIdentifier)

@@ -506,8 +506,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 				}
 			});
 
-		var result = await completion.Task;
-		return result;
+		return await completion.Task;
 	}
 
 	// Uses the raw child count, which includes any non-editor children of the grid.

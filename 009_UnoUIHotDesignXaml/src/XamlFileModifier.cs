@@ -3389,9 +3389,7 @@ internal class XamlFileModifier
 			}
 		}
 
-		var converted = sb.ToString();
-
-		return converted;
+		return sb.ToString();
 	}
 	#endregion
 

@@ -42,9 +42,7 @@ namespace Uno.UI.HotDesign.Client.Logic
 			var controlStories = ControlStories();
 			var appStories = AppStories();
 
-			var result = controlStories.Concat(appStories).ToArray();
-
-			return result;
+			return controlStories.Concat(appStories).ToArray();
 		}
 
 		private IReadOnlyCollection<StoriesItem> AppStories()

@@ -57,8 +57,7 @@ namespace SalesApp.Services.Base
                 // A JSON "null" body deserializes to null, so callers can receive null. A body
                 // without "@odata.context" or "value" fails the required members and is wrapped by
                 // the general catch.
-                var result = await response.Content.ReadFromJsonAsync<CrmResponse<T>>(cancellationToken);
-                return result;
+                return await response.Content.ReadFromJsonAsync<CrmResponse<T>>(cancellationToken);
             }
             catch (FetchXmlException)
             {
@@ -101,8 +100,7 @@ namespace SalesApp.Services.Base
 
                 // Returns the body unparsed, so the caller must handle the JSON and any paging
                 // link.
-                var result = await response.Content.ReadAsStringAsync(cancellationToken);
-                return result;
+                return await response.Content.ReadAsStringAsync(cancellationToken);
             }
             catch (FetchXmlException)
             {
@@ -139,8 +137,7 @@ namespace SalesApp.Services.Base
                         (int)response.StatusCode, response.Content.ToString(), requestUri);
                 }
 
-                var result = await response.Content.ReadFromJsonAsync<CrmResponse<T>>(cancellationToken);
-                return result;
+                return await response.Content.ReadFromJsonAsync<CrmResponse<T>>(cancellationToken);
             }
             catch (DynamicsException)
             {
