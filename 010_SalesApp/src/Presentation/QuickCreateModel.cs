@@ -66,7 +66,8 @@ public partial record QuickCreateModel
         if (!string.IsNullOrWhiteSpace(form.Phone))
         {
             // Keeps only the digits and adds a "+1" prefix, so "(555) 123-4567" is sent as
-            // "+15551234567". Validation has already ensured there are at least 10 digits.
+            // "+15551234567"; an 11-digit number's leading country code 1 is dropped first.
+            // Validation has already ensured there are at least 10 digits.
             string trimmedPhone = new string(form.Phone.Where(char.IsDigit).ToArray());
             if (trimmedPhone.Length == 11 && trimmedPhone[0] == '1')
             {
