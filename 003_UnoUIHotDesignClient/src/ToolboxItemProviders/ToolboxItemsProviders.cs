@@ -5,14 +5,13 @@ using Uno.UI.HotDesign.Models;
 
 namespace Uno.UI.HotDesign.Client.ToolboxItemProviders;
 
-/// <summary>The toolbox's items from several providers, in order: by default the designer's catalogue.
-/// The entries a catalogue leaves absent (null, for a feature the app lacks) are not handed on.</summary>
+/// <summary>The toolbox's items from several providers, in order: by default the designer's catalogue.</summary>
 internal sealed class CompositeToolboxItemsProvider(params IToolboxItemsProvider[] providers) : IToolboxItemsProvider
 {
 	public static CompositeToolboxItemsProvider Default { get; } = new(new LanbeNexItemsProvider());
 
 	public IReadOnlyCollection<ToolboxItem> GetToolboxItems(IAppFeatures appFeatures)
-		=> [.. providers.SelectMany(p => p.GetToolboxItems(appFeatures)).OfType<ToolboxItem>()];
+		=> [.. providers.SelectMany(p => p.GetToolboxItems(appFeatures))];
 
 	public void Reset()
 	{

@@ -72,34 +72,25 @@ public partial record NavigationShellModel : IDisposable
 
                     await Notifications.Update(_ => new NotificationBadge(newNotifications.Count), token);
                 }
-                catch (OperationCanceledException) when (token.IsCancellationRequested)
-                {
-                    break;
-                }
                 catch (DynamicsApiException ex) when (ex.StatusCode == 401)
                 {
                     // The session has ended and the user is signed out; the next sign-in makes a
                     // new shell, which polls again.
                     break;
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (!token.IsCancellationRequested)
                 {
                     _logger.LogWarning(ex, "Notification polling failed; it goes on at the next interval");
                 }
 
-                try
-                {
-                    await Task.Delay(TimeSpan.FromSeconds(_appConfig.NotificationsPollingIntervalSeconds), token);
-                }
-                catch (OperationCanceledException)
-                {
-                    break;
-                }
+                // A cancelled wait ends the loop (and the task, as canceled).
+                await Task.Delay(TimeSpan.FromSeconds(_appConfig.NotificationsPollingIntervalSeconds), token);
             }
         }, token);
     }
 
     public void Dispose() => _pollingCts.Cancel();
+
     private IImmutableList<NotificationModel> FilterNewNotifications(IImmutableList<NotificationModel> notifications)
     {
         var lastClickedAt = _localStorage.GetValue<DateTime?>("LastNotificationClick") ?? DateTime.MinValue;
