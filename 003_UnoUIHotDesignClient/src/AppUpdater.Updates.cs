@@ -490,7 +490,11 @@ namespace Uno.UI.HotDesign.Client
 								{
 									// there are following file operations pending and they are dependent on the result of this file operation
 									// so probably they can not succeed now so we are going to eliminate them from the queue.
-									_messageQueue = ImmutableQueue<FileUpdateOperation>.Empty;
+									// Each one eliminated is completed so that anyone awaiting it resumes.
+									foreach (var dropped in Interlocked.Exchange(ref _messageQueue, ImmutableQueue<FileUpdateOperation>.Empty))
+									{
+										dropped.TaskCompletion.TrySetResult();
+									}
 
 									// don't forget to revert this operation in the user code
 									_messageBrokerRegistration.SendMessage(new UndoChangeRequestMessage(revertIdentifier));
