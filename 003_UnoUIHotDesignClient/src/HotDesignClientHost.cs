@@ -1061,7 +1061,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		return ChangeInfo.PreviewUpdate | ChangeInfo.FullHierarchy;
 	}
 
-	public async Task OpenStory(OpenStoryMessage esm)
+	public async Task OpenStory(OpenStoryMessage osm)
 	{
 		if (AppModeManager!.CurrentAppMode != AppMode.Design)
 		{
@@ -1069,7 +1069,7 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 		}
 
 		// The story will be opened on the next dispatch
-		await AppModeManager!.StoryEditor!.OpenStory(esm.Story);
+		await AppModeManager!.StoryEditor!.OpenStory(osm.Story);
 		ViewModel.Mode = EditorsManager!.OverlayMode;
 
 		var storyHost = AppModeManager!.StoryEditor!.CurrentStory;

@@ -261,9 +261,9 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		}
 	}
 
-	private async Task ProcessOpenStoryMessage(OpenStoryMessage esm)
+	private async Task ProcessOpenStoryMessage(OpenStoryMessage osm)
 	{
-		await _appInfoProvider.OpenStory(esm);
+		await _appInfoProvider.OpenStory(osm);
 	}
 
 	private void ProcessDataContexUpdateRequestMessage(DataContexUpdateRequestMessage dcurm)
@@ -527,11 +527,11 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		changes.AddChange(newChanges);
 	}
 
-	private async Task ProcessToggleVisibilityMessage(ToggleVisibilityMessage eucm)
+	private async Task ProcessToggleVisibilityMessage(ToggleVisibilityMessage tvm)
 	{
 		await using var changes = ApplicationChangeWrapper.Create(_appInfoProvider, _appUpdater);
 
-		if (_appUpdater.TryGetElement(eucm.ElementIdentifier, out var element))
+		if (_appUpdater.TryGetElement(tvm.ElementIdentifier, out var element))
 		{
 			// Any value other than Visible becomes Visible, so repeated toggles alternate between
 			// Visible and Collapsed.
@@ -577,9 +577,9 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 		_broker.SendMessage(arm);
 	}
 
-	private void ProcessNestedPropertiesRequestMessage(NestedPropertiesRequestMessage rnprm)
+	private void ProcessNestedPropertiesRequestMessage(NestedPropertiesRequestMessage nprm)
 	{
-		_broker.SendMessage(_objectDetailsLogic.RequestNestedProperties(rnprm, _appInfoProvider.CurrentSelection, _namedElementProvider, _appUpdater));
+		_broker.SendMessage(_objectDetailsLogic.RequestNestedProperties(nprm, _appInfoProvider.CurrentSelection, _namedElementProvider, _appUpdater));
 	}
 
 	private async Task ProcessUndoChangeRequestMessage(UndoChangeRequestMessage ucrm)

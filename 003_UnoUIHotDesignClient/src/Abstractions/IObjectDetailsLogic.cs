@@ -25,14 +25,14 @@ internal interface IObjectDetailsLogic
 	Task<AppDataResponseMessage> RequestAppLevelResourcesAsync();
 
 	IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForBindingAndNamedElement(
-		NestedPropertiesRequestMessage rnprm,
+		NestedPropertiesRequestMessage nprm,
 		FrameworkElement fe,
 		IReadOnlyList<(string Name, FrameworkElement Element)> namedElements);
 
-	IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForElementType(NestedPropertiesRequestMessage rnprm, FrameworkElement fe);
+	IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForElementType(NestedPropertiesRequestMessage nprm, FrameworkElement fe);
 
 	IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForXBind(
-		NestedPropertiesRequestMessage rnprm,
+		NestedPropertiesRequestMessage nprm,
 		FrameworkElement element,
 		Type templateDataType,
 		bool isValidTemplateHost);
@@ -48,6 +48,6 @@ internal interface IObjectDetailsLogic
 
 	ElementNamesResponseMessage RequestElementNames(INamedElementsProvider namedElementsProvider);
 
-	NestedPropertiesResponseMessage RequestNestedProperties(NestedPropertiesRequestMessage rnprm, IReadOnlyList<ElementSelection> selection, INamedElementsProvider namedElementsProvider, IAppUpdater appUpdater);
+	NestedPropertiesResponseMessage RequestNestedProperties(NestedPropertiesRequestMessage nprm, IReadOnlyList<ElementSelection> selection, INamedElementsProvider namedElementsProvider, IAppUpdater appUpdater);
 	IMessage RequestObjectDetails(IReadOnlyList<ElementSelection> selection, IAppUpdater appUpdater, IDesignTimeValueService designTimeService);
 }

@@ -125,8 +125,8 @@ namespace Uno.UI.HotDesign.Client.Controls
 		{
 			switch (message)
 			{
-				case ChangeHistoryChangedMessage esm:
-					ProcessChangeHistoryChangedMessage(esm);
+				case ChangeHistoryChangedMessage chcm:
+					ProcessChangeHistoryChangedMessage(chcm);
 					break;
 				case DesignerMessage dm:
 					ProcessDesignerMessage(dm);
@@ -153,11 +153,11 @@ namespace Uno.UI.HotDesign.Client.Controls
 			ZoomFlyoutViewModel.UpdateFromDesignerMessage(dm);
 		}
 
-		private void ProcessChangeHistoryChangedMessage(ChangeHistoryChangedMessage esm)
+		private void ProcessChangeHistoryChangedMessage(ChangeHistoryChangedMessage chcm)
 		{
 			// The stacks are replaced wholesale by the sender's copies rather than edited locally.
-			RevertStack = esm.RevertStack;
-			RestoreStack = esm.RestoreStack;
+			RevertStack = chcm.RevertStack;
+			RestoreStack = chcm.RestoreStack;
 
 			// Any history change ends a pending undo or redo, whichever triggered it.
 			if (IsUndoing)

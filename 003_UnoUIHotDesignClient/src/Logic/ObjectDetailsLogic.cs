@@ -42,23 +42,23 @@ internal sealed class ObjectDetailsLogic(IAppFeatures features, IObjectDescripto
 			ResourceHelper.AppResourceDetails);
 	}
 
-	public NestedPropertiesResponseMessage RequestNestedProperties(NestedPropertiesRequestMessage rnprm, IReadOnlyList<ElementSelection> selection, INamedElementsProvider namedElementsProvider, IAppUpdater appUpdater)
+	public NestedPropertiesResponseMessage RequestNestedProperties(NestedPropertiesRequestMessage nprm, IReadOnlyList<ElementSelection> selection, INamedElementsProvider namedElementsProvider, IAppUpdater appUpdater)
 	{
-		var root = appUpdater.TryGetElement(rnprm.Target.Id, out var element) ? element : selection.FirstOrDefault()?.Element;
+		var root = appUpdater.TryGetElement(nprm.Target.Id, out var element) ? element : selection.FirstOrDefault()?.Element;
 		return new NestedPropertiesResponseMessage(
-			rnprm.Target,
-			root is not null && objectDescriptor.TryGetObjectAtPath(root, rnprm.Target.Path, appUpdater, out var target) ? Groups(target, []) : []);
+			nprm.Target,
+			root is not null && objectDescriptor.TryGetObjectAtPath(root, nprm.Target.Path, appUpdater, out var target) ? Groups(target, []) : []);
 	}
 
-	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForBindingAndNamedElement(NestedPropertiesRequestMessage rnprm, FrameworkElement fe, IReadOnlyList<(string Name, FrameworkElement Element)> namedElements)
+	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForBindingAndNamedElement(NestedPropertiesRequestMessage nprm, FrameworkElement fe, IReadOnlyList<(string Name, FrameworkElement Element)> namedElements)
 		=> [.. (fe.DataContext is { } data ? DataHierarchy(fe, data, string.Empty) : []),
 			.. namedElements.Select(n => new PropertyDataHierarchy(n.Name, n.Element.GetType().FullName!, n.Name, []))];
 
-	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForElementType(NestedPropertiesRequestMessage rnprm, FrameworkElement fe)
+	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForElementType(NestedPropertiesRequestMessage nprm, FrameworkElement fe)
 		=> [.. fe.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0)
 			.Select(p => GetPropertyDataHierarchyFromProperty(fe, p, fe, string.Empty, 1, usePropertyTypeOnly: true)).OfType<PropertyDataHierarchy>()];
 
-	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForXBind(NestedPropertiesRequestMessage rnprm, FrameworkElement element, Type templateDataType, bool isValidTemplateHost)
+	public IReadOnlyList<PropertyDataHierarchy> GetDataHierarchyForXBind(NestedPropertiesRequestMessage nprm, FrameworkElement element, Type templateDataType, bool isValidTemplateHost)
 		=> [.. templateDataType.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0)
 			.Select(p => GetPropertyDataHierarchyFromProperty(element, p, element, string.Empty, DataHierarchyDepth, usePropertyTypeOnly: true)).OfType<PropertyDataHierarchy>()];
 

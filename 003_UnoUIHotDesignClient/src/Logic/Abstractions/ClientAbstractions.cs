@@ -113,7 +113,7 @@ namespace Uno.UI.HotDesign
 
 		Task<ChangeInfo> EditUserControl(ElementIdentifier elementId);
 
-		Task OpenStory(OpenStoryMessage esm);
+		Task OpenStory(OpenStoryMessage osm);
 
 		void RequestDataContextIndex();
 
