@@ -1295,16 +1295,16 @@ internal sealed class HotDesignClientHost : ContentControl, IAppInfoProvider, IX
 
 	public void LoadReferencedFiles(SelectedElementPropertiesResponseMessage msg)
 	{
-		List<PropertyName> filterOutDataTemplates = new List<PropertyName>();
+		List<PropertyName> dataTemplatePropertyNames = new List<PropertyName>();
 		// Only editable data-template properties can point at other XAML files, so only those are
 		// scanned for source locations.
-		filterOutDataTemplates.AddRange(
+		dataTemplatePropertyNames.AddRange(
 			from g in msg.GroupedProperties
 			from p in g.Properties //only templates allow xref
 			select new { g, p } into a
 			where a.p.IsDataTemplate && a.p.IsValueEditable
 			select a.p.Name);
-		IReadOnlyList<PropertyName> propertyNamesFilter = filterOutDataTemplates;
+		IReadOnlyList<PropertyName> propertyNamesFilter = dataTemplatePropertyNames;
 
 
 		var fileNamesForReferencedTemplates = new HashSet<string>();

@@ -362,15 +362,15 @@ internal sealed class HotDesignClientMessageHandler : IHotDesignMessageHandler, 
 			(ChangeInfo newChanges, _) = await ApplicationChangeWrapper.ChangeApplication(_appInfoProvider, _appUpdater, cmpm);
 
 			var distinctPropertyNames = cmpm.Changes.Select(e => e.PropertyName).Distinct();
-			var distinctRawPropertyNames = cmpm.Changes.Select(e => e.ElementIdentifier.Id.ElementTypeName).Distinct();
+			var distinctElementTypeNames = cmpm.Changes.Select(e => e.ElementIdentifier.Id.ElementTypeName).Distinct();
 
 			// The "multiple" notice is used when the changes span more than one distinct property
 			// name or more than one element type. For example, Width on a Button plus Height on a
 			// Button gives two names, so the multiple text is used. Width on two Buttons gives one
 			// name and one type, so the single text is used.
-			if (distinctPropertyNames.Count() > 1 || distinctRawPropertyNames.Count() > 1)
+			if (distinctPropertyNames.Count() > 1 || distinctElementTypeNames.Count() > 1)
 			{
-				_broker.SendUserInformationMessage(PredefinedMessages.ChangedPropertiesOnElementSuccess, string.Join(',', distinctPropertyNames), string.Join(',', distinctRawPropertyNames));
+				_broker.SendUserInformationMessage(PredefinedMessages.ChangedPropertiesOnElementSuccess, string.Join(',', distinctPropertyNames), string.Join(',', distinctElementTypeNames));
 			}
 			else
 			{

@@ -93,14 +93,14 @@ namespace Uno.UI.HotDesign.Client.Logic
 
 			// Data-tab items are split out so they are built as template stories, labelled with
 			// the Data tab description and sorted last.
-			IReadOnlyCollection<ToolboxItem> temp = [.. toolBoxItems.Where(e => e.Tab == ToolboxTab.Data)];
+			IReadOnlyCollection<ToolboxItem> dataTabItems = [.. toolBoxItems.Where(e => e.Tab == ToolboxTab.Data)];
 			toolBoxItems = [.. toolBoxItems.Where(e => e.Tab != ToolboxTab.Data)];
 
-			var controlStories = GetToolBoxStories(storiesTab, temp, typeLookup, true);
+			var templateStories = GetToolBoxStories(storiesTab, dataTabItems, typeLookup, true);
 			var stories = GetToolBoxStories(storiesTab, toolBoxItems, typeLookup, false);
 			var dataTemplates = GetDataTemplateStories(storiesTab, resources);
 			var resourceStories = stories
-				.Concat(controlStories)
+				.Concat(templateStories)
 				.Concat(dataTemplates)
 				.ToArray();
 

@@ -169,24 +169,24 @@ internal sealed class HostingService : IHostingService
 
 				// The static tooltip timers are stopped and cleared by reflection; if a field is
 				// not found, that step is skipped.
-				var currentPositionField = typeof(ToolTipService).GetField("m_OpenTimer", BindingFlags.NonPublic | BindingFlags.Static);
-				if (currentPositionField is { })
+				var openTimerField = typeof(ToolTipService).GetField("m_OpenTimer", BindingFlags.NonPublic | BindingFlags.Static);
+				if (openTimerField is { })
 				{
-					if (currentPositionField.GetValue(null) is DispatcherTimer dispatcherTimer)
+					if (openTimerField.GetValue(null) is DispatcherTimer dispatcherTimer)
 					{
 						dispatcherTimer.Stop();
 					}
-					currentPositionField.SetValue(null, null);
+					openTimerField.SetValue(null, null);
 				}
 
-				var f = typeof(ToolTipService).GetField("m_CloseTimer", BindingFlags.NonPublic | BindingFlags.Static);
-				if (f is { })
+				var closeTimerField = typeof(ToolTipService).GetField("m_CloseTimer", BindingFlags.NonPublic | BindingFlags.Static);
+				if (closeTimerField is { })
 				{
-					if (f.GetValue(null) is DispatcherTimer dispatcherTimer)
+					if (closeTimerField.GetValue(null) is DispatcherTimer dispatcherTimer)
 					{
 						dispatcherTimer.Stop();
 					}
-					f.SetValue(null, null);
+					closeTimerField.SetValue(null, null);
 				}
 			}
 		}

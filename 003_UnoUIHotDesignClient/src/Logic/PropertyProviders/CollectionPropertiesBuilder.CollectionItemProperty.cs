@@ -25,14 +25,14 @@ internal sealed partial class CollectionPropertiesBuilder
 
 		public object? GetValue(object owner)
 		{
-			var getValue = _collectionProperty.GetValue(owner);
+			var collection = _collectionProperty.GetValue(owner);
 
-			if (getValue is null)
+			if (collection is null)
 			{
 				return null;
 			}
 
-			return GetCollectionValue(getValue);
+			return GetCollectionValue(collection);
 		}
 
 		/// <summary>

@@ -40,11 +40,11 @@ namespace Uno.UI.HotDesign.Client.Logic.Types
 		{
 			// Results are sorted by simple name ignoring case, so two types with the same name
 			// from different namespaces keep no defined relative order.
-			var properties = property.Metadata.IsCollection ? GetXamlCreatableTypesForCollection(property) : GetXamlCreatableTypesForBaseType(property.Metadata.Type);
+			var creatableTypes = property.Metadata.IsCollection ? GetXamlCreatableTypesForCollection(property) : GetXamlCreatableTypesForBaseType(property.Metadata.Type);
 
 			var results = new List<Type>();
 
-			results.AddRange(properties.OrderBy(t => t.Name, StringComparer.OrdinalIgnoreCase));
+			results.AddRange(creatableTypes.OrderBy(t => t.Name, StringComparer.OrdinalIgnoreCase));
 
 			return results.AsReadOnly();
 		}
