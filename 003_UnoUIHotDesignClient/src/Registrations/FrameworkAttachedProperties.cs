@@ -21,7 +21,7 @@ internal static class FrameworkAttachedProperties
 		.RegisterRelativePanel()
 		.RegisterScrollViewer()
 		.RegisterToolTip()
-		.RegisterVariableSizedWrapPanel();
+		.RegisterVariableSizedWrapGrid();
 
 	/// <summary>
 	/// Adds the AutomationProperties attached properties under the "Automation" category; returns
@@ -142,7 +142,7 @@ internal static class FrameworkAttachedProperties
 	{
 		// RowSpan and ColumnSpan pass default for priority, so they take the DisplayPriority
 		// enum's zero value rather than an explicit Basic or Important level.
-		var canvas = registry
+		var grid = registry
 			.FromKnownParentType<Grid, UIElement>()
 			.RegisterAttachedProperty(Grid.RowProperty,
 				category: "Layout",
@@ -272,11 +272,11 @@ internal static class FrameworkAttachedProperties
 	/// <summary>
 	/// Adds the VariableSizedWrapGrid span properties for elements inside a VariableSizedWrapGrid.
 	/// </summary>
-	public static KnownAttachedPropertiesRegistry RegisterVariableSizedWrapPanel(
+	public static KnownAttachedPropertiesRegistry RegisterVariableSizedWrapGrid(
 		this KnownAttachedPropertiesRegistry registry)
 	{
 		// Both spans pass default for priority, taking the DisplayPriority enum's zero value.
-		var canvas = registry
+		var wrapGrid = registry
 			.FromKnownParentType<VariableSizedWrapGrid, UIElement>()
 			.RegisterAttachedProperty(VariableSizedWrapGrid.ColumnSpanProperty,
 				category: "Layout",

@@ -70,9 +70,9 @@ internal static class PropertyMetadataUpdater
 					{
 						// Only these two metadata kinds have a settable IsStringContent. Any other
 						// kind is left as it was.
-						if(property.Metadata is KnownAttachedPropertiesDescriptorBuilder.PropertyMetadata sync)
+						if(property.Metadata is KnownAttachedPropertiesDescriptorBuilder.PropertyMetadata attachedMetadata)
 						{
-							sync.IsStringContent = true;
+							attachedMetadata.IsStringContent = true;
 						}
 						else if (property.Metadata is DependencyObjectPropertiesProvider.Property.PropertyMetadata metadata)
 						{

@@ -282,9 +282,9 @@ internal sealed class KnownAttachedPropertiesRegistry
 			var type = e.GetType();
 			// Matching uses assignability, so a builder for a base type also applies to every
 			// derived element.
-			foreach (var (factory, descriptor) in _typeDescriptors)
+			foreach (var (registeredType, descriptor) in _typeDescriptors)
 			{
-				if (type.IsAssignableTo(factory))
+				if (type.IsAssignableTo(registeredType))
 				{
 					yield return descriptor;
 				}
@@ -295,9 +295,9 @@ internal sealed class KnownAttachedPropertiesRegistry
 			if (VisualTreeHelper.GetParent(e) is { } parent)
 			{
 				var parentType = parent.GetType();
-				foreach (var (parentTypeName, elementTypes) in _parentTypeDescriptors)
+				foreach (var (registeredParentType, elementTypes) in _parentTypeDescriptors)
 				{
-					if (parentType.IsAssignableTo(parentTypeName))
+					if (parentType.IsAssignableTo(registeredParentType))
 					{
 						foreach (var test in elementTypes)
 						{
