@@ -223,17 +223,17 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
     private async Task<(ChangeInfo info, ElementIdentifierWithPath? identifier, BaseRevertibleMessage? revertMessage)> ApplyAddParentToElementChange(AddParentToElementMessage message, string revertIdentifier)
     {
-        var parentEid = message.ElementIdentifier;
-        var identifierFileLocation = parentEid.GetShadowSourceLocationIdentifier();
+        var elementEid = message.ElementIdentifier;
+        var identifierFileLocation = elementEid.GetShadowSourceLocationIdentifier();
         // The new parent is an empty element of the named type; its prefix, if any, is declared.
         var parentXaml = $"<{message.ParentName} />";
         var namespaces = message.ParentName.XamlPrefix is { } prefix ? new Dictionary<string, string> { [prefix] = message.ParentName.XamlNamespace! } : null;
 
         // The shadow location and the file name both come from the wrapped element's identifier.
         // The returned identifier is that element's, not the new parent's.
-        await this.ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddParentToElement(identifierFileLocation, parentEid.FileName ?? string.Empty, parentXaml, namespaces), revertIdentifier);
+        await this.ChangeXamlAndSendXamlUpdatedMessage(XamlChange.AddParentToElement(identifierFileLocation, elementEid.FileName ?? string.Empty, parentXaml, namespaces), revertIdentifier);
 
-        return (ChangeInfo.AddedNewElement, parentEid, null);
+        return (ChangeInfo.AddedNewElement, elementEid, null);
     }
 
     /// <summary>

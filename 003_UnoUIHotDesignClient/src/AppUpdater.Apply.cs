@@ -110,7 +110,7 @@ namespace Uno.UI.HotDesign.Client
 
 							if (!string.IsNullOrWhiteSpace(xaml))
 							{
-								var xamlWithoutNamespaces = NamespaceHelper.WithoutDesignTimeNamespaces(namespaces);
+								var namespacesWithoutDesignTime = NamespaceHelper.WithoutDesignTimeNamespaces(namespaces);
 
 								var add = XamlChange.AddXaml(
 									identifier.GetShadowSourceLocationIdentifier(),
@@ -119,7 +119,7 @@ namespace Uno.UI.HotDesign.Client
 									parentPropertyName,
 									isProperty ?? false,
 									isContent ?? false,
-									xamlWithoutNamespaces);
+									namespacesWithoutDesignTime);
 
 								// Only the markup is updated here. The live element was already
 								// inserted by CreateItemAndChildren, so the markup must not be

@@ -162,7 +162,7 @@ namespace Uno.UI.HotDesign.Client
 		/// The first tuple element is the template XAML, not the Sxid. On failure it is an empty
 		/// string and the template is null.
 		/// </summary>
-		private async ValueTask<(string? sxidString, DataTemplate? dataTemplate)> CreateDataTemplateFromTree(XamlTree tree, IReadOnlyDictionary<string, string> namespaces, string fileName)
+		private async ValueTask<(string? templateXaml, DataTemplate? dataTemplate)> CreateDataTemplateFromTree(XamlTree tree, IReadOnlyDictionary<string, string> namespaces, string fileName)
 		{
 			string? sxidString;
 			string xaml;
@@ -202,7 +202,7 @@ namespace Uno.UI.HotDesign.Client
 			return (string.Empty, null);
 		}
 
-		private async ValueTask<(string? sxidString, DataTemplate? dataTemplate)> CreateDataTemplateFromChildTree(XamlTree tree, IReadOnlyDictionary<string, string> namespaces, string fileName)
+		private async ValueTask<(string? templateXaml, DataTemplate? dataTemplate)> CreateDataTemplateFromChildTree(XamlTree tree, IReadOnlyDictionary<string, string> namespaces, string fileName)
 		{
 			string? sxidString;
 			string xaml;

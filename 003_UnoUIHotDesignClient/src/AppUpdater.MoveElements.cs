@@ -16,7 +16,7 @@ namespace Uno.UI.HotDesign.Client;
 
 internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 {
-	private async Task<(string newTree, DependencyObject? element, int? insertIndex, bool? isCollection, bool? isDictionary)> CreateItemAndChildren(
+	private async Task<(string newTree, DependencyObject? element, int? insertIndex, bool? isContentProperty, bool? isAttachedProperty)> CreateItemAndChildren(
 		DependencyObject? parentForChildren,
 		string fileName,
 		int insertIndex,
@@ -39,8 +39,8 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			}
 
 			int? newInsertIndex = null;
-			bool? isCollection = null;
-			bool? isDictionary = null;
+			bool? isContentProperty = null;
+			bool? isAttachedProperty = null;
 
 			if (parentForChildren is not null)
 			{
@@ -54,7 +54,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 				{
 					// The index is read back after insertion because the final position can differ
 					// from the requested one, for example for dictionaries or an index of -1.
-					_ = TryGetIndexFromProperty(parentForChildren, propertyName, newInstance, out newInsertIndex, out isCollection, out isDictionary);
+					_ = TryGetIndexFromProperty(parentForChildren, propertyName, newInstance, out newInsertIndex, out isContentProperty, out isAttachedProperty);
 				}
 				else
 				{
@@ -112,7 +112,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 				}
 			}
 
-			return (xaml, newInstance, newInsertIndex, isCollection, isDictionary);
+			return (xaml, newInstance, newInsertIndex, isContentProperty, isAttachedProperty);
 		}
 		else
 		{

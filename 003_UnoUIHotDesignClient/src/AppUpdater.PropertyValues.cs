@@ -419,19 +419,19 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 	private void InvokeForAllDesignTimeValues(Action<FrameworkElement, IProperty, object> action)
 	{
 		var allDesignValues = _designTimeService.AllDesignValues();
-		foreach (var (elementIdTimestamp, elementIdValue) in allDesignValues)
+		foreach (var (storedIdentifier, values) in allDesignValues)
 		{
 			// Identifiers may have been replaced since the value was stored; the newest one is
 			// used so the live element can still be found. Elements that cannot be found are
 			// skipped without notice.
 			var elementIdentifier =
-				elementIdTimestamp.TryGetLatestUpdate(out var newerElementIdentifier)
+				storedIdentifier.TryGetLatestUpdate(out var newerElementIdentifier)
 					? newerElementIdentifier
-					: elementIdTimestamp;
+					: storedIdentifier;
 
 			if (TryGetElement(elementIdentifier, out var element))
 			{
-				foreach (var (property, value) in elementIdValue)
+				foreach (var (property, value) in values)
 				{
 					action(element, property, value);
 				}

@@ -452,35 +452,35 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 
     private Task<(ChangeInfo willTriggerHotReload, Uno.UI.HotDesign.Messages.ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)> DeleteElement(DeleteElementMessage message, string revertIdentifier)
     {
-        bool xml = false;
+        bool xamlUpdated = false;
 
-        (bool deleteOutcome, string errorAddText, string fileDeleteText) = _shadowDom.CreateMutation().Update(message.Id);
+        (bool deleteOutcome, string errorText, string fileDeleteText) = _shadowDom.CreateMutation().Update(message.Id);
         if (deleteOutcome)
         {
             // A reported success with empty deleted text is treated as a failure and enqueues
             // nothing.
             if (string.IsNullOrWhiteSpace(fileDeleteText))
             {
-                this.Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.Id}'. Error: {errorAddText}");
+                this.Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.Id}'. Error: {errorText}");
                 return Task.FromResult<(ChangeInfo willTriggerHotReload, Uno.UI.HotDesign.Messages.ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)>(new(ChangeInfo.None, null, null));
             }
 
-            xml = true;
+            xamlUpdated = true;
             string[] fileXaml = _shadowDom.GetFileContents(message.Id.GetFileLocationIdentifier());
             var xamlFileUpdateOperation = FileUpdateOperation.Create([FileUpdateOperationItem.Create(message.Id.FileName ?? string.Empty, fileXaml)], revertIdentifier);
             EnqueueUpdateOperation(xamlFileUpdateOperation);
         }
         else
         {
-            this.Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.Id}'. Error: {errorAddText}");
+            this.Log().LogError($"Failed to delete XAML from Shadow XD for element '{message.Id}'. Error: {errorText}");
         }
 
-        if (!string.IsNullOrEmpty(errorAddText))
+        if (!string.IsNullOrEmpty(errorText))
         {
-            this.Log().LogError(errorAddText);
+            this.Log().LogError(errorText);
         }
 
-        return Task.FromResult<(ChangeInfo willTriggerHotReload, Uno.UI.HotDesign.Messages.ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)>(new(xml ? ChangeInfo.RequiresCanvasUpdate | ChangeInfo.RequiresHistoryToolboxUpdate | ChangeInfo.RequiresPropertyGridUpdate : ChangeInfo.None, null, null));
+        return Task.FromResult<(ChangeInfo willTriggerHotReload, Uno.UI.HotDesign.Messages.ElementIdentifierWithPath? addedElement, BaseRevertibleMessage? revertibleMessage)>(new(xamlUpdated ? ChangeInfo.RequiresCanvasUpdate | ChangeInfo.RequiresHistoryToolboxUpdate | ChangeInfo.RequiresPropertyGridUpdate : ChangeInfo.None, null, null));
     }
 
     public bool TryGetObjectFromPath(ElementIdentifierWithPath identifier, [NotNullWhen(true)] out DependencyObject? element)
