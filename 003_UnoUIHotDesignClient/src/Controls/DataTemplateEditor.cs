@@ -403,9 +403,9 @@ namespace Uno.UI.HotDesign.Client.Controls
 				// A horizontally scrolling list with vertical scrolling disabled gets a fraction
 				// of its width and its full height. Any other layout gets its full width and a
 				// fraction of its height.
-				if (itemsControl.FindDescendant<ScrollViewer>() is { } template
-					&& template.VerticalScrollMode == ScrollMode.Disabled
-					&& template.HorizontalScrollMode is ScrollMode.Enabled or ScrollMode.Auto)
+				if (itemsControl.FindDescendant<ScrollViewer>() is { } scrollViewer
+					&& scrollViewer.VerticalScrollMode == ScrollMode.Disabled
+					&& scrollViewer.HorizontalScrollMode is ScrollMode.Enabled or ScrollMode.Auto)
 				{
 					// Take a default percentage of parent width when children is scrollable on that direction
 					DesignSize = new Size(width,

@@ -162,7 +162,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 					// Template hit-testing only runs for ItemsControl elements. Every other
 					// element clears TemplateElementUnderCursor, so no stale template stays
 					// highlighted.
-					if (element is ItemsControl && element.TryGetTemplateAtPoint(RootElement, pressPositionInRoot, ViewModel.ObjectDescriptor, out var itemsControlIndex, out var itemsOwner, out var contentPropertyName, out var elementIndex, out var templateElement) && templateElement is not null)
+					if (element is ItemsControl && element.TryGetTemplateAtPoint(RootElement, pressPositionInRoot, ViewModel.ObjectDescriptor, out var itemsControlIndex, out var itemsOwner, out var contentPropertyName, out var containingType, out var templateElement) && templateElement is not null)
 					{
 						var subElement = templateElement;
 						ViewModel.TemplateElementUnderCursor = subElement;
@@ -693,10 +693,10 @@ namespace Uno.UI.HotDesign.Client.Controls
 
 			// Try to get actual item, but default to dragItem if WorkFlow doesn't get the element.
 			// Note: for rendering there may be differences to what was used for the placeholder, so always use actual if available.
-			var element = await e.ToDesignItem() ?? _dragItem;
+			var toolboxItem = await e.ToDesignItem() ?? _dragItem;
 			ViewModel.ResetPreviewElementDimensions();
 
-			if (!string.IsNullOrWhiteSpace(element?.Xaml))
+			if (!string.IsNullOrWhiteSpace(toolboxItem?.Xaml))
 			{
 				var dragState = ViewModel.DragState;
 				var position = dragState.CurrentPlacement;
@@ -704,18 +704,18 @@ namespace Uno.UI.HotDesign.Client.Controls
 				{
 					// Trimmed XAML is completed by the placement, so the inserted markup fits the
 					// target container.
-					var updatedXaml = position.CompleteXamlIfNeeded(element.Xaml.Trim());
-					ViewModel.Analytics.TrackEvent(AnalyticsEvent.ToolBoxDragInserted, ("Name", element.DisplayName));
+					var updatedXaml = position.CompleteXamlIfNeeded(toolboxItem.Xaml.Trim());
+					ViewModel.Analytics.TrackEvent(AnalyticsEvent.ToolBoxDragInserted, ("Name", toolboxItem.DisplayName));
 
-					if (element.ApplyToExistingElement)
+					if (toolboxItem.ApplyToExistingElement)
 					{
-						ViewModel.Broker.SendMessage(new ApplyTemplateMessage(position.Container.ToElementIdentifier(), updatedXaml, element.XamlNamespaces));
+						ViewModel.Broker.SendMessage(new ApplyTemplateMessage(position.Container.ToElementIdentifier(), updatedXaml, toolboxItem.XamlNamespaces));
 					}
 					else
 					{
 						// The index from the placement gives the insertion position within the
 						// container.
-						ViewModel.Broker.SendMessage(new AddElementMessage(position.Container.ToElementIdentifier(), null, updatedXaml, element.XamlNamespaces, position.ToPlacementIdentifier().Index));
+						ViewModel.Broker.SendMessage(new AddElementMessage(position.Container.ToElementIdentifier(), null, updatedXaml, toolboxItem.XamlNamespaces, position.ToPlacementIdentifier().Index));
 					}
 				}
 			}
@@ -771,8 +771,8 @@ namespace Uno.UI.HotDesign.Client.Controls
 				return default;
 			}
 
-			var widgetCanvas = element.TransformToVisual(ViewModel.RootElement);
-			return widgetCanvas.TransformPoint(new Point(0, 0));
+			var transform = element.TransformToVisual(ViewModel.RootElement);
+			return transform.TransformPoint(new Point(0, 0));
 		}
 
 		private IPlacementData GetPlacementAtPosition(Point pointerPoint, Type containerType)
