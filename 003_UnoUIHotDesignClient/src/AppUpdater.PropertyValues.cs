@@ -403,7 +403,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
 			var owningType = property.Metadata.IsAttachedProperty ? property.Metadata.OwnerType : null;
 			// Attached properties pass their owner type so that the extension targets the attached
 			// property instead of a member of the element.
-			ResponsiveExtension.Install(rootElement, (DependencyObject)propertyOwner, owningType, $"{property.Metadata.Name}", re);
+			ResponsiveExtension.Install(rootElement, propertyOwner, owningType, $"{property.Metadata.Name}", re);
 			return true;
 		}
 		catch (Exception e)

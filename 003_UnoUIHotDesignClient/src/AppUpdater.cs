@@ -360,7 +360,7 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
             // place. Nothing is written and no reload is requested.
             if (targetParentElement is not null &&
             ( // Not trying to move it where it already is?
-            ((object)objectToMove == (object)targetParentElement
+            (objectToMove == targetParentElement
             || originalParentToMoveFrom == targetParentElement) // could be index inside ContentPresenter
             && originalIndexSelectionIdentifier == Uno.UI.HotDesign.Messages.ElementIdentifier.FromDependencyObject(objectToMove)
             && originalProperty == targetProperty))

@@ -74,7 +74,7 @@ internal static class ObjectDescriptorExtensions
 	/// </summary>
 	public static bool TryGetObjectAtPath(this IObjectDescriptor descriptor, object root, IReadOnlyCollection<ElementSelectionPath> path, IAppUpdater appUpdater, [NotNullWhen(true)] out object? result)
 	{
-		var current = (object?)root;
+		var current = root;
 		foreach (var step in path)
 		{
 			if (step.ElementIdentifier is { } id && current is DependencyObject dependencyObject && dependencyObject.ToElementIdentifier() != id)
