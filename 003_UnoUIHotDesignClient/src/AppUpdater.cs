@@ -267,11 +267,9 @@ internal sealed partial class AppUpdater : IAppUpdater, IChangeHistoryService
                 string[] fileXaml = shadowXamlDom.GetFileContents(message.NewPlacement.Container.GetFileLocationIdentifier());
                 string targetFileName = message.NewPlacement.Container.FileName ?? string.Empty;
                 string sourceFileName = message.ElementToMove.FileName ?? string.Empty;
-                var fileUpdateOperation = sourceFileName == targetFileName
+                return sourceFileName == targetFileName
                     ? FileUpdateOperation.Create([FileUpdateOperationItem.Create(targetFileName, fileXaml)], revertIdentifier, false)
                     : FileUpdateOperation.Create([FileUpdateOperationItem.Create(targetFileName, fileXaml), FileUpdateOperationItem.Create(sourceFileName, shadowXamlDom.GetFileContents(fileKey))], revertIdentifier, false);
-
-                return fileUpdateOperation;
             }
 
             if (typeof(AppUpdater).Log().IsEnabled(LogLevel.Error))

@@ -789,8 +789,7 @@ namespace Uno.UI.HotDesign.Client.Controls
 			var transform = TransformToVisual(ViewModel.RootElement);
 			var scaled = transform.TransformPoint(pointerPoint);
 
-			var currentPosition = PlacementManager.GetPlacementAtPosition(container, scaled, ViewModel.DragState.PointerOffset, ViewModel.DragState.PointerMovement, ViewModel.RootElement);
-			return currentPosition;
+			return PlacementManager.GetPlacementAtPosition(container, scaled, ViewModel.DragState.PointerOffset, ViewModel.DragState.PointerMovement, ViewModel.RootElement);
 		}
 
 		public void ClearTarget()

@@ -119,13 +119,12 @@ namespace Uno.UI.HotDesign.Client.Logic
 				.ToHashSet();
 			// Items whose element type appears under the App toolbox category go to the app tab;
 			// all others go to the control tab, so a type lands on exactly one tab.
-			var typeLookup = toolBoxItems
+			return toolBoxItems
 				.Where(e => storiesTab is StoriesTab.App && projectTypes.Contains(e.ElementType)
 							 || storiesTab is not StoriesTab.App && !projectTypes.Contains(e.ElementType))
 				.Select(t => t.ElementType)
 				.Distinct()
 				.ToHashSet();
-			return typeLookup;
 		}
 
 		private static IReadOnlyCollection<(StoriesItem Story, int AppStoriesCategory, int ToolboxCategory)> GetToolBoxStories(StoriesTab storiesTab, IEnumerable<ToolboxItem> toolBoxItems, HashSet<Type> typeLookup, bool isTemplate)
@@ -180,7 +179,7 @@ namespace Uno.UI.HotDesign.Client.Logic
 				return Array.Empty<(StoriesItem, int, int)>();
 			}
 
-			var dataTemplates = resources
+			return resources
 				.Where(e => e.Type == typeof(DataTemplate))
 				.Select(resource => resource.Key is { } key
 						&& resource.Type?.AssemblyQualifiedName is { } type
@@ -205,8 +204,6 @@ namespace Uno.UI.HotDesign.Client.Logic
 				.Where(x => x is not null)
 				.Select(x => (x!, 2, 0))
 				.ToArray();
-
-			return dataTemplates;
 		}
 
 		private static IReadOnlyCollection<(StoriesItem Story, int AppStoriesCategory, int ToolboxCategory)> GetStyleStories(

@@ -17,9 +17,7 @@ internal static class PropertyMetadataUpdater
 {
 	public static PropertyMetadataRegistry RegisterAllFrameworkProperties(this PropertyMetadataRegistry updaterRegistry)
 	{
-		updaterRegistry = updaterRegistry.RegisterPromotedNonDefaultProperties();
-		
-		return updaterRegistry;
+		return updaterRegistry.RegisterPromotedNonDefaultProperties();
 	}
 
 	/// <summary>

@@ -12,15 +12,13 @@ internal sealed partial class GenericPropertyMetadata : IPropertyMetadata
 	/// </summary>
 	internal CustomRule[]? GetDefaultCustomRules()
 	{
-		CustomRule[]? retVal = DisplayName switch
+		return DisplayName switch
 		{
 			"Opacity" => [
 				new CustomRule(HotDesign.CustomRulesName.MaxValue, 1),
 				new CustomRule(HotDesign.CustomRulesName.MinValue, 0)],
 			_ => null
 		};
-
-		return retVal;
 	}
 
 	/// <summary>

@@ -47,8 +47,7 @@ internal sealed partial class SpecialPropertiesProvider : IPropertiesProvider
 					var inlineCollection = Inlines(specificElement);
 					// Copies the new inlines to an array first, so the source collection is not
 					// enumerated while the target is being updated.
-					var updated = inlineCollection.UpdateCollections(newInlines.ToArray());
-					return updated;
+					return inlineCollection.UpdateCollections(newInlines.ToArray());
 				}
 			}
 
