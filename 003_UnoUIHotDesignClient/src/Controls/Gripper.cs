@@ -77,7 +77,7 @@ public sealed partial class Gripper : ContentControl
 	{
 		var gripper = new Gripper();
 		// ViewModel is set by the constructor, so this check only matters if the DataContext was
-		// replaced with a non-GripperViewModel.
+		// cleared; a DataContext of another type makes the ViewModel cast throw instead.
 		if (gripper.ViewModel != null)
 		{
 			gripper.ViewModel.GripperType = gripperType;

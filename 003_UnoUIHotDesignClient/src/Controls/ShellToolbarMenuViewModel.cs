@@ -94,7 +94,7 @@ internal sealed partial class ShellToolbarMenuViewModel : BaseToolWindowViewMode
 
 	private void UpdateToolWindows()
 	{
-		// Nothing is sent until a tooling response reports an option other than NotSet.
+		// Nothing is sent until a tooling response reports an option other than HotDesignInactive.
 		if (_isUpdatingFromToolWindowMessage || !_isHotDesignActive)
 			return;
 
@@ -136,7 +136,7 @@ internal sealed partial class ShellToolbarMenuViewModel : BaseToolWindowViewMode
 
 	private void ProcessHotDesignToolingResponseMessage(HotDesignToolingResponseMessage tm)
 	{
-		// NotSet means the design mode is inactive; ShowToolsInApp then keeps its current value.
+		// HotDesignInactive means the design mode is inactive; ShowToolsInApp then keeps its current value.
 		_isHotDesignActive = tm.Option != ToolingOption.HotDesignInactive;
 
 		if (_isHotDesignActive)

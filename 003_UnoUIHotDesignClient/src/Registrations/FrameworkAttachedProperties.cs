@@ -32,7 +32,7 @@ internal static class FrameworkAttachedProperties
 	{
 		// Registered on DependencyObject, the broadest element type here, so every designed object
 		// is offered these properties; only AutomationId and Name are raised to Important, the
-		// rest stay Advanced.
+		// rest stay Uncommon.
 		var automation = registry
 			.ForKnownElementType<DependencyObject>()
 			.RegisterAttachedProperty(AutomationProperties.AcceleratorKeyProperty,
@@ -111,7 +111,7 @@ internal static class FrameworkAttachedProperties
 	}
 
 	/// <summary>
-	/// Adds Canvas positioning properties; Left and Top are Basic while ZIndex is Important.
+	/// Adds Canvas positioning properties; Left and Top are Common while ZIndex is Important.
 	/// </summary>
 	public static KnownAttachedPropertiesRegistry RegisterCanvas(
 		this KnownAttachedPropertiesRegistry registry)
@@ -141,7 +141,7 @@ internal static class FrameworkAttachedProperties
 		this KnownAttachedPropertiesRegistry registry)
 	{
 		// RowSpan and ColumnSpan pass default for priority, so they take the DisplayPriority
-		// enum's zero value rather than an explicit Basic or Important level.
+		// enum's zero value rather than an explicit Common or Important level.
 		var grid = registry
 			.FromKnownParentType<Grid, UIElement>()
 			.RegisterAttachedProperty(Grid.RowProperty,

@@ -31,8 +31,7 @@ internal static class UnoExtensionsAttachedProperties
 			return registry;
 		}
 
-		// ForKnownElementType can return null, and the null-conditional operator then skips the
-		// whole chain. These entries on FrameworkElement use Low priority so they do not crowd
+		// These entries on FrameworkElement use Uncommon priority so they do not crowd
 		// general elements.
 		registry.ForKnownElementType<FrameworkElement>()?
 			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Request", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
@@ -43,14 +42,14 @@ internal static class UnoExtensionsAttachedProperties
 			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Navigator", "Navigation", DisplayPriority.Uncommon, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
-		// Button gets Navigation Request and Data again at Medium priority, which gives them more
-		// prominence on buttons than the Low entries inherited from FrameworkElement.
+		// Button gets Navigation Request and Data again at Common priority, which gives them more
+		// prominence on buttons than the Uncommon entries inherited from FrameworkElement.
 		registry.ForKnownElementType<Button>()?
 			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Request", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Navigation{UnoExtensionsNavigationAssemblyName}", "Data", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)
 			;
 
-		// Panel, NavigationView, TabBar and TabBarItem get Medium priority for the Region
+		// Panel, NavigationView, TabBar and TabBarItem get Common priority for the Region
 		// properties that each of these containers typically uses.
 		registry.ForKnownElementType<Panel>()?
 			.RegisterAttachedProperty($"Uno.Extensions.Navigation.UI.Region{UnoExtensionsNavigationAssemblyName}", "Attached", "Navigation", DisplayPriority.Common, isDefault: false, isRoutedEvent: false, canDataBind: false)

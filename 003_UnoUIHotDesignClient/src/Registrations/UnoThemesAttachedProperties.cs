@@ -37,7 +37,7 @@ internal static class UnoThemesAttachedProperties
 			return registry;
 		}
 
-		// These defaults apply to every UIElement at Low priority. Only AlternateContent allows
+		// These defaults apply to every UIElement at Uncommon priority. Only AlternateContent allows
 		// data binding.
 		registry.ForKnownElementType<UIElement>()?
 			.RegisterAttachedProperty(
@@ -65,8 +65,8 @@ internal static class UnoThemesAttachedProperties
 		// They reuse the same properties with priorities tuned to each style.
 		if (features.Material)
 		{
-			// On ElevatedButtonStyle, icon size gets High priority, above Elevation and Icon at
-			// Medium.
+			// On ElevatedButtonStyle, icon size gets Important priority, above Elevation and Icon at
+			// Common.
 			registry.ForKnownStyles<Button>("ElevatedButtonStyle")?
 				.RegisterAttachedProperty(
 					$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "Elevation", "Appearance",
@@ -85,8 +85,8 @@ internal static class UnoThemesAttachedProperties
 					DisplayPriority.Important, isRoutedEvent: false, canDataBind: false, isDefault: false
 				);
 
-			// On IconToggleButtonStyle, AlternateContent is promoted to Medium, while icon size
-			// and Elevation are set to None priority for this style.
+			// On IconToggleButtonStyle, AlternateContent is promoted to Common, while icon size
+			// and Elevation are set to Unset priority for this style.
 			registry.ForKnownStyles<ToggleButton>("IconToggleButtonStyle")?
 				.RegisterAttachedProperty(
 						$"Uno.Themes.ControlExtensions{UnoThemesAssemblyName}", "AlternateContent", "Appearance",
@@ -105,8 +105,8 @@ internal static class UnoThemesAttachedProperties
 						DisplayPriority.Unset, isRoutedEvent: false, canDataBind: false, isDefault: false
 					);
 
-			// One call covers three style names on Control. Icon is set to Medium and icon size to
-			// High, matching the elevated button.
+			// One call covers three style names on Control. Icon is set to Common and icon size to
+			// Important, matching the elevated button.
 			registry.ForKnownStyles<Control>(
 					"ComboBoxStyle", "FilledTextBoxStyle", "FilledButtonStyle"
 				)?
