@@ -316,8 +316,8 @@ internal class XamlFileModifier
 											// For multi-line text, the new column is the length
 											// after the last newline. For example, "ab\ncd" gives
 											// 5 - 2 - 1 = 2.
-											var lastLineLength = skippedText.LastIndexOf('\n');
-											linePosition = skippedText.Length - lastLineLength - 1;
+											var lastNewlineIndex = skippedText.LastIndexOf('\n');
+											linePosition = skippedText.Length - lastNewlineIndex - 1;
 										}
 
 										textSoFar = string.Empty;
@@ -547,7 +547,7 @@ internal class XamlFileModifier
 		// Get the state machine to extract the text for removal...
 		var state = state_findAttr;
 		var sb = new StringBuilder();
-		var charAfterEquals = false;
+		var isSoughtAttribute = false;
 		var tempAttrLineNumber = -1;
 		var tempAttrLinePosition = -1;
 
@@ -592,11 +592,11 @@ internal class XamlFileModifier
 								// and skipped.
 								if (sb.ToString() == attributeName)
 								{
-									charAfterEquals = true; // Removing an attribute so the data used for removal is different from a parameter.
+									isSoughtAttribute = true; // Removing an attribute so the data used for removal is different from a parameter.
 								}
 								else
 								{
-									charAfterEquals = false;
+									isSoughtAttribute = false;
 								}
 
 								// Stepping back makes state_findValue see this same '=' and move
@@ -629,7 +629,7 @@ internal class XamlFileModifier
 								sb.Clear();
 								sb.Append(currentCharacter);
 
-								charAfterEquals = false;
+								isSoughtAttribute = false;
 								tempAttrLineNumber = line + 1;
 								// The zero-based position is stored here, unlike the one-based pos
 								// + 1 used in state_findAttr.
@@ -648,7 +648,7 @@ internal class XamlFileModifier
 									quotingChar = currentCharacter;
 
 									// Keep the start ones to use in the output if this is an attribute match
-									if (charAfterEquals)
+									if (isSoughtAttribute)
 									{
 										// The returned start is the attribute name's one-based
 										// line and column, not the quote's, so the removed text
@@ -661,7 +661,7 @@ internal class XamlFileModifier
 							else if (currentCharacter == quotingChar)
 							{
 								// finished..
-								if (charAfterEquals)
+								if (isSoughtAttribute)
 								{
 									// swap back to line/position and output this...
 									endLineNumber = line + 1;
@@ -673,7 +673,7 @@ internal class XamlFileModifier
 								// Found a set of quotes but not used in the sought attribute, but maybe we have another one later in the line...
 								quotingChar = '\0';
 								state = state_findAttr;
-								charAfterEquals = false;
+								isSoughtAttribute = false;
 							}
 
 							break;
@@ -1185,13 +1185,13 @@ internal class XamlFileModifier
 
 					var idx = line.IndexOf('>', linePosition);
 					var endElement = "</" + prefix + item.Name.LocalName + ">";
-					var len = line.IndexOf(endElement, linePosition, StringComparison.Ordinal);
+					var endElementIndex = line.IndexOf(endElement, linePosition, StringComparison.Ordinal);
 
-					if (idx > -1 && len > -1)
+					if (idx > -1 && endElementIndex > -1)
 					{
 						var begin = line[..(linePosition - 2 + searchString.Length)];
 						var middle = line[(linePosition - 2 + searchString.Length)..idx];
-						var end = line[(len + endElement.Length)..];
+						var end = line[(endElementIndex + endElement.Length)..];
 						// A one-line <X ...>...</X> becomes <X attr .../>. Any existing inline
 						// content between the tags is dropped here.
 						fixedLine = begin + " " + xamlToAdd + " " + middle + "/>" + end;
@@ -1470,7 +1470,7 @@ internal class XamlFileModifier
 				var passedDeleteStartPoint = false;
 				var enteredDeleteRange = false;
 				var deleteLineCompleted = false;
-				var deleted2 = new StringBuilder();
+				var deletedText = new StringBuilder();
 				var currentLineIndex = 0;
 
 				for (var currentLineNumber = 0; currentLineNumber < allLines.Length; currentLineNumber++)
@@ -1498,8 +1498,8 @@ internal class XamlFileModifier
 
 						for (var workingLine = 0; workingLine < countOfLines; workingLine++)
 						{
-							var lastOfMulti = false;
-							var previousLine = false;
+							var isStartLine = false;
+							var isEndLine = false;
 
 							if (!deleteLineCompleted)
 							{
@@ -1508,18 +1508,18 @@ internal class XamlFileModifier
 									// we are on the first block of a set of large string
 									if (countOfLines == 1 || startLineIndex == currentLineNumber + previousCopiedLineIndex + workingLine)
 									{
-										lastOfMulti = true;
+										isStartLine = true;
 									}
 								}
 
 								if (endLineIndex - previousCopiedLineIndex == currentLineNumber + workingLine)     // Last line of the multi so subtract positions correctly
 								{
-									previousLine = true;
+									isEndLine = true;
 								}
 
-								if (!passedDeleteStartPoint && lastOfMulti)
+								if (!passedDeleteStartPoint && isStartLine)
 								{
-									if (lastOfMulti && previousLine)
+									if (isStartLine && isEndLine)
 									{
 										// Single line so do the deleting and update the output of this line...
 										var newFormerLine = lines[workingLine][..(startLinePosition - 1)]; // Need to remove the "minus ones" and appropriate trailing whitespace
@@ -1531,7 +1531,7 @@ internal class XamlFileModifier
 
 										// The deleted text is recorded so a move can re-insert
 										// exactly what was removed.
-										deleted2.Append(lines[workingLine].Substring(startLinePosition - 1, endLinePosition - startLinePosition));
+										deletedText.Append(lines[workingLine].Substring(startLinePosition - 1, endLinePosition - startLinePosition));
 
 										// Kept text resumes at endPosition - 1 because the end
 										// position is one-based and points just past the element.
@@ -1575,12 +1575,12 @@ internal class XamlFileModifier
 											outputLines.Add(newFormerLine);
 										}
 
-										deleted2.Append(lines[workingLine], startLinePosition - 1, lines[workingLine].Length - startLinePosition + 1).AppendLine();
+										deletedText.Append(lines[workingLine], startLinePosition - 1, lines[workingLine].Length - startLinePosition + 1).AppendLine();
 
 										passedDeleteStartPoint = true;
 									}
 								}
-								else if (previousLine)
+								else if (isEndLine)
 								{
 									var latterLine = lines[workingLine][..(endLinePosition - 1)];    // Need to remove the "minus ones"
 
@@ -1589,7 +1589,7 @@ internal class XamlFileModifier
 									// nesting.
 									latterLine = XamlHelper.RemoveLeadingWhitespace(latterLine, indentLinesAfterIndentation);
 
-									deleted2.Append(latterLine);
+									deletedText.Append(latterLine);
 
 									// The remainder after the element is written only when
 									// something follows its end.
@@ -1608,12 +1608,12 @@ internal class XamlFileModifier
 
 									if (workingLine < countOfLines - 1)
 									{
-										deleted2.Append(newLatterLine);
-										deleted2.Append(Environment.NewLine);
+										deletedText.Append(newLatterLine);
+										deletedText.Append(Environment.NewLine);
 									}
 									else
 									{
-										deleted2.AppendLine(newLatterLine);
+										deletedText.AppendLine(newLatterLine);
 									}
 								}
 								else // Lines before the start of the deletion.
@@ -1668,7 +1668,7 @@ internal class XamlFileModifier
 							// After a delete (with no replacement), an enclosing property element
 							// such as Grid.Resources left empty is removed as well. This runs
 							// once, on the first line after the deleted range.
-							TryRemovePropertyWrapperIfEmpty(allLines, ref outputLines, ref deleted2, startLineIndex, startLinePosition, endLineIndex, endLinePosition);
+							TryRemovePropertyWrapperIfEmpty(allLines, ref outputLines, ref deletedText, startLineIndex, startLinePosition, endLineIndex, endLinePosition);
 							enteredDeleteRange = false;
 						}
 					}
@@ -1677,11 +1677,11 @@ internal class XamlFileModifier
 				// In case deletions are at the end of the document
 				if (enteredDeleteRange && replacementXaml == null)
 				{
-					TryRemovePropertyWrapperIfEmpty(allLines, ref outputLines, ref deleted2, startLineIndex, startLinePosition, endLineIndex, endLinePosition);
+					TryRemovePropertyWrapperIfEmpty(allLines, ref outputLines, ref deletedText, startLineIndex, startLinePosition, endLineIndex, endLinePosition);
 					enteredDeleteRange = false;
 				}
 
-				deleted = XamlQuerier.TrimEndCharacters(deleted2.ToString());
+				deleted = XamlQuerier.TrimEndCharacters(deletedText.ToString());
 
 				if (!outputLines.Any())
 				{
@@ -2003,10 +2003,10 @@ internal class XamlFileModifier
 				// The parent's position is captured before the delete, which changes the file.
 				// This assumes the parent's opening tag does not move.
 				var parent = item.Parent;
-				if (parent is IXmlLineInfo hasLineInfo && hasLineInfo.HasLineInfo())
+				if (parent is IXmlLineInfo lineInfo && lineInfo.HasLineInfo())
 				{
-					parentLine = hasLineInfo.LineNumber;
-					parentOffset = hasLineInfo.LinePosition;
+					parentLine = lineInfo.LineNumber;
+					parentOffset = lineInfo.LinePosition;
 				}
 
 				if (!TryDeleteElement(fileLocationIdentifier, out message, out var deletedXaml))
@@ -2178,10 +2178,10 @@ internal class XamlFileModifier
 					// The found index is offset by startPos again when non-negative. The search
 					// already starts at startPos, so this shifts the index to the right.
 					var currentLineStart = fileLines[lineCount].IndexOf("<" + itemName, startPos < 0 ? 0 : startPos, StringComparison.Ordinal) + (startPos < 0 ? 0 : startPos);
-					var hasNoNamespace = !fileLines[lineCount].Contains(endElement, StringComparison.Ordinal);
+					var hasNoSelfClosingEnd = !fileLines[lineCount].Contains(endElement, StringComparison.Ordinal);
 					// The indent is computed once on the first pass. It is used only when the tag
 					// is not closed on this line.
-					indentedSubElement ??= hasNoNamespace ? XamlHelper.GetIndentedSubElement(fileLines, parentLineIndex) : string.Empty;
+					indentedSubElement ??= hasNoSelfClosingEnd ? XamlHelper.GetIndentedSubElement(fileLines, parentLineIndex) : string.Empty;
 
 					if (currentLineStart >= 0)
 					{
@@ -2326,12 +2326,12 @@ internal class XamlFileModifier
 				var targetCollectionName = item.Name.LocalName + "." + collectionPropertyName;
 				var targetCollection = item.Elements().FirstOrDefault(e => e.Name.LocalName == targetCollectionName);
 
-				if (targetCollection is IXmlLineInfo hasLineInfo)
+				if (targetCollection is IXmlLineInfo lineInfo)
 				{
 					var targetClosingTag = $"</{elementName}.{collectionPropertyName}>";
 
 					// Just search for the end of the collection element...
-					for (var line = hasLineInfo.LineNumber - 1; line < fileLines.Length; line++)
+					for (var line = lineInfo.LineNumber - 1; line < fileLines.Length; line++)
 					{
 						var closingPos = fileLines[line].IndexOf(targetClosingTag, StringComparison.Ordinal);
 
@@ -2642,7 +2642,7 @@ internal class XamlFileModifier
 				var targetCollection = item.Name.LocalName + "." + collectionPropertyName;
 				var targetSibling = item.Elements().FirstOrDefault(x => x.Name.LocalName == targetCollection);
 
-				if (targetSibling is IXmlLineInfo hasLineInfo)
+				if (targetSibling is IXmlLineInfo lineInfo)
 				{
 					if (item.HasElements && targetSibling.Nodes().Any())
 					{
@@ -2651,7 +2651,7 @@ internal class XamlFileModifier
 							const string openingTag = "<";
 							var targetOpeningTag = openingTag + firstChild.Name.LocalName;
 
-							for (var line = hasLineInfo.LineNumber - 1; line < fileLines.Length; line++)
+							for (var line = lineInfo.LineNumber - 1; line < fileLines.Length; line++)
 							{
 								var openingTagPos = fileLines[line].IndexOf(targetOpeningTag, StringComparison.Ordinal);
 
@@ -2680,7 +2680,7 @@ internal class XamlFileModifier
 					{
 						var collectionClosingTag = $"</{elementName}.{collectionPropertyName}>";
 						// Just search for the end of the collection element...
-						for (var line = hasLineInfo.LineNumber - 1; line < fileLines.Length; line++)
+						for (var line = lineInfo.LineNumber - 1; line < fileLines.Length; line++)
 						{
 							var closingPos = fileLines[line].IndexOf(collectionClosingTag, StringComparison.Ordinal);
 
@@ -2735,14 +2735,14 @@ internal class XamlFileModifier
 					if (lastSibling.Name.LocalName.StartsWith(item.Name.LocalName + ".", StringComparison.OrdinalIgnoreCase) && lastSibling.NextNode == null)
 					{
 						// We are processing of the property definitions. Let's close off the previous on the line
-						var trueElementName = lastSibling.GetPrefixOfNamespace(lastSibling.Name.Namespace);
-						var prefix = string.IsNullOrEmpty(trueElementName) ? string.Empty : trueElementName + ":";
-						var currentItem = "</" + prefix + lastSibling.Name.LocalName + ">";
+						var namespacePrefix = lastSibling.GetPrefixOfNamespace(lastSibling.Name.Namespace);
+						var prefix = string.IsNullOrEmpty(namespacePrefix) ? string.Empty : namespacePrefix + ":";
+						var propertyClosingTag = "</" + prefix + lastSibling.Name.LocalName + ">";
 
 						insertionType = InsertionType.LineAfter;
 						for (var line = startLine; line < fileLines.Length; line++)
 						{
-							var itemPos = fileLines[line].IndexOf(currentItem, StringComparison.Ordinal);
+							var itemPos = fileLines[line].IndexOf(propertyClosingTag, StringComparison.Ordinal);
 
 							if (itemPos < 0)
 							{
@@ -2750,14 +2750,14 @@ internal class XamlFileModifier
 							}
 
 							insertionLine = line;
-							if (string.IsNullOrWhiteSpace(fileLines[line][(itemPos + currentItem.Length)..]))
+							if (string.IsNullOrWhiteSpace(fileLines[line][(itemPos + propertyClosingTag.Length)..]))
 							{
 								// Just end of the line is empty...
 								insertionType = InsertionType.LineAfter;
 							}
 							else
 							{
-								insertionPosition = itemPos + currentItem.Length;
+								insertionPosition = itemPos + propertyClosingTag.Length;
 
 								insertionType = InsertionType.Inline;
 							}
@@ -3118,17 +3118,17 @@ internal class XamlFileModifier
 						// If there are none, insert immediately after the current line so that the tags are pair-wise,
 						// The use the search index as previous guide for whitespace...
 
-						var previousIndex = fileLines[lineIndex];
+						var tagLine = fileLines[lineIndex];
 						var whiteSpaceLineIndex = lineIndex;
 
 						// Indentation is copied from the nearest line above that starts with a
 						// tag, so continuation lines of long attributes are skipped.
-						while (!previousIndex.TrimStart().StartsWith('<'))
+						while (!tagLine.TrimStart().StartsWith('<'))
 						{
-							previousIndex = fileLines[--whiteSpaceLineIndex];
+							tagLine = fileLines[--whiteSpaceLineIndex];
 						}
 
-						var whitespaceCount = previousIndex.Length - previousIndex.TrimStart().Length;
+						var whitespaceCount = tagLine.Length - tagLine.TrimStart().Length;
 
 						ReadOnlySpan<char> whitespace = new string(' ', whitespaceCount);
 
@@ -3188,20 +3188,20 @@ internal class XamlFileModifier
 
 		var outputLines = new List<string>();
 
-		var hasNamespaces = GetXamlWithAdjustedNamespacesAndSplitLines(item, xamlToAdd, namespaces, out var namespacesToAdd);
+		var linesToAdd = GetXamlWithAdjustedNamespacesAndSplitLines(item, xamlToAdd, namespaces, out var namespacesToAdd);
 
 		if (collectionPropertyName is { Length: > 0 } && !isContentProperty && item.Element(XName.Get(item.Name.LocalName + "." + collectionPropertyName, item.Name.NamespaceName)) == null)
 		{
 			// When the collection property element does not exist yet, the new lines are wrapped
 			// in a new Element.Collection tag.
-			string[] ourLines = [$"<{elementName}.{collectionPropertyName}>", .. hasNamespaces, $"</{elementName}.{collectionPropertyName}>"];
-			hasNamespaces = ourLines;
+			string[] ourLines = [$"<{elementName}.{collectionPropertyName}>", .. linesToAdd, $"</{elementName}.{collectionPropertyName}>"];
+			linesToAdd = ourLines;
 		}
 
 		if (item.IsEmpty)
 		{
 			// Assume we can simply insert the code inside the element
-			AddXamlToEmptyElementAsChild(fileLineNumber, fileLineNumber, xmlLinePos, elementName, hasNamespaces, fileLines, outputLines);
+			AddXamlToEmptyElementAsChild(fileLineNumber, fileLineNumber, xmlLinePos, elementName, linesToAdd, fileLines, outputLines);
 		}
 		else
 		{
@@ -3212,7 +3212,7 @@ internal class XamlFileModifier
 
 			var (insertionLine, insertionPosition, insertionType) = GetInsertionPoint(insertIndex, item, fileLineNumber, fileLines, elementName, useProperty ? collectionPropertyName : null);
 
-			outputLines = PopulateOutputLines(fileLineNumber, insertionLine, insertionPosition, insertionType, hasNamespaces, fileLines);
+			outputLines = PopulateOutputLines(fileLineNumber, insertionLine, insertionPosition, insertionType, linesToAdd, fileLines);
 		}
 
 		if (!TryAddNamespacesToElement(fileName, item, namespacesToAdd, outputLines, out message))
@@ -3236,7 +3236,7 @@ internal class XamlFileModifier
 		}
 
 		var documentRoot = element.Document?.Root;
-		if (documentRoot is null || documentRoot is not IXmlLineInfo legible || !legible.HasLineInfo())
+		if (documentRoot is null || documentRoot is not IXmlLineInfo rootLineInfo || !rootLineInfo.HasLineInfo())
 		{
 			message = $"Unable to add namespace declaration(s), invalid root for element = {element}";
 			return false;
@@ -3247,20 +3247,20 @@ internal class XamlFileModifier
 			var constructed = new List<string>();
 			foreach (var (key, value) in namespaces)
 			{
-				var vanilla = key;
+				var prefix = key;
 				var xmlns = value;
-				if (string.IsNullOrWhiteSpace(vanilla) || string.IsNullOrWhiteSpace(xmlns))
+				if (string.IsNullOrWhiteSpace(prefix) || string.IsNullOrWhiteSpace(xmlns))
 				{
-					message = $"Invalid namespace declaration: {vanilla}=\"{xmlns}\"";
+					message = $"Invalid namespace declaration: {prefix}=\"{xmlns}\"";
 					return false;
 				}
 
-				constructed.Add($@"xmlns:{vanilla}=""{xmlns}""");
+				constructed.Add($@"xmlns:{prefix}=""{xmlns}""");
 			}
 
 			var namespaceLine = string.Join(' ', constructed);
 
-			var fileLocation = XamlFileLocationHelper.FormatFileLocation(fileName, legible.LineNumber, legible.LinePosition);
+			var fileLocation = XamlFileLocationHelper.FormatFileLocation(fileName, rootLineInfo.LineNumber, rootLineInfo.LinePosition);
 
 			if (!TryGetXamlElement(fileLocation, out var _, out var rootName, out var _, out var startLine, out var startPosition, out var _, out var _, out message))
 			{
