@@ -301,15 +301,15 @@ internal static partial class XamlParser
 					{
 						// Extract the property name from the design-time element
 						// e.g., d:Grid.ColumnDefinitions -> ColumnDefinitions
-						var elementNameWithoutNamespace = xmlReader.Name;
-						int dotIndex = elementNameWithoutNamespace.IndexOf('.');
+						var designElementName = xmlReader.Name;
+						int dotIndex = designElementName.IndexOf('.');
 						if (dotIndex > 0)
 						{
 							// Handle dotted properties like d:Grid.ColumnDefinitions
-							XamlPropertyName propertyName = XamlPropertyName.TryParse(elementNameWithoutNamespace, currentNamespaceMap, out var parsedPropertyName)
+							XamlPropertyName propertyName = XamlPropertyName.TryParse(designElementName, currentNamespaceMap, out var parsedPropertyName)
 								? parsedPropertyName.Value
 								// Fallback for dotted properties
-								: new XamlPropertyName(elementNameWithoutNamespace.Substring(dotIndex + 1), currentNamespaceMap);
+								: new XamlPropertyName(designElementName.Substring(dotIndex + 1), currentNamespaceMap);
 							var designContent = ExtractDesignTimeElementContentSequentially(xmlReader, designTimeMapping, includeOuterElement: false);
 
 							// Add as design-time property directly here - use the path BEFORE adding the design element segment
