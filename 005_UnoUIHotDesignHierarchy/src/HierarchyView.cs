@@ -221,7 +221,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 
 				// A node cannot become a descendant of itself, so targets under any dragged item
 				// are refused.
-				bool CanDropOnSelf() => !dragOverVm.IsAnyAncestor(_draggedHierarchyItems!);
+				bool IsOutsideDraggedItems() => !dragOverVm.IsAnyAncestor(_draggedHierarchyItems!);
 
 				// Refuses drops on a dragged item itself, and drops that would only put the
 				// dragged items back as the first children in the same order.
@@ -282,7 +282,7 @@ namespace Uno.UI.HotDesign.Hierarchy
 				}
 				else if (dragOverVm.DropTargetType == DropTargetType.ContentProperty && insertPosition == NodeViewModel.AdornerPosition.InsertAsChild)
 				{
-					if (isToolboxItem || (CanDropOnFirstChild() && CanDropOnSelf()))
+					if (isToolboxItem || (CanDropOnFirstChild() && IsOutsideDraggedItems()))
 					{
 						UpdateDropLocation(insertPosition);
 						return;
@@ -324,9 +324,9 @@ namespace Uno.UI.HotDesign.Hierarchy
 
 					// True when the dragged items are not already the run starting at the target
 					// index; dropping a block back onto its own position is refused as a no-op.
-					bool DoesTheFirstXItemsContainTheDraggedIds() => !parentVm.Children.Skip(dropTargetIndex).Take(_draggedHierarchyItems!.Length).SequenceEqual(_draggedHierarchyItems!);
+					bool AreDraggedItemsNotAtTarget() => !parentVm.Children.Skip(dropTargetIndex).Take(_draggedHierarchyItems!.Length).SequenceEqual(_draggedHierarchyItems!);
 
-					if (isToolboxItem || (!DoesPriorChildContainDraggedIds() && DoesTheFirstXItemsContainTheDraggedIds() && CanDropOnSelf()))
+					if (isToolboxItem || (!DoesPriorChildContainDraggedIds() && AreDraggedItemsNotAtTarget() && IsOutsideDraggedItems()))
 					{
 						UpdateDropLocation(insertPosition);
 						return;

@@ -823,10 +823,10 @@ namespace Uno.UI.HotDesign.Hierarchy
 					_ => (dropLocation, 0)
 				};
 			}
-			else if (dropLocation.Parent is PropertyNodeViewModel line)
+			else if (dropLocation.Parent is PropertyNodeViewModel propertyParent)
 			{
-				var nodeIndex = line.Children.IndexOf(dropLocation);
-				while (line.Children[nodeIndex] is { IsNotSelectable: true } && nodeIndex > 0)
+				var nodeIndex = propertyParent.Children.IndexOf(dropLocation);
+				while (propertyParent.Children[nodeIndex] is { IsNotSelectable: true } && nodeIndex > 0)
 				{
 					nodeIndex--;
 				}
@@ -835,8 +835,8 @@ namespace Uno.UI.HotDesign.Hierarchy
 				// into the node.
 				return dropLocation.InsertPosition switch
 				{
-					NodeViewModel.AdornerPosition.InsertBefore => (line, Math.Max(0, nodeIndex)),
-					NodeViewModel.AdornerPosition.None or NodeViewModel.AdornerPosition.InsertAfter => (line, Math.Max(0, nodeIndex + 1)),
+					NodeViewModel.AdornerPosition.InsertBefore => (propertyParent, Math.Max(0, nodeIndex)),
+					NodeViewModel.AdornerPosition.None or NodeViewModel.AdornerPosition.InsertAfter => (propertyParent, Math.Max(0, nodeIndex + 1)),
 					_ => (dropLocation, 0)
 				};
 			}
