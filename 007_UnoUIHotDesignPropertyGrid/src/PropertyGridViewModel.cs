@@ -203,14 +203,14 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 			case SelectedElementsResponseMessage sm:
 				ProcessElementSelectedMessage(sm);
 				break;
-			case SelectedElementPropertiesResponseMessage sim:
-				await ProcessSelectedElementPropertiesResponseMessage(sim);
+			case SelectedElementPropertiesResponseMessage seprm:
+				await ProcessSelectedElementPropertiesResponseMessage(seprm);
 				break;
-			case SelectedElementPropertyItemsResponseMessage spircm:
-				ProcessSelectedElementPropertyItemsResponseMessage(spircm);
+			case SelectedElementPropertyItemsResponseMessage sepirm:
+				ProcessSelectedElementPropertyItemsResponseMessage(sepirm);
 				break;
-			case AppDataResponseMessage cdrm:
-				ProcessAppResourcesResponseMessage(cdrm);
+			case AppDataResponseMessage adrm:
+				ProcessAppResourcesResponseMessage(adrm);
 				break;
 			case CloseStoryMessage csm:
 				ProcessCloseStoryMessage(csm);
@@ -252,9 +252,9 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 			.ToObservableCollection();
 	}
 
-	private void ProcessNestedPropertiesResponseMessage(NestedPropertiesResponseMessage rnpm)
+	private void ProcessNestedPropertiesResponseMessage(NestedPropertiesResponseMessage nprm)
 	{
-		ActiveFlyoutViewModel?.ProcessNestedPropertiesResponseMessage(rnpm);
+		ActiveFlyoutViewModel?.ProcessNestedPropertiesResponseMessage(nprm);
 	}
 
 	private void ProcessAppResourcesResponseMessage(AppDataResponseMessage adrm)
@@ -302,7 +302,7 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 		}
 	}
 
-	private void ProcessCloseStoryMessage(CloseStoryMessage asm)
+	private void ProcessCloseStoryMessage(CloseStoryMessage csm)
 	{
 		StoryPropertiesViewModel.Reset();
 	}
@@ -314,9 +314,9 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 
 	private IReadOnlyCollection<string> _previousSelectionPath = [];
 
-	private void ClearQueryWhenChangeSelection(SelectedElementsResponseMessage sepm)
+	private void ClearQueryWhenChangeSelection(SelectedElementsResponseMessage serm)
 	{
-		var currentSelectionPath = sepm.Elements.FirstOrDefault()?.Id;
+		var currentSelectionPath = serm.Elements.FirstOrDefault()?.Id;
 
 		IReadOnlyCollection<string> selectionPath = !(currentSelectionPath?.IsEmptyPath ?? true)
 			? [.. currentSelectionPath.Path.Select(p => p.ToString())]
@@ -337,11 +337,11 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 		CollectionEditorViewModel = vm;
 	}
 
-	private void ProcessElementSelectedMessage(SelectedElementsResponseMessage esm)
+	private void ProcessElementSelectedMessage(SelectedElementsResponseMessage serm)
 	{
 		// This comparison runs before _selectedElements is changed, so it checks the incoming
 		// selection against the previous one.
-		if (!esm.Elements.SequenceEqual(_selectedElements))
+		if (!serm.Elements.SequenceEqual(_selectedElements))
 		{
 			ActiveFlyoutViewModel?.CloseFlyoutCommand.Execute(null);
 		}
@@ -355,7 +355,7 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 			_brokerRegistration.SendMessage(new AppDataRequestMessage());
 		}
 
-		if (esm.ReplaceExistingSelection)
+		if (serm.ReplaceExistingSelection)
 		{
 			_selectedElements.Clear();
 		}
@@ -365,23 +365,23 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 		// For example, a selection path of two segments makes three nodes and ends on
 		// SingleComplexProperty. After Clear there are no nodes, so neither branch runs.
 		BreadcrumbNodes.Clear();
-		BreadcrumbNodes.Add(new BreadcrumbNode(esm.Elements, null));
+		BreadcrumbNodes.Add(new BreadcrumbNode(serm.Elements, null));
 
-		ElementIdentifierWithAssignedName? selectedElement = esm.Elements.FirstOrDefault();
+		ElementIdentifierWithAssignedName? selectedElement = serm.Elements.FirstOrDefault();
 		if (selectedElement is not null)
 		{
 			foreach (ElementSelectionPath path in selectedElement.Id.Path)
 			{
-				BreadcrumbNodes.Add(new BreadcrumbNode(esm.Elements, path));
+				BreadcrumbNodes.Add(new BreadcrumbNode(serm.Elements, path));
 			}
 		}
 
 		// Elements are matched by identifier hash code, so the same element is never added twice.
 		// When ReplaceExistingSelection is false, new elements are added after the existing
 		// selection.
-		_selectedElements.AddRange(esm.Elements.Where(e => !SelectedElements.Any(el => el.Id.Id.HashCode == e.Id.Id.HashCode)));
+		_selectedElements.AddRange(serm.Elements.Where(e => !SelectedElements.Any(el => el.Id.Id.HashCode == e.Id.Id.HashCode)));
 
-		var targetTypeFullyQualifiedName = esm.Elements.FirstOrDefault()?.Id.Id.ElementTypeFullyQualifiedName;
+		var targetTypeFullyQualifiedName = serm.Elements.FirstOrDefault()?.Id.Id.ElementTypeFullyQualifiedName;
 		// When the type name cannot be resolved, targetType is null. IsAssignableFrom(null) is
 		// false, so the template list is left empty.
 		var targetType = targetTypeFullyQualifiedName is not null ? Type.GetType(targetTypeFullyQualifiedName) : null;
@@ -393,7 +393,7 @@ internal sealed partial class PropertyGridViewModel : BaseToolWindowViewModel
 			.Where(et => et.ElementType.IsAssignableFrom(targetType))
 			.ToList();
 		RefreshNothingSelected();
-		ClearQueryWhenChangeSelection(esm);
+		ClearQueryWhenChangeSelection(serm);
 	}
 
 	private void ProcessElementNamesResponseMessage(ElementNamesResponseMessage enrm)
