@@ -88,8 +88,8 @@ namespace Uno.UI.HotDesign
 					DisplayNamePrefix = DisplayName[..index];
 					DisplayNameMatch = DisplayName.Substring(index, s.Length);
 					var source = DisplayName;
-					var destination = index + s.Length;
-					DisplayNameSuffix = source[destination..source.Length];
+					var suffixStart = index + s.Length;
+					DisplayNameSuffix = source[suffixStart..source.Length];
 				}
 			}
 			UpdateChildNodesSearchTerm();

@@ -160,11 +160,11 @@ internal sealed class PropertyValueBaseConverter : JsonConverter<PropertyValueBa
 
     public override void Write(Utf8JsonWriter writer, PropertyValueBase value, JsonSerializerOptions options)
     {
-        if (value is SinglePropertyValue sphv)
+        if (value is SinglePropertyValue singleValue)
         {
             // A SinglePropertyValue is written in its typed form, so its marker carries the
             // generic argument that Read needs for the typed shortcut.
-            value = sphv.AsTyped();
+            value = singleValue.AsTyped();
         }
 
         // Values that can be rendered as text are written as the compact pair of PropertyValueType
