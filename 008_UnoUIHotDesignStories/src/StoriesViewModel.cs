@@ -321,7 +321,7 @@ internal sealed partial class StoriesViewModel : BaseToolWindowViewModel
 			// Inline Xaml wins; only an empty one makes the element Xaml get generated from the
 			// resolved type.
 			var xaml = string.IsNullOrEmpty(defaultStory.Xaml) ? type.GetElementXaml(defaultStory.Namespaces, out var _) : defaultStory.Xaml;
-			var newItem = new StoriesItem(
+			return new StoriesItem(
 				defaultStory.FullyQualifiedStoryTypeName,
 				useStyleKey ? defaultStory.StyleKey ?? string.Empty : type.Name ?? defaultStory.FullyQualifiedStoryTypeName,
 				defaultStory.FullyQualifiedControlTypeName,
@@ -329,8 +329,6 @@ internal sealed partial class StoriesViewModel : BaseToolWindowViewModel
 				useStyleKey ? defaultStory.StyleKey : string.Empty,
 				defaultStory.Namespaces,
 				defaultStory.StoriesTab);
-
-			return newItem;
 		}
 
 		return null;

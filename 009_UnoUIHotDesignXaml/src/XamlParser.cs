@@ -1584,9 +1584,7 @@ internal static partial class XamlParser
 		var flexiblePattern = ToFlexiblePattern(xamlToRemove);
 		// The 3-second timeout bounds matching on large inputs; if it elapses, Regex throws
 		// RegexMatchTimeoutException.
-		var matchResult = Regex.Replace(source, flexiblePattern, string.Empty, RegexOptions.ExplicitCapture | RegexOptions.CultureInvariant, TimeSpan.FromSeconds(3));
-
-		return matchResult;
+		return Regex.Replace(source, flexiblePattern, string.Empty, RegexOptions.ExplicitCapture | RegexOptions.CultureInvariant, TimeSpan.FromSeconds(3));
 
 		static string ToFlexiblePattern(string input)
 		{
