@@ -37,7 +37,7 @@ internal enum ToolboxCategory
 	/// </summary>
 	Custom = 16,
 	/// <summary>
-	/// Each value is one bit. PageLayouts uses 1024, so 2048 is the next free value.
+	/// Each value is one bit. Hidden uses 4096, the highest, so 8192 is the next free value.
 	/// </summary>
 	Other = 32,
 	/// <summary>
