@@ -237,13 +237,13 @@ public class StageChip : Chip
                 // Six-digit input is given full opacity: "#0053DA" gives (255, 0x00, 0x53, 0xDA).
                 return (255, hr, hg, hb);
             case 8:
-                byte ar = byte.Parse(hex.Substring(0, 2), NumberStyles.HexNumber);
-                byte ag = byte.Parse(hex.Substring(2, 2), NumberStyles.HexNumber);
-                byte ab = byte.Parse(hex.Substring(4, 2), NumberStyles.HexNumber);
-                byte aa = byte.Parse(hex.Substring(6, 2), NumberStyles.HexNumber);
+                byte a8 = byte.Parse(hex.Substring(0, 2), NumberStyles.HexNumber);
+                byte r8 = byte.Parse(hex.Substring(2, 2), NumberStyles.HexNumber);
+                byte g8 = byte.Parse(hex.Substring(4, 2), NumberStyles.HexNumber);
+                byte b8 = byte.Parse(hex.Substring(6, 2), NumberStyles.HexNumber);
                 // Eight digits are read in order as alpha, red, green, blue, then returned in that
                 // order.
-                return (ar, ag, ab, aa);
+                return (a8, r8, g8, b8);
             default:
                 // Bad hex digits make byte.Parse throw FormatException before this point is
                 // reached.
