@@ -148,10 +148,10 @@ public class StageChip : Chip
         };
 
         // The lock icon stays in the panel even when collapsed, keeping the label second.
-        var _lock = (string)Application.Current!.Resources["Icon_Lock"];
+        var lockIconData = (string)Application.Current!.Resources["Icon_Lock"];
         var lockIcon = new PathIcon
         {
-            Data = (Geometry)_lock!,
+            Data = (Geometry)lockIconData!,
             Visibility = locked
         };
 
