@@ -119,8 +119,8 @@ public partial record InventoryModel
             var regionLocations = InventoryLocations.GetByRegion(region);
             // If the region has no locations, All is true and the remove branch runs, which
             // changes nothing for that region.
-            var allSelected = regionLocations.All(eastLocation =>
-                currentLocations.Any(selected => selected.Name == eastLocation.Name));
+            var allSelected = regionLocations.All(regionLocation =>
+                currentLocations.Any(selected => selected.Name == regionLocation.Name));
 
             // Removal goes by Region while the check goes by Name. Both depend on stored options
             // carrying the right Region.
