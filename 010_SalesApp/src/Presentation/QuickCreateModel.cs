@@ -68,12 +68,12 @@ public partial record QuickCreateModel
             // Keeps only the digits and adds a "+1" prefix, so "(555) 123-4567" is sent as
             // "+15551234567"; an 11-digit number's leading country code 1 is dropped first.
             // Validation has already ensured there are at least 10 digits.
-            string trimmedPhone = new string(form.Phone.Where(char.IsDigit).ToArray());
-            if (trimmedPhone.Length == 11 && trimmedPhone[0] == '1')
+            string phoneDigits = new string(form.Phone.Where(char.IsDigit).ToArray());
+            if (phoneDigits.Length == 11 && phoneDigits[0] == '1')
             {
-                trimmedPhone = trimmedPhone.Substring(1);
+                phoneDigits = phoneDigits.Substring(1);
             }
-            form = form with { Phone = "+1" + trimmedPhone };
+            form = form with { Phone = "+1" + phoneDigits };
         }
 
         var lead = new LeadModel(
@@ -237,11 +237,11 @@ public partial record QuickCreateModel
         private List<string> ValidatePhone()
         {
             var errors = new List<string>();
-            string trimmedPhone = new string(TrimmedPhone.Where(char.IsDigit).ToArray());
+            string phoneDigits = new string(TrimmedPhone.Where(char.IsDigit).ToArray());
 
             // Input with no digits, such as "---", counts as empty here. If an email is present,
             // it is still checked below and fails the 10-digit rule.
-            if (string.IsNullOrWhiteSpace(trimmedPhone) && string.IsNullOrEmpty(TrimmedEmail))
+            if (string.IsNullOrWhiteSpace(phoneDigits) && string.IsNullOrEmpty(TrimmedEmail))
             {
                 return ["Email or phone number is required."];
             }
@@ -252,7 +252,7 @@ public partial record QuickCreateModel
 			}
 
 			// Only a minimum is enforced, so numbers longer than 10 digits pass.
-			if (trimmedPhone.Length < 10)
+			if (phoneDigits.Length < 10)
 			{
 				errors.Add("Phone number must be at least 10 digits.");
 			}
