@@ -43,7 +43,7 @@ public partial record DealModel : IDisposable
     private readonly Signal _dealUpdateSignal = new Signal();
 
     //Boolean to trigger if the deal needs to be refreshed (ie, the page has been navigated to)
-    private bool _hasRefreshed = true;
+    private bool _refreshPending = true;
 
     //Last known deal state, used to detect changes
     private Deal? _previousDeal;
@@ -93,7 +93,7 @@ public partial record DealModel : IDisposable
 
             // A pending reload means this emission is fresh server data, so it becomes the new
             // baseline rather than being saved back.
-            if (_hasRefreshed)
+            if (_refreshPending)
             {
                 _previousDeal = deal;
                 return;
@@ -101,7 +101,7 @@ public partial record DealModel : IDisposable
 
             // Any difference from the last baseline counts as a user edit and is saved, followed
             // by a stage move when allowed. _previousDeal is set by GetDeal on the first load,
-            // because _hasRefreshed starts true.
+            // because _refreshPending starts true.
             if (deal.GetChanges(_previousDeal!).Count != 0)
                 await UpdateDealAndTryMoveStage(cancellationToken);
         });
@@ -176,7 +176,7 @@ public partial record DealModel : IDisposable
     {
         // Set before raising the signal so GetDeal treats the reload as a refresh and reseeds the
         // editable fields.
-        _hasRefreshed = true;
+        _refreshPending = true;
         _dealUpdateSignal.Raise();
         await Task.CompletedTask;
     }
@@ -235,7 +235,7 @@ public partial record DealModel : IDisposable
 
             _messenger.Send(new ToastModel("Success", "Contact information saved successfully", 3));
             // Invalidate on successful save so the feed re-fetches the updated deal rather than using cached data
-            _hasRefreshed = true;
+            _refreshPending = true;
             // Because the flag is set first, the reloaded deal becomes the baseline instead of
             // being compared and saved again.
             _dealUpdateSignal.Raise();
@@ -273,12 +273,12 @@ public partial record DealModel : IDisposable
 
         // Editable fields and SelectedUnits are overwritten only on a refresh. Plain re-fetches,
         // such as after a text, call or note, keep contact edits the user has not saved yet.
-        if (_hasRefreshed)
+        if (_refreshPending)
         {
             _previousDeal = returnDeal;
             // Cleared here so later emissions of the Deal state are compared against this deal
             // instead of replacing the baseline.
-            _hasRefreshed = false;
+            _refreshPending = false;
 
             await SelectedUnits.UpdateAsync(_ => returnDeal.InterestedUnits.ToImmutableList<UnitModel>(), cancellationToken);
 
@@ -343,7 +343,7 @@ public partial record DealModel : IDisposable
         finally
         {
             await IsBusy.UpdateAsync(_ => false, cancellationToken);
-            // Reloads so the new activity appears. Editable fields are reset only if _hasRefreshed
+            // Reloads so the new activity appears. Editable fields are reset only if _refreshPending
             // is set.
             _dealUpdateSignal.Raise();
         }
@@ -424,7 +424,7 @@ public partial record DealModel : IDisposable
 
             // Set only on success, so the next reload reseeds the baseline and editable fields.
             // After a failure the reload keeps the user's unsaved field edits.
-            _hasRefreshed = true;
+            _refreshPending = true;
         }
         catch (Exception ex)
         {
@@ -749,7 +749,7 @@ public partial record DealModel : IDisposable
             // The signal is not raised here. The finally in UploadDueBillDocumentInternal raises
             // it once the dialog closes, and this flag makes that reload reset the baseline and
             // the editable fields.
-            _hasRefreshed = true;
+            _refreshPending = true;
             _messenger.Send(new ToastModel("Due Bill Uploaded", "The due bill document has been successfully uploaded.", 3));
         }
         catch (Exception ex)
@@ -795,7 +795,7 @@ public partial record DealModel : IDisposable
 
             // If a file was provided, upload it directly
             var result = await _dealService.UploadDueBillDocument(deal.Id, providedFile, ct);
-            _hasRefreshed = true;
+            _refreshPending = true;
         }
         catch (Exception ex)
         {
