@@ -499,22 +499,22 @@ public class ActivityService(
             var toEmail = isProduction ? originalToEmail : (_appConfig.DevEmail ?? originalToEmail);
 
             // Prepare email body - modify body instead of adding to CC since Dynamics email activities have parties defined only at creation
-            var emailBodyLogic = request.Body ?? string.Empty;
+            var plainBody = request.Body ?? string.Empty;
             // The original recipients are added to the body only when DevEmail has text. This lets
             // a tester see who would have received the mail. An empty or whitespace DevEmail skips
             // the note.
             if (!isProduction && !string.IsNullOrWhiteSpace(_appConfig.DevEmail))
             {
-                emailBodyLogic += Environment.NewLine;
-                emailBodyLogic += $"Original Email: {originalToEmail}{Environment.NewLine}";
+                plainBody += Environment.NewLine;
+                plainBody += $"Original Email: {originalToEmail}{Environment.NewLine}";
                 if (!string.IsNullOrWhiteSpace(request.CcAddress))
-                    emailBodyLogic += $"Original CC: {request.CcAddress}{Environment.NewLine}";
+                    plainBody += $"Original CC: {request.CcAddress}{Environment.NewLine}";
                 if (!string.IsNullOrWhiteSpace(request.BccAddress))
-                    emailBodyLogic += $"Original BCC: {request.BccAddress}{Environment.NewLine}";
+                    plainBody += $"Original BCC: {request.BccAddress}{Environment.NewLine}";
             }
 
             // Convert to HTML format for Dynamics email activities
-            var htmlEmailBody = emailBodyLogic.Replace("\r\n", "<br/>").Replace("\n", "<br/>").Replace("\r", "<br/>");
+            var htmlEmailBody = plainBody.Replace("\r\n", "<br/>").Replace("\n", "<br/>").Replace("\r", "<br/>");
 
             // Build email parties for CC/BCC (only add CC/BCC separately in production)
             var emailParties = new List<Dictionary<string, object?>>()
