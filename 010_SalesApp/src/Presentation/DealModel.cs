@@ -511,13 +511,13 @@ public partial record DealModel : IDisposable
 
         var selectionHandler = new SingleUnitSelectionActionHandler(preselected);
 
-        var linkUnitsPopupModel = new LinkUnitsDialogModel(
+        var linkUnitsDialogModel = new LinkUnitsDialogModel(
             "Calendar",
             _inventoryModel,
             selectionHandler
         );
         var dialog = new LinkUnitsDialog();
-        var result = await _dispatcher.ShowDialog(dialog, linkUnitsPopupModel);
+        var result = await _dispatcher.ShowDialog(dialog, linkUnitsDialogModel);
         // Cancelling returns null, the same value as confirming with no unit picked.
         if (result.Item2 != ContentDialogResult.Secondary)
             return null;
@@ -818,7 +818,7 @@ public partial record DealModel : IDisposable
     }
 
     /// <summary>
-    /// Opens the LinkUnitsPopup dialog to allow the user to select units to associate with this deal.
+    /// Opens the LinkUnitsDialog to allow the user to select units to associate with this deal.
     /// </summary>
     public async ValueTask OpenLinkUnitsDialog(CancellationToken cancellationToken = default)
     {
@@ -831,13 +831,13 @@ public partial record DealModel : IDisposable
         // Use the reusable handler for multi-select loading
         var multiSelectHandler = new MultiSelectUnitActionHandler(SelectedUnits);
 
-        var linkUnitsPopupModel = new LinkUnitsDialogModel(
+        var linkUnitsDialogModel = new LinkUnitsDialogModel(
             "Tag to Deal",
             _inventoryModel,
             multiSelectHandler
         );
 
-        var result = await _dispatcher.ShowDialog(() => new LinkUnitsDialog { DataContext = linkUnitsPopupModel });
+        var result = await _dispatcher.ShowDialog(() => new LinkUnitsDialog { DataContext = linkUnitsDialogModel });
 
         // Handle dialog result
         if (result.Item2 == ContentDialogResult.Secondary)

@@ -110,7 +110,7 @@ public partial record EmailModel(
         var originalSelection = await SelectedUnits;
 
         var dialogTitle = Type == EmailType.Reply ? "Link to Email Reply" : "Link to Email";
-        var linkUnitsPopupModel = new LinkUnitsDialogModel(
+        var linkUnitsDialogModel = new LinkUnitsDialogModel(
             dialogTitle,
             InventoryModel,
             UnitActionHandler
@@ -118,7 +118,7 @@ public partial record EmailModel(
 
         var (dialog, result) = await Dispatcher.ShowDialog(() => new LinkUnitsDialog
         {
-            DataContext = linkUnitsPopupModel
+            DataContext = linkUnitsDialogModel
         });
 
         try
