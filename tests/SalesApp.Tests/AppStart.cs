@@ -58,6 +58,30 @@ public abstract class AppStart : IAsyncLifetime
     /// <summary>The deal the model of the deal page on the window (under a dialog too) holds now.</summary>
     protected static object? DealNow() => Current(Model()?.Deal)?.Data;
 
+    /// <summary>
+    /// Watches the deal page's deal from now on: true once it was loaded again (loading, then loaded), as a save ends. Start it
+    /// before an action that changes the deal at once and saves it: a loaded machine can end the save and the reload before
+    /// the test reads the deal again.
+    /// </summary>
+    protected static Func<bool> Reloaded()
+    {
+        var loading = false;
+        var reloaded = false;
+        var subscription = Model()!.Deal.Subscribe(message =>
+        {
+            if (message.IsLoading)
+                loading = true;
+            else if (loading)
+                reloaded = true;
+        });
+        return () =>
+        {
+            if (reloaded)
+                subscription.Dispose();
+            return reloaded;
+        };
+    }
+
     private static DealModel? Model() => Screen.Descendants(Window.Current!.Content!).OfType<DealPage>().FirstOrDefault()?.DataContext is DealViewModel { Model: var model } ? model : null;
 
     private static FeedMessage? Current(IFeed? feed)

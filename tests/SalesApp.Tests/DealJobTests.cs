@@ -84,10 +84,11 @@ public sealed class DealJobTests : AppStart
 
         // Not reachable: the answer is saved, the deal stays.
         await Dialog("click Was the customer reachable?");
+        var answered = Reloaded();
         Screen.Input("click No");
-        var answered = DealNow();
         await Until(() => Crm.Store.Retrieve("opportunities", Data.JaneCooper, null)["telririo_abletocontact"]?.GetValue<bool>() == false);
-        await Idle(answered);
+        await Until(answered);
+        await Idle();
         Assert.Equal(DealStage.Assigned.Id, JanesStage());
         await Dialog("click Was the customer reachable?");
         Screen.Input("click Yes");
@@ -97,10 +98,11 @@ public sealed class DealJobTests : AppStart
 
         // Pushed with no calendared unit: the deal stays in Working.
         await Dialog("click Push to SalesPoint");
+        var pushed = Reloaded();
         Screen.Input("click Confirm");
-        var pushed = DealNow();
         await Until(() => Crm.Store.Retrieve("opportunities", Data.JaneCooper, null)["telririo_testdrive"]?.GetValue<bool>() == false);
-        await Idle(pushed);
+        await Until(pushed);
+        await Idle();
         Assert.Equal(DealStage.Working.Id, JanesStage());
         await Dialog("click Push to SalesPoint");
         await Dialog("click SelectUnitButton", "Calendar");
