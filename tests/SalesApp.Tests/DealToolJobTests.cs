@@ -63,6 +63,8 @@ public sealed class DueBillJobTests : ScreenJob
     {
         var (first, second) = (TempFile("bill.pdf", "%PDF first"), TempFile("bill-2.pdf", "%PDF second"));
         await Screen.ToUIThread();
+        // A calendared unit lets the deal move on to In Tub, which only the user may ask for.
+        Crm.Store.Update("opportunities", Data.MarcusReed, new JsonObject { ["telririo_calendaredunit"] = "P2001" });
         await Start();
         await Type("click Marcus Reed");
         await Shows("Step 2: Submit to the tub");
@@ -90,6 +92,9 @@ public sealed class DueBillJobTests : ScreenJob
         await Type("click [Icon_Delete]", "click Delete");
         await Shows("Upload Due Bill");
         Assert.Null(Crm.Store.Retrieve("opportunities", Data.MarcusReed, ["telririo_duebill_name"])["telririo_duebill_name"]);
+        // The reload after the delete is the CRM's deal, not an edit: it is not saved back, and the stage stays.
+        await Idle();
+        Assert.Equal(Models.DealStage.Working.Id, Guid.Parse((string)Crm.Store.Retrieve("telririo_saleses", Guid.Parse("b0f00000-0000-4000-8000-000000000002"), null)["_activestageid_value"]!));
     }
 }
 

@@ -100,8 +100,7 @@ public partial record DealModel : IDisposable
             }
 
             // Any difference from the last baseline counts as a user edit and is saved, followed
-            // by a stage move when allowed. _previousDeal is set by GetDeal on the first load,
-            // because _refreshPending starts true.
+            // by a stage move when allowed. _previousDeal is set by GetDeal on each load.
             if (deal.GetChanges(_previousDeal!).Count != 0)
                 await UpdateDealAndTryMoveStage(cancellationToken);
         });
@@ -270,12 +269,13 @@ public partial record DealModel : IDisposable
         // Get Deal
         await IsBusy.UpdateAsync(_ => true, cancellationToken);
         var returnDeal = await _dealService.GetDeal(_dealSearch.Id, cancellationToken);
+        // Every fetch is server data, so it is the baseline that later edits are compared with.
+        _previousDeal = returnDeal;
 
         // Editable fields and SelectedUnits are overwritten only on a refresh. Plain re-fetches,
         // such as after a text, call or note, keep contact edits the user has not saved yet.
         if (_refreshPending)
         {
-            _previousDeal = returnDeal;
             // Cleared here so later emissions of the Deal state are compared against this deal
             // instead of replacing the baseline.
             _refreshPending = false;
