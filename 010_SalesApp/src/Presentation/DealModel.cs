@@ -268,40 +268,47 @@ public partial record DealModel : IDisposable
     {
         // Get Deal
         await IsBusy.UpdateAsync(_ => true, cancellationToken);
-        var returnDeal = await _dealService.GetDeal(_dealSearch.Id, cancellationToken);
-        // Every fetch is server data, so it is the baseline that later edits are compared with.
-        _previousDeal = returnDeal;
-
-        // Editable fields and SelectedUnits are overwritten only on a refresh. Plain re-fetches,
-        // such as after a text, call or note, keep contact edits the user has not saved yet.
-        if (_refreshPending)
+        try
         {
-            // Cleared here so later emissions of the Deal state are compared against this deal
-            // instead of replacing the baseline.
-            _refreshPending = false;
+            var returnDeal = await _dealService.GetDeal(_dealSearch.Id, cancellationToken);
+            // Every fetch is server data, so it is the baseline that later edits are compared with.
+            _previousDeal = returnDeal;
 
-            await SelectedUnits.UpdateAsync(_ => returnDeal.InterestedUnits.ToImmutableList<UnitModel>(), cancellationToken);
+            // Editable fields and SelectedUnits are overwritten only on a refresh. Plain re-fetches,
+            // such as after a text, call or note, keep contact edits the user has not saved yet.
+            if (_refreshPending)
+            {
+                // Cleared here so later emissions of the Deal state are compared against this deal
+                // instead of replacing the baseline.
+                _refreshPending = false;
 
-            await EditableEmail.UpdateAsync(_ => returnDeal.Customer.Email ?? "", cancellationToken);
-            await EditableEmail2.UpdateAsync(_ => returnDeal.Customer.Email2 ?? "", cancellationToken);
-            await EditableEmail3.UpdateAsync(_ => returnDeal.Customer.Email3 ?? "", cancellationToken);
-            await EditableEmail4.UpdateAsync(_ => returnDeal.Customer.Email4 ?? "", cancellationToken);
+                await SelectedUnits.UpdateAsync(_ => returnDeal.InterestedUnits.ToImmutableList<UnitModel>(), cancellationToken);
 
-            await EditablePhone.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone ?? ""), cancellationToken);
-            await EditablePhone2.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone2 ?? ""), cancellationToken);
-            await EditablePhone3.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone3 ?? ""), cancellationToken);
-            await EditablePhone4.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone4 ?? ""), cancellationToken);
+                await EditableEmail.UpdateAsync(_ => returnDeal.Customer.Email ?? "", cancellationToken);
+                await EditableEmail2.UpdateAsync(_ => returnDeal.Customer.Email2 ?? "", cancellationToken);
+                await EditableEmail3.UpdateAsync(_ => returnDeal.Customer.Email3 ?? "", cancellationToken);
+                await EditableEmail4.UpdateAsync(_ => returnDeal.Customer.Email4 ?? "", cancellationToken);
 
-            // Prefer the saved preferred phone; otherwise fall back to the primary phone.
-            // Format it so the selector always shows a consistently formatted value.
-            var phoneToSelect = !string.IsNullOrWhiteSpace(returnDeal.Customer.PreferredPhone)
-                ? returnDeal.Customer.PreferredPhone
-                : returnDeal.Customer.Phone ?? "";
-            await SelectedPhone.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(phoneToSelect), cancellationToken);
+                await EditablePhone.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone ?? ""), cancellationToken);
+                await EditablePhone2.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone2 ?? ""), cancellationToken);
+                await EditablePhone3.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone3 ?? ""), cancellationToken);
+                await EditablePhone4.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(returnDeal.Customer.Phone4 ?? ""), cancellationToken);
+
+                // Prefer the saved preferred phone; otherwise fall back to the primary phone.
+                // Format it so the selector always shows a consistently formatted value.
+                var phoneToSelect = !string.IsNullOrWhiteSpace(returnDeal.Customer.PreferredPhone)
+                    ? returnDeal.Customer.PreferredPhone
+                    : returnDeal.Customer.Phone ?? "";
+                await SelectedPhone.UpdateAsync(_ => PhoneUtils.FormatPhoneNumber(phoneToSelect), cancellationToken);
+            }
+
+            return returnDeal;
         }
-
-        await IsBusy.UpdateAsync(_ => false, cancellationToken);
-        return returnDeal;
+        finally
+        {
+            // Also after a failed fetch, so the page is not left busy and its commands work again.
+            await IsBusy.UpdateAsync(_ => false, cancellationToken);
+        }
     }
 
     /// <summary>
