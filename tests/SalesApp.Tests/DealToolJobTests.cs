@@ -170,12 +170,19 @@ public sealed class EmailJobTests : ScreenJob
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any(d => Screen.Text(d).Contains("Add")));
         await Type("click Add", "click Link to Email");
         await Until(() => send.IsEnabled);
+        // Text typed after the list stays when the units are linked again, and the list is not repeated.
+        await Type("type Editor <p>Here are the numbers.</p><p>Please find the following units attached:</p><ol><li data-list=\"bullet\">Palazzo</li></ol><p>See you Friday.</p>", "click [Icon_Truck]");
+        await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any());
+        await Type("click Link to Email");
+        await Until(() => !Screen.Shown().OfType<LinkUnitsDialog>().Any());
         await Type("click Send");
         await Shows("Email to jcooper@work.example.com has been sent successfully.");
 
         var sent = Email("Trade-in");
         Assert.Equal(3, (int)sent["statuscode"]!);
         Assert.StartsWith("<p>Here are the numbers.</p><p>Please find the following units attached:</p><ul><li><a href=\"http://127.0.0.1:5080/units/T1001\">2025 Thor Palazzo 33.6</a>", (string)sent["description"]!);
+        Assert.Contains("</a></li></ul><p>See you Friday.</p>", (string)sent["description"]!);
+        Assert.Single(((string)sent["description"]!).Split("Please find").Skip(1));
         Assert.EndsWith("Original Email: jcooper@work.example.com<br/>Original CC: pat@example.com<br/>", (string)sent["description"]!);
         Assert.Equal(["rv.jpg", "snap.jpg"], Crm.Store.Records("activitymimeattachment").Where(a => (string?)a["_objectid_value"] == (string)sent["activityid"]!).Select(a => (string)a["filename"]!));
 

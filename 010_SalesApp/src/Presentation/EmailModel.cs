@@ -391,17 +391,19 @@ public partial record EmailModel(
             // Apply links to the HTML editor body only if units are attached
             if (attachedUnits.Count > 0)
             {
-                // When the body already holds a generated list, it is replaced wholesale by the
-                // new one, so relinking never stacks lists, but any other text in that body is
-                // dropped too. A body without the phrase keeps its text and gets the list
-                // appended.
+                // When the body already holds a generated list (the editor may have turned its
+                // <ul> into an <ol>), only that list is replaced by the new one, so relinking
+                // never stacks lists and the other text in the body stays. A body without the
+                // phrase keeps its text and gets the list appended.
                 var linksHtml = GenerateEmailBodyWithLinks(attachedUnits);
+                var previousList = Regex.Match(currentRequest.Body ?? "", "<p[^>]*>Please find the following units.*?(?:</[uo]l>|$)", RegexOptions.Singleline);
                 
                 // Append links to existing body content, or set as new content if body is empty
-                var updatedBody = string.IsNullOrWhiteSpace(currentRequest.Body) || 
-                                 currentRequest.Body.Contains("Please find the following units")
-                    ? linksHtml  // If empty or no custom content, use links directly
-                    : currentRequest.Body + linksHtml;  // Append links to existing body
+                var updatedBody = string.IsNullOrWhiteSpace(currentRequest.Body)
+                    ? linksHtml  // If empty, use links directly
+                    : previousList.Success
+                        ? currentRequest.Body.Remove(previousList.Index, previousList.Length).Insert(previousList.Index, linksHtml)
+                        : currentRequest.Body + linksHtml;  // Append links to existing body
 
                 var updatedRequest = currentRequest with { Body = updatedBody };
                 await EmailRequest.UpdateDataAsync(_ => updatedRequest, cancellationToken);
