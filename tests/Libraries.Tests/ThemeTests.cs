@@ -44,6 +44,10 @@ public class ThemeTests
         var item = Screen.Show(new TabBarItem { Content = "Deals", Style = (Style)v1["MaterialBottomTabBarItemFabStyle"]! });
         Assert.Equal("Deals", Screen.Text(item));
 
+        // An avatar card shows its icons without a template of its own for them.
+        var card = Screen.Show(new Card { Style = (Style)v1["MaterialAvatarOutlinedCardStyle"]!, HeaderContent = "Jayco", IconsContent = "Starred" });
+        Assert.Contains("Starred", Screen.Text(card));
+
         var feedViews = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Extensions.Reactive.UI/Themes/Generic.xaml") };
         var view = Screen.Show(new FeedView { Style = (Style)feedViews["CompositeFeedViewStyle"]!, ValueTemplate = new DataTemplate(() => new TextBlock { Text = "Deals" }) });
         view.Source = new TestFeed(Uno.Extensions.Reactive.FeedMessage.Loaded("d1"));
