@@ -174,7 +174,7 @@ public sealed class EmailJobTests : ScreenJob
         await Type("type Editor <p>Here are the numbers.</p><p>Please find the following units attached:</p><ol><li data-list=\"bullet\">Palazzo</li></ol><p>See you Friday.</p>", "click [Icon_Truck]");
         await Until(() => Screen.Shown().OfType<LinkUnitsDialog>().Any());
         await Type("click Link to Email");
-        await Until(() => !Screen.Shown().OfType<LinkUnitsDialog>().Any());
+        await Until(() => Screen.Shown().OfType<HtmlEditorControl>().Single().HtmlContent.Contains("</a></li></ul><p>See you Friday.</p>"));
         await Type("click Send");
         await Shows("Email to jcooper@work.example.com has been sent successfully.");
 
